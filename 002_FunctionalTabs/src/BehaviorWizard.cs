@@ -1,0 +1,643 @@
+namespace FunctionalTabs
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	using System.Windows.Forms;
+
+	/// <summary>
+	/// Two views share one form: SolidConfGrpBox for the steady pin pattern and PulseConfGrpBox for
+	/// up to six timed steps. The radio buttons switch between them.
+	/// </summary>
+	public class BehaviorWizard : Form
+	{
+		private BehaviorWizard.EventNotification mEventNotification;
+
+
+		public System.Windows.Forms.GroupBox PulseConfGrpBox;
+
+		public System.Windows.Forms.GroupBox PulseStep6GrpBox;
+
+		public System.Windows.Forms.GroupBox GpioGrpBox6;
+
+		public System.Windows.Forms.TextBox TxtStepDur6;
+
+		public System.Windows.Forms.Label StepDurLabel6;
+
+		public System.Windows.Forms.GroupBox PulseStep5GrpBox;
+
+		public System.Windows.Forms.GroupBox GpioGrpBox5;
+
+		public System.Windows.Forms.TextBox TxtStepDur5;
+
+		public System.Windows.Forms.Label StepDurLabel5;
+
+		public System.Windows.Forms.GroupBox PulseStep4GrpBox;
+
+		public System.Windows.Forms.GroupBox GpioGrpBox4;
+
+		public System.Windows.Forms.TextBox TxtStepDur4;
+
+		public System.Windows.Forms.Label StepDurLabel4;
+
+		public System.Windows.Forms.GroupBox PulseStep3GrpBox;
+
+		public System.Windows.Forms.GroupBox GpioGrpBox3;
+
+		public System.Windows.Forms.TextBox TxtStepDur3;
+
+		public System.Windows.Forms.Label StepDurLabel3;
+
+		public System.Windows.Forms.GroupBox PulseStep2GrpBox;
+
+		public System.Windows.Forms.GroupBox GpioGrpBox2;
+
+		public System.Windows.Forms.TextBox TxtStepDur2;
+
+		public System.Windows.Forms.Label StepDurLabel2;
+
+		public System.Windows.Forms.Label StepsLabel2;
+
+		public System.Windows.Forms.NumericUpDown StepsNumUD2;
+
+		public System.Windows.Forms.GroupBox PulseStep1GrpBox;
+
+		public System.Windows.Forms.GroupBox GpioGrpBox1;
+
+		public System.Windows.Forms.TextBox TxtStepDur1;
+
+		public System.Windows.Forms.Label StepDurLabel1;
+
+		public System.Windows.Forms.GroupBox SolidConfGrpBox;
+
+		public System.Windows.Forms.Label StepsLabel1;
+
+		public System.Windows.Forms.NumericUpDown StepsNumUD1;
+
+		public System.Windows.Forms.GroupBox StaticStep0GrpBox;
+
+		public System.Windows.Forms.GroupBox GpioGrpBox0;
+
+		public System.Windows.Forms.Button OkButton;
+
+		public System.Windows.Forms.Button CancelButton;
+
+		public System.Windows.Forms.GroupBox BehTypeGrpBox;
+
+		public System.Windows.Forms.RadioButton PulseRadBut;
+
+		public System.Windows.Forms.RadioButton SolidRadBut;
+
+		public CheckBox[] CheckBoxGpio0;
+
+		public CheckBox[] CheckBoxGpio1;
+
+		public CheckBox[] CheckBoxGpio2;
+
+		public CheckBox[] CheckBoxGpio3;
+
+		public CheckBox[] CheckBoxGpio4;
+
+		public CheckBox[] CheckBoxGpio5;
+
+		public CheckBox[] CheckBoxGpio6;
+
+		public Button DeleteButton;
+
+		public Button SetDefaultsButton;
+
+		public System.ComponentModel.Container components;
+
+		public bool mBehaviorCreated;
+
+		public bool mBehaviorDeleted;
+
+		public BehaviorWizard.MBehaviorBlock mBehBlk;
+
+		public delegate void EventNotification(object pSourceObject, EventArgs pEventArgs);
+
+		/// <summary>
+		/// This is the behavior the dialog edits. When mIsDyn is true it is pulse mode, with
+		/// mNoOfSteps entries used from each array. When false it is solid mode, and only index 0
+		/// of mGPIOMaskBits is read.
+		/// </summary>
+		public struct MBehaviorBlock
+		{
+			public bool mIsDyn;
+
+			public byte mNoOfSteps;
+
+			public ushort[] mDurationInMs;
+
+			public ushort[] mGPIOMaskBits;
+		}
+
+		/// <summary>
+		/// The dialog is hidden rather than closed, so this instance can be shown again. Its
+		/// controls are reset first.
+		/// </summary>
+		private void CancelButton_Click(object sender, EventArgs e)
+		{
+			RefreshBehaviors();
+			this.Visible = false;
+		}
+
+		private void SolidRadBut_CheckedChanged(object sender, EventArgs e)
+		{
+			Boolean value = true;
+
+			if (this.SolidRadBut.Checked == value)
+			{
+				this.SolidConfGrpBox.Visible = true;
+				this.PulseConfGrpBox.Visible = false;
+			}
+			else
+			{
+				this.SolidConfGrpBox.Visible = false;
+				this.PulseConfGrpBox.Visible = true;
+			}
+		}
+
+		private void PulseRadBut_CheckedChanged(object sender, EventArgs e)
+		{
+			bool value = true;
+
+			if (this.PulseRadBut.Checked == value)
+			{
+				this.SolidConfGrpBox.Visible = false;
+				this.PulseConfGrpBox.Visible = true;
+				this.PulseStep1GrpBox.Visible = true;
+				// Groups 1 and 2 are shown explicitly because RefreshBehaviors hides them.
+				// Resetting the step count to 2 raises no ValueChanged when it already was 2.
+				this.PulseStep2GrpBox.Visible = true;
+			}
+			else
+			{
+				this.SolidConfGrpBox.Visible = true;
+				this.PulseConfGrpBox.Visible = false;
+			}
+		}
+
+		private void StepsNumUD2_ValueChanged(object sender, EventArgs e)
+		{
+			decimal stepCount = this.StepsNumUD2.Value;
+			Module.io = (int)stepCount;
+			int i;
+			for (i = 1; i <= Module.io; i++)
+			{
+				if (i == 1)
+				{
+					this.PulseStep1GrpBox.Visible = true;
+				}
+				else
+				{
+					if (i == 2)
+					{
+						this.PulseStep2GrpBox.Visible = true;
+					}
+					else
+					{
+						if (i == 3)
+						{
+							this.PulseStep3GrpBox.Visible = true;
+						}
+						else
+						{
+							if (i == 4)
+							{
+								this.PulseStep4GrpBox.Visible = true;
+							}
+							else
+							{
+								if (i == 5)
+								{
+									this.PulseStep5GrpBox.Visible = true;
+								}
+								else
+								{
+									if (i == 6)
+									{
+										this.PulseStep6GrpBox.Visible = true;
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+
+			// A count of 6 leaves i at 7 with every group shown, so nothing is hidden.
+			if (i > 6)
+			{
+				return;
+			}
+
+			// On entry i is the count plus one. This loop hides groups i to 5 and leaves when i
+			// reaches 6. Example: a count of 3 shows groups 1 to 3, then hides 4 and 5 here and 6
+			// below. This handler never hides group 1.
+			do
+			{
+				if (i == 2)
+				{
+					this.PulseStep2GrpBox.Visible = false;
+					i = 3;
+				}
+				else
+				{
+					if (i == 3)
+					{
+						this.PulseStep3GrpBox.Visible = false;
+						i = 4;
+					}
+					else
+					{
+						if (i == 4)
+						{
+							this.PulseStep4GrpBox.Visible = false;
+							i = 5;
+						}
+						else
+						{
+							if (i == 5)
+							{
+								this.PulseStep5GrpBox.Visible = false;
+								i = 6;
+							}
+							else
+							{
+								if (i == 6)
+								{
+									break;
+								}
+							}
+						}
+					}
+				}
+			}	while (i <= 6);
+			this.PulseStep6GrpBox.Visible = false;
+		}
+
+		/// <summary>
+		/// Clamps to 20..65535, which fits the ushort durations. "5" gives 20 and "70000" gives
+		/// 65535. uint.Parse throws on text that is not an unsigned number and on values above
+		/// uint.MaxValue.
+		/// </summary>
+		private uint CheckRange(string aMinMax)
+		{
+			uint range = uint.Parse(aMinMax);
+
+			if (range > 65535U)
+			{
+				range = 65535U;
+			}
+			else
+			{
+				if (range < 20U)
+				{
+					range = 20U;
+				}
+			}
+
+			return range;
+		}
+
+		private void DeleteButton_Click(object sender, EventArgs e)
+		{
+			// Only the flag is set here, and mBehBlk keeps its contents.
+			this.mBehaviorDeleted = true;
+			this.RefreshBehaviors();
+			this.Visible = false;
+		}
+
+		private void SetDefaultsButton_Click(object sender, EventArgs e)
+		{
+			// The clicked button is passed on as sender. With no subscribers the click does
+			// nothing.
+			CustomEventArgs customEventArgs = new CustomEventArgs(3U, this.SetDefaultsButton.Name + "_Click");
+
+			if (this.mEventNotification != null)
+			{
+				this.mEventNotification(sender, customEventArgs);
+			}
+		}
+
+		public void BehaviorWizard_Load(object sender, EventArgs e)
+		{
+			bool value = true;
+			// Boxes are cleared first because the mask decoding below only checks boxes and never
+			// unchecks them.
+			for (int i = 0; i < 11; i++)
+			{
+				this.CheckBoxGpio0[i].Checked = false;
+			}
+
+			for (int j = 0; j < 11; j++)
+			{
+				this.CheckBoxGpio1[j].Checked = false;
+			}
+
+			for (int k = 0; k < 11; k++)
+			{
+				this.CheckBoxGpio2[k].Checked = false;
+			}
+
+			for (int l = 0; l < 11; l++)
+			{
+				this.CheckBoxGpio3[l].Checked = false;
+			}
+
+			for (int m = 0; m < 11; m++)
+			{
+				this.CheckBoxGpio4[m].Checked = false;
+			}
+
+			for (int n = 0; n < 11; n++)
+			{
+				this.CheckBoxGpio5[n].Checked = false;
+			}
+
+			for (int index = 0; index < 11; index++)
+			{
+				this.CheckBoxGpio6[index].Checked = false;
+			}
+
+			int defaultDuration1 = 60;
+			this.TxtStepDur1.Text = defaultDuration1.ToString();
+			int defaultDuration2 = 60;
+			this.TxtStepDur2.Text = defaultDuration2.ToString();
+			int defaultDuration3 = 60;
+			this.TxtStepDur3.Text = defaultDuration3.ToString();
+			int defaultDuration4 = 60;
+			this.TxtStepDur4.Text = defaultDuration4.ToString();
+			int defaultDuration5 = 60;
+			this.TxtStepDur5.Text = defaultDuration5.ToString();
+			int defaultDuration6 = 60;
+			this.TxtStepDur6.Text = defaultDuration6.ToString();
+			// Solid mode reads only mGPIOMaskBits[0] and shows it on CheckBoxGpio0.
+			if (!this.mBehBlk.mIsDyn)
+			{
+				uint mask = this.mBehBlk.mGPIOMaskBits[0];
+				if (mask != 0)
+				{
+					int bit = -1;
+					// Shifting before the test means mask bit 0 is never read, so bit k+1 selects
+					// check box k. Example: mask 0x0006 (bits 1 and 2) checks boxes 0 and 1. Only
+					// bits 1 to 11 may be set, since each array has 11 boxes.
+					do
+					{
+						mask = mask >> 1;
+						bit++;
+						if ((mask & 1) != 0)
+						{
+							this.CheckBoxGpio0[bit].Checked = true;
+						}
+					}	while (mask != 0);
+				}
+
+				this.SolidConfGrpBox.Visible = true;
+				this.PulseConfGrpBox.Visible = false;
+				this.SolidRadBut.Checked = true;
+			}
+			else
+			{
+				if (this.mBehBlk.mIsDyn == value)
+				{
+					this.PulseRadBut.Checked = true;
+					int stepCount = (int)this.mBehBlk.mNoOfSteps;
+					decimal stepValue = default(decimal);
+					stepValue = new decimal(stepCount);
+					// Setting the value raises StepsNumUD2_ValueChanged only when the value
+					// changes, and that handler shows and hides the step groups. A count outside
+					// the control's Minimum..Maximum throws.
+					this.StepsNumUD2.Value = stepValue;
+					for (int step = 0; step < stepCount; step++)
+					{
+						uint stepMask = this.mBehBlk.mGPIOMaskBits[step];
+						if (stepMask != 0)
+						{
+							int bit = -1;
+							// This decodes the same way as the solid mask, bit k+1 to box k. The
+							// step index picks which of CheckBoxGpio1 to CheckBoxGpio6 receives
+							// the bits.
+							do
+							{
+								stepMask = stepMask >> 1;
+								bit++;
+								if ((stepMask & 1) != 0)
+								{
+									switch (step)
+									{
+									case 0:
+										this.CheckBoxGpio1[bit].Checked = true;
+										break;
+									case 1:
+										this.CheckBoxGpio2[bit].Checked = true;
+										break;
+									case 2:
+										this.CheckBoxGpio3[bit].Checked = true;
+										break;
+									case 3:
+										this.CheckBoxGpio4[bit].Checked = true;
+										break;
+									case 4:
+										this.CheckBoxGpio5[bit].Checked = true;
+										break;
+									case 5:
+										this.CheckBoxGpio6[bit].Checked = true;
+										break;
+									}
+								}
+							}	while (stepMask != 0);
+						}
+					}
+
+					// Durations are copied only for counts 1 to 6, and any other count leaves
+					// every box at 60. Both arrays must hold at least stepCount entries.
+					if (stepCount >= 1 && stepCount <= 6)
+					{
+						if (stepCount >= 6)
+						{
+							this.TxtStepDur6.Text = this.mBehBlk.mDurationInMs[5].ToString();
+							this.PulseStep6GrpBox.Visible = true;
+						}
+
+						if (stepCount >= 5)
+						{
+							this.TxtStepDur5.Text = this.mBehBlk.mDurationInMs[4].ToString();
+							this.PulseStep5GrpBox.Visible = true;
+						}
+
+						if (stepCount >= 4)
+						{
+							this.TxtStepDur4.Text = this.mBehBlk.mDurationInMs[3].ToString();
+							this.PulseStep4GrpBox.Visible = true;
+						}
+
+						if (stepCount >= 3)
+						{
+							this.TxtStepDur3.Text = this.mBehBlk.mDurationInMs[2].ToString();
+							this.PulseStep3GrpBox.Visible = true;
+						}
+
+						if (stepCount >= 2)
+						{
+							this.TxtStepDur2.Text = this.mBehBlk.mDurationInMs[1].ToString();
+							this.PulseStep2GrpBox.Visible = true;
+						}
+
+						this.TxtStepDur1.Text = this.mBehBlk.mDurationInMs[0].ToString();
+						this.PulseStep1GrpBox.Visible = true;
+					}
+
+					this.SolidConfGrpBox.Visible = false;
+					this.PulseConfGrpBox.Visible = true;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Returns the controls to their defaults: solid view, all step groups hidden, 2 steps, no
+		/// pins, and 60 in every duration box. mBehBlk is not touched.
+		/// </summary>
+		public void RefreshBehaviors()
+		{
+			this.SolidConfGrpBox.Visible = true;
+			this.PulseConfGrpBox.Visible = false;
+			this.PulseStep1GrpBox.Visible = false;
+			this.PulseStep2GrpBox.Visible = false;
+			this.PulseStep3GrpBox.Visible = false;
+			this.PulseStep4GrpBox.Visible = false;
+			this.PulseStep5GrpBox.Visible = false;
+			this.PulseStep6GrpBox.Visible = false;
+			decimal defaultSteps = default(decimal);
+			defaultSteps = new decimal(2);
+			this.StepsNumUD2.Value = defaultSteps;
+			for (int i = 0; i < 11; i++)
+			{
+				this.CheckBoxGpio0[i].Checked = false;
+			}
+
+			for (int j = 0; j < 11; j++)
+			{
+				this.CheckBoxGpio1[j].Checked = false;
+			}
+
+			for (int k = 0; k < 11; k++)
+			{
+				this.CheckBoxGpio2[k].Checked = false;
+			}
+
+			for (int l = 0; l < 11; l++)
+			{
+				this.CheckBoxGpio3[l].Checked = false;
+			}
+
+			for (int m = 0; m < 11; m++)
+			{
+				this.CheckBoxGpio4[m].Checked = false;
+			}
+
+			for (int n = 0; n < 11; n++)
+			{
+				this.CheckBoxGpio5[n].Checked = false;
+			}
+
+			for (int index = 0; index < 11; index++)
+			{
+				this.CheckBoxGpio6[index].Checked = false;
+			}
+
+			int defaultDuration1 = 60;
+			this.TxtStepDur1.Text = defaultDuration1.ToString();
+			int defaultDuration2 = 60;
+			this.TxtStepDur2.Text = defaultDuration2.ToString();
+			int defaultDuration3 = 60;
+			this.TxtStepDur3.Text = defaultDuration3.ToString();
+			int defaultDuration4 = 60;
+			this.TxtStepDur4.Text = defaultDuration4.ToString();
+			int defaultDuration5 = 60;
+			this.TxtStepDur5.Text = defaultDuration5.ToString();
+			int defaultDuration6 = 60;
+			this.TxtStepDur6.Text = defaultDuration6.ToString();
+		}
+
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing && this.components != null)
+			{
+				this.components.Dispose();
+			}
+
+			base.Dispose(disposing);
+		}
+
+		/// <summary>
+		/// This must run before Load or RefreshBehaviors, which index boxes 0 to 10 of each array.
+		/// The arrays themselves must already hold at least 11 slots.
+		/// </summary>
+		public void InitializeComponentEx()
+		{
+			for (int i = 0; i < 11; i++)
+			{
+				this.CheckBoxGpio0[i] = new System.Windows.Forms.CheckBox();
+			}
+
+			for (int j = 0; j < 11; j++)
+			{
+				this.CheckBoxGpio1[j] = new System.Windows.Forms.CheckBox();
+			}
+
+			for (int k = 0; k < 11; k++)
+			{
+				this.CheckBoxGpio2[k] = new System.Windows.Forms.CheckBox();
+			}
+
+			for (int l = 0; l < 11; l++)
+			{
+				this.CheckBoxGpio3[l] = new System.Windows.Forms.CheckBox();
+			}
+
+			for (int m = 0; m < 11; m++)
+			{
+				this.CheckBoxGpio4[m] = new System.Windows.Forms.CheckBox();
+			}
+
+			for (int n = 0; n < 11; n++)
+			{
+				this.CheckBoxGpio5[n] = new System.Windows.Forms.CheckBox();
+			}
+
+			for (int index = 0; index < 11; index++)
+			{
+				this.CheckBoxGpio6[index] = new System.Windows.Forms.CheckBox();
+			}
+
+			this.mBehaviorCreated = false;
+			this.mBehaviorDeleted = false;
+		}
+
+		/// <summary>
+		/// The accessors lock on this instance, so a concurrent add and remove cannot lose a
+		/// handler between reading and writing mEventNotification.
+		/// </summary>
+		public event BehaviorWizard.EventNotification OnEventNotification {
+			[MethodImplAttribute(MethodImplOptions.Synchronized)]
+			add {
+				this.mEventNotification = (BehaviorWizard.EventNotification)Delegate.Combine(this.mEventNotification, value);
+			}
+			[MethodImplAttribute(MethodImplOptions.Synchronized)]
+			remove {
+				this.mEventNotification = (BehaviorWizard.EventNotification)Delegate.Remove(this.mEventNotification, value);
+			}
+		}
+		[MethodImplAttribute(MethodImplOptions.Synchronized)]
+		protected void raise_OnEventNotification(object pSourceObject, EventArgs pEventArgs)
+		{
+			if (this.mEventNotification != null)
+			{
+				this.mEventNotification(pSourceObject, pEventArgs);
+			}
+		}
+	}
+}
