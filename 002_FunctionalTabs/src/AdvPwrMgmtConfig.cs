@@ -1,6 +1,6 @@
 namespace FunctionalTabs
 {
-    using ControlPrimatives;
+    using DeviceManagerControlPrimatives;
     using ListViewEx;
 
     using System;

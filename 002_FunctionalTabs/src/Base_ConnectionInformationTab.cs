@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using FunctionalTabs;
-using ControlPrimatives;
+using DeviceManagerControlPrimatives;
 
 namespace FunctionalTabs
 {

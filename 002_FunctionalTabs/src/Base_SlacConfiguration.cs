@@ -1,4 +1,4 @@
-using ControlPrimatives;
+using DeviceManagerControlPrimatives;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -182,9 +182,9 @@ namespace FunctionalTabs
 		private void StepsNumUD2_ValueChanged(object sender, EventArgs e)
 		{
 			decimal stepCount = this.StepsNumUD2.Value;
-			Module.io = (int)stepCount;
+			int io = (int)stepCount;
 			int i;
-			for (i = 1; i <= Module.io; i++)
+			for (i = 1; i <= io; i++)
 			{
 				if (i == 1)
 				{

@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// This class provides custom event arguments for internal use.
 /// </summary>
-class CustomEventArgs
+public class CustomEventArgs
 :EventArgs
 {
     private UInt32 mSourceObjectId;

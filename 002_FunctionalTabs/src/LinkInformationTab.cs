@@ -74,7 +74,7 @@ namespace FunctionalTabs
 		private void btnRetrieve_Click(object pSourceObject, System.EventArgs pEventArg)
       {
       //Create and raise an event to notify the application/class of this click.
-          FunctionalTabs.CustomEventArgs CustomEventArg;
+          CustomEventArgs CustomEventArg;
           // The event text is the button's Name plus "_Click", for example "btnRetrieve_Click".
           // Renaming the button changes this string.
           CustomEventArg = new CustomEventArgs((UInt32) tEventType.eRetrieveLinkInfo,
@@ -89,7 +89,7 @@ namespace FunctionalTabs
 		private void btnExecute_Click(object pSourceObject, System.EventArgs pEventArg)
       {
       //Create and raise an event to notify the application/class of this click.
-          FunctionalTabs.CustomEventArgs CustomEventArg;
+          CustomEventArgs CustomEventArg;
           // The event carries no record of which radio button is checked. The host must read
           // rdClearErrorStats or rdRetrieveStats itself to choose between clearing and retrieving.
           CustomEventArg = new CustomEventArgs((UInt32) tEventType.eExecuteLinkInfoStats,

@@ -2,7 +2,6 @@
 
 using System;                       // For events and delegates.
 
-using Base.HomePlugAVFrames;
 using SynoRel;
 
 // This application-defined class is derived from the .Net EventArgs
