@@ -6,7 +6,7 @@ namespace device_manager
     /// <summary>
     /// The main window: one page of tabControl1 for each functional tab.
     /// </summary>
-    public class Form1 : Form
+    public partial class Form1 : Form
     {
         public TabControl tabControl1;
         public TabPage GreenPHYConfigTab;
