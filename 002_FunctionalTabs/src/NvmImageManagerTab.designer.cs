@@ -336,6 +336,8 @@ namespace FunctionalTabs
 
             // comboBox_module_subid
             // 
+            // The flash image takes the position of the chosen entry, so only list entries can be chosen.
+            this.comboBox_module_subid.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBox_module_subid.Items.AddRange(new object[] {"Capability"});
             this.comboBox_module_subid.Location = new System.Drawing.Point(360, 80);
             this.comboBox_module_subid.Name = "comboBox_module_subid";
@@ -345,6 +347,7 @@ namespace FunctionalTabs
 
             // comboBox_module_id
             // 
+            this.comboBox_module_id.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBox_module_id.Items.AddRange(new object[] {"Mdio Initialization"});
             this.comboBox_module_id.Location = new System.Drawing.Point(88, 80);
             this.comboBox_module_id.Name = "comboBox_module_id";
