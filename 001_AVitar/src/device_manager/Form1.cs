@@ -20,6 +20,8 @@ namespace device_manager
         public TabPage SlacConfigurationTab;
         public TabPage DiagnosticsTab;
         public TabPage DebugMessageViewerTab;
+        public TabPage NvmImageManagerTab;
+        public TabPage AddressFilteringTab;
 
         public GreenPHYConfigurationTab pGreenPHYConfigTabControl;
         public LinkInformationTab pLinkInformationTabControl;
@@ -32,6 +34,8 @@ namespace device_manager
         public SlacConfiguration pSlacConfigurationTabControl;
         public DiagnosticsTab pDiagnosticsTabControl;
         public DebugMessageViewerTab pDebugMessageViewerTabControl;
+        public NvmImageManagerTab pNvmImageManagerTabControl;
+        public Base_AddressFilteringTab pAddressFilteringTabControl;
 
         public Form1()
         {
@@ -57,6 +61,8 @@ namespace device_manager
             this.SlacConfigurationTab = AddPage(this.pSlacConfigurationTabControl = new SlacConfiguration(), "SLAC Configuration");
             this.DiagnosticsTab = AddPage(this.pDiagnosticsTabControl = new DiagnosticsTab(), "Diagnostics");
             this.DebugMessageViewerTab = AddPage(this.pDebugMessageViewerTabControl = new DebugMessageViewerTab(), "Debug Message Viewer");
+            this.NvmImageManagerTab = AddPage(this.pNvmImageManagerTabControl = new NvmImageManagerTab(), "NVM Image Manager");
+            this.AddressFilteringTab = AddPage(this.pAddressFilteringTabControl = new Base_AddressFilteringTab(), "Multicast Address Filtering");
         }
 
         /// <summary>
