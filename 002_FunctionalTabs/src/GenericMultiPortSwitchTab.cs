@@ -1272,15 +1272,13 @@ namespace FunctionalTabs
 
                         break;
                 default: 
-                        // Going up, the loop runs from the old count to the new count inclusive.
-                        // The port that was already the last visible one is rewritten with
-                        // defaults too. For example, 4 to 6 resets ports 4, 5 and 6 and shows
-                        // them.
+                        // Going up, only the new ports above the old count are reset and shown.
+                        // For example, 4 to 6 shows ports 5 and 6.
                         if(lDiffOfPorts>1)
                         {
                             // Goes up, ie 4 to 6 or 5 to 8
                             // Check for given port no.      
-                            for(i = mB4Clk_NumOfPort; i <= lNumOfPort; i++)
+                            for(i = mB4Clk_NumOfPort + 1; i <= lNumOfPort; i++)
                                 SetGroupPortIdVisibility(i, true, 0, 0, 2, true);
 
                         }
@@ -1401,6 +1399,24 @@ namespace FunctionalTabs
 				// An empty box here makes GetGroupPortId throw for this port.
 				ptxtLnkStaBitPort.Text = System.String.Empty;
 			}
+		}
+
+		/// <summary>
+		/// On leaving a port box, applies the same 0–99 rule as its TextChanged handler.
+		/// </summary>
+		void txtPhyAddrPort_LostFocus(System.Windows.Forms.TextBox ptxtPhyAddrPort)
+		{
+			txtPhyAddrPort_TextChanged(ptxtPhyAddrPort);
+		}
+
+		void txtRegAddrPort_LostFocus(System.Windows.Forms.TextBox ptxtRegAddrPort)
+		{
+			txtRegAddrPort_TextChanged(ptxtRegAddrPort);
+		}
+
+		void txtLnkStaBitPort_LostFocus(System.Windows.Forms.TextBox ptxtLnkStaBitPort)
+		{
+			txtLnkStaBitPort_TextChanged(ptxtLnkStaBitPort);
 		}
 
 	#endregion
