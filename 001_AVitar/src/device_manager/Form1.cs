@@ -14,6 +14,7 @@ namespace device_manager
         public TabPage ConnectionInformationTab;
         public TabPage NetworkInformationTab;
         public TabPage AggregationTab;
+        public TabPage InterfaceConfigurationTab;
         public TabPage EncryptionConfigurationTab;
         public TabPage EncryptionTab;
         public TabPage AuthorizedUpdateTab;
@@ -26,6 +27,7 @@ namespace device_manager
         public ConnectionInformationTab pConnectionInformationTabControl;
         public NetworkInformationTab pNetworkInformationTabControl;
         public Base_AggregationTab pAggregationTabControl;
+        public InterfaceConfiguration pInterfaceConfigurationControl;
         public EncryptionConfigurationTab pEncryptionConfigurationControl;
         public EncryptionTab pEncryptionTabControl;
         public AuthorizedUpdate pAuthorizedUpdateTabControl;
@@ -50,6 +52,7 @@ namespace device_manager
             this.ConnectionInformationTab = AddPage(this.pConnectionInformationTabControl = new ConnectionInformationTab(), "Connection Information");
             this.NetworkInformationTab = AddPage(this.pNetworkInformationTabControl = new NetworkInformationTab(), "Network Information");
             this.AggregationTab = AddPage(this.pAggregationTabControl = new Base_AggregationTab(), "Aggregation");
+            this.InterfaceConfigurationTab = AddPage(this.pInterfaceConfigurationControl = new InterfaceConfiguration(), "Interface Configuration");
             this.EncryptionConfigurationTab = AddPage(this.pEncryptionConfigurationControl = new EncryptionConfigurationTab(), "Encryption Configuration");
             this.EncryptionTab = AddPage(this.pEncryptionTabControl = new EncryptionTab(), "Encryption");
             this.AuthorizedUpdateTab = AddPage(this.pAuthorizedUpdateTabControl = new AuthorizedUpdate(), "Authorized Update");
