@@ -1,5 +1,8 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 
 
@@ -61,6 +64,33 @@ namespace FunctionalTabs
             // The button text is handed to the shell as is. It must be a URL or path the shell can
             // open, or Process.Start throws and the exception leaves this handler.
             System.Diagnostics.Process.Start(this.btnPritebexLink.Text);
+        }
+
+        // Shows the readme shipped beside the program.
+        private void UpdateReadmefile()
+        {
+            this.txtCopyrightInfoFile.Lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "readme.txt"));
+        }
+
+        // The PIB migrator dialog is part of this tab library, so its version is this assembly's.
+        private void UpdateLblPibVersion()
+        {
+            this.lblPibMigratorVersion.Text = typeof(Base_AboutTab).Assembly.GetName().Version.ToString();
+        }
+
+        // The program's version is that of the assembly that started the process. Hosted in an
+        // application domain with no entry assembly (as under a test runner), it is that of the
+        // derived tab's assembly, which is built with the program.
+        private void UpdateLblAVitarVersion()
+        {
+            Assembly lProgram = Assembly.GetEntryAssembly() ?? this.GetType().Assembly;
+            this.lblAvitarVersion.Text = lProgram.GetName().Version.ToString();
+        }
+
+        // A blank placeholder picture of the picture box's size.
+        private void UpdatePritebexLogo()
+        {
+            this.picPritebexLogo.Image = new Bitmap(this.picPritebexLogo.Width, this.picPritebexLogo.Height);
         }
     } //end of class CCAboutTab
 }
