@@ -57,6 +57,11 @@ namespace FunctionalTabs
 			PopulateMCSMAProps = true;
 		}
 
+		private void btnMCSMACommit_Click(Object pSourceObject, EventArgs pEventArg)
+		{
+			MCSMACommitt = true;
+		}
+
 		/// <summary>
 		/// ValueChanged fires whenever Value changes, including when code sets it, so a value
 		/// loaded into the slider also reaches the text box.
