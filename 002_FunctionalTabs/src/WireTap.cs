@@ -413,6 +413,14 @@ namespace FunctionalTabs
         }
 		#endregion
 
+        // Offers capture times in seconds and selects the first, so GetWireTapInfo always has a
+        // number to parse.
+        private void InitializeSnifferTimeCombo()
+        {
+            this.cmbSnifferTime.Items.AddRange(new object[] { "10", "30", "60", "120", "300", "600" });
+            this.cmbSnifferTime.SelectedIndex = 0;
+        }
+
         private void InitializeListView()
         {
             // Columns are shown in this order, not in declaration order. Subitems of each row must
