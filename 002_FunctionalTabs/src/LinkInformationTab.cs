@@ -22,6 +22,10 @@ namespace FunctionalTabs
 		public System.Windows.Forms.Label lblSourceDuplex;
 		public System.Windows.Forms.TextBox txtSourceSpeed;
 		public System.Windows.Forms.Label lblSourceSpeed;
+		public System.Windows.Forms.Label lblSrcPort;
+		public System.Windows.Forms.ComboBox mCboSrcPort;
+		public System.Windows.Forms.Label lblPeerPort;
+		public System.Windows.Forms.ComboBox mCboPeerPort;
 		public System.Windows.Forms.GroupBox grpLnkCharacteristics;
 		public System.Windows.Forms.RadioButton rdLinkCharsTx;
 		public System.Windows.Forms.RadioButton rdLinkCharsRx;
@@ -139,6 +143,10 @@ namespace FunctionalTabs
 				this.lblSourceDuplex = new System.Windows.Forms.Label();
 				this.txtSourceSpeed = new System.Windows.Forms.TextBox();
 				this.lblSourceSpeed = new System.Windows.Forms.Label();
+				this.lblSrcPort = new System.Windows.Forms.Label();
+				this.mCboSrcPort = new System.Windows.Forms.ComboBox();
+				this.lblPeerPort = new System.Windows.Forms.Label();
+				this.mCboPeerPort = new System.Windows.Forms.ComboBox();
 				this.grpLnkCharacteristics = new System.Windows.Forms.GroupBox();
 				this.rdLinkCharsTx = new System.Windows.Forms.RadioButton();
 				this.rdLinkCharsRx = new System.Windows.Forms.RadioButton();
@@ -185,6 +193,10 @@ namespace FunctionalTabs
 				this.grpEthernetCtrls.Controls.Add(lblSourceDuplex);
 				this.grpEthernetCtrls.Controls.Add(txtSourceSpeed);
 				this.grpEthernetCtrls.Controls.Add(lblSourceSpeed);
+				this.grpEthernetCtrls.Controls.Add(lblSrcPort);
+				this.grpEthernetCtrls.Controls.Add(mCboSrcPort);
+				this.grpEthernetCtrls.Controls.Add(lblPeerPort);
+				this.grpEthernetCtrls.Controls.Add(mCboPeerPort);
 				
 				this.grpEthernetCtrls.Location = new System.Drawing.Point(304, 16);
 				this.grpEthernetCtrls.Name = "grpEthernetCtrls";
@@ -259,6 +271,26 @@ namespace FunctionalTabs
 				this.lblSourceSpeed.Size = new System.Drawing.Size(88, 23);
 				this.lblSourceSpeed.TabIndex = 0;
 				this.lblSourceSpeed.Text = "Source Speed";
+
+				//lblSrcPort
+				this.lblSrcPort.Location = new System.Drawing.Point(16, 80);
+				this.lblSrcPort.Size = new System.Drawing.Size(88, 23);
+				this.lblSrcPort.Text = "Source Port";
+
+				//mCboSrcPort
+				this.mCboSrcPort.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+				this.mCboSrcPort.Location = new System.Drawing.Point(112, 80);
+				this.mCboSrcPort.Size = new System.Drawing.Size(100, 21);
+
+				//lblPeerPort
+				this.lblPeerPort.Location = new System.Drawing.Point(220, 80);
+				this.lblPeerPort.Size = new System.Drawing.Size(56, 23);
+				this.lblPeerPort.Text = "Peer Port";
+
+				//mCboPeerPort
+				this.mCboPeerPort.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+				this.mCboPeerPort.Location = new System.Drawing.Point(276, 80);
+				this.mCboPeerPort.Size = new System.Drawing.Size(96, 21);
 
 				//grpLnkCharacteristics
 				this.grpLnkCharacteristics.Controls.Add(rdLinkCharsTx);
