@@ -20,6 +20,9 @@ namespace device_manager
         public TabPage SlacConfigurationTab;
         public TabPage DiagnosticsTab;
         public TabPage DebugMessageViewerTab;
+        public TabPage MCSMATab;
+        public TabPage WireTapTab;
+        public TabPage AboutTab;
 
         public GreenPHYConfigurationTab pGreenPHYConfigTabControl;
         public LinkInformationTab pLinkInformationTabControl;
@@ -32,6 +35,9 @@ namespace device_manager
         public SlacConfiguration pSlacConfigurationTabControl;
         public DiagnosticsTab pDiagnosticsTabControl;
         public DebugMessageViewerTab pDebugMessageViewerTabControl;
+        public MCSMATab pMCSMATabControl;
+        public WireTap pWireTapTabControl;
+        public AboutTab pAboutTabControl;
 
         public Form1()
         {
@@ -57,6 +63,9 @@ namespace device_manager
             this.SlacConfigurationTab = AddPage(this.pSlacConfigurationTabControl = new SlacConfiguration(), "SLAC Configuration");
             this.DiagnosticsTab = AddPage(this.pDiagnosticsTabControl = new DiagnosticsTab(), "Diagnostics");
             this.DebugMessageViewerTab = AddPage(this.pDebugMessageViewerTabControl = new DebugMessageViewerTab(), "Debug Message Viewer");
+            this.MCSMATab = AddPage(this.pMCSMATabControl = new MCSMATab(), "MCSMA");
+            this.WireTapTab = AddPage(this.pWireTapTabControl = new WireTap(), "Wire Tap");
+            this.AboutTab = AddPage(this.pAboutTabControl = new AboutTab(), "About");
         }
 
         /// <summary>
