@@ -23,6 +23,9 @@ namespace device_manager
         public TabPage DebugMessageViewerTab;
         public TabPage NvmImageManagerTab;
         public TabPage AddressFilteringTab;
+        public TabPage MCSMATab;
+        public TabPage WireTapTab;
+        public TabPage AboutTab;
 
         public GreenPHYConfigurationTab pGreenPHYConfigTabControl;
         public LinkInformationTab pLinkInformationTabControl;
@@ -38,6 +41,9 @@ namespace device_manager
         public DebugMessageViewerTab pDebugMessageViewerTabControl;
         public NvmImageManagerTab pNvmImageManagerTabControl;
         public Base_AddressFilteringTab pAddressFilteringTabControl;
+        public MCSMATab pMCSMATabControl;
+        public WireTap pWireTapTabControl;
+        public AboutTab pAboutTabControl;
 
         public Form1()
         {
@@ -66,6 +72,9 @@ namespace device_manager
             this.DebugMessageViewerTab = AddPage(this.pDebugMessageViewerTabControl = new DebugMessageViewerTab(), "Debug Message Viewer");
             this.NvmImageManagerTab = AddPage(this.pNvmImageManagerTabControl = new NvmImageManagerTab(), "NVM Image Manager");
             this.AddressFilteringTab = AddPage(this.pAddressFilteringTabControl = new Base_AddressFilteringTab(), "Multicast Address Filtering");
+            this.MCSMATab = AddPage(this.pMCSMATabControl = new MCSMATab(), "MCSMA");
+            this.WireTapTab = AddPage(this.pWireTapTabControl = new WireTap(), "Wire Tap");
+            this.AboutTab = AddPage(this.pAboutTabControl = new AboutTab(), "About");
         }
 
         /// <summary>
