@@ -918,6 +918,22 @@ namespace FunctionalTabs
         }
 
 
+        /// <summary>
+        /// Reads the hex digits after the "0x" that IsHexString found. Text that does not parse
+        /// gives 0, which RetrieveNumberFromText reads as failure.
+        /// </summary>
+        public uint Hex2Int(string apText)
+        {
+            uint ltValue;
+
+            if (false == UInt32.TryParse(apText.Substring(2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out ltValue))
+            {
+                return 0;
+            }
+            return ltValue;
+        }
+
+
         public void ResetListViewWakeEventsBackColor()
         {
             int i;
@@ -1160,6 +1176,127 @@ namespace FunctionalTabs
             if ( false == this.CheckGpioAvailability_const( cmbSleepByGpioNumber.Text, ref szReason ) )
             {
                 MessageBox.Show( this, szReason, cmbSleepByGpioNumber.Text, MessageBoxButtons.OK, MessageBoxIcon.Error );
+            }
+        }
+
+
+        /// <summary>
+        /// Adds the ticked wake events as the next wake set and the ticked sleep events as the
+        /// next sleep set, numbered by the concurrent counters. Nothing is added when no event is
+        /// ticked, a ticked GPIO is refused by CheckGpioAvailability_const, a list would pass
+        /// eMaxNumOfWakeOrSleepEvents live rows, or sleep events would have no wake set.
+        /// </summary>
+        private void bttnAddConcurrentEvents_Click(object sender, System.EventArgs e)
+        {
+            string szReason = null;
+            CheckBox[] lWakeEvents = { chkbWakeByGPIO, chkbWakeByMME, chkbWakeByEthLinkStatus, chkbWakeByEthActivity, chkbWakeByPLActivity, chkbWakeByTimer, chkbWakeByHostInitGPIOSeq, chkbWakeByNonCCo };
+            string[] lWakeDetails = { cmbWakeByGpioNumber.Text + " " + nudWakeGpioHiLo.Value, cmbWakeByMME.Text + " " + cmbWakeByMME_Source.Text, "", cmbWakeByEthActivity.Text, cmbWakeByPLActivity.Text, nudWakeByTimer.Value.ToString(), "", "" };
+            CheckBox[] lSleepEvents = { chkbSleepByGPIO, chkbSleepByMME, chkbSleepByEthLinkStatus, chkbSleepByEthActivity, chkbSleepByPowerLineActivity, chkbSleepByHostInitGPIOSeq, chkbSleepByNonCCo };
+            string[] lSleepDetails = { cmbSleepByGpioNumber.Text + " " + nudSleepGpioHiLo.Value, cmbSleepByMME.Text + " " + cmbSleepByMME_Source.Text, "", "", "", "", "" };
+            int tNumOfWakeEvents = AddConcurrentSet(null, lWakeEvents, lWakeDetails, 0, 0);
+            int tNumOfSleepEvents = AddConcurrentSet(null, lSleepEvents, lSleepDetails, 0, 0);
+
+            if (0 == tNumOfWakeEvents + tNumOfSleepEvents)
+            {
+                szReason = "Tick the events of the set first.";
+            }
+            else if ((chkbWakeByGPIO.Checked && false == CheckGpioAvailability_const(cmbWakeByGpioNumber.Text, ref szReason)) ||
+                     (chkbSleepByGPIO.Checked && false == CheckGpioAvailability_const(cmbSleepByGpioNumber.Text, ref szReason)))
+            {
+                // szReason says why the GPIO is refused.
+            }
+            else if ((mWakeIndex + tNumOfWakeEvents > (int)tWakeSleepEvents.eMaxNumOfWakeOrSleepEvents) ||
+                     (mSleepIndex + tNumOfSleepEvents > (int)tWakeSleepEvents.eMaxNumOfWakeOrSleepEvents))
+            {
+                szReason = "A list holds at most " + (int)tWakeSleepEvents.eMaxNumOfWakeOrSleepEvents + " events.";
+            }
+            else if ((0 == tNumOfWakeEvents) && (1 == mConcurrentWakeCount))
+            {
+                szReason = "Add a set of wake events before sleep events.";
+            }
+            else
+            {
+                if (0 < AddConcurrentSet(listViewWakeEvents, lWakeEvents, lWakeDetails, mWakeIndex, mConcurrentWakeCount))
+                {
+                    mWakeIndex += tNumOfWakeEvents;
+                    mConcurrentWakeCount++;
+                }
+                if (0 < AddConcurrentSet(listViewSleepEvents, lSleepEvents, lSleepDetails, mSleepIndex, mConcurrentSleepCount))
+                {
+                    mSleepIndex += tNumOfSleepEvents;
+                    mConcurrentSleepCount++;
+                }
+                return;
+            }
+            MessageBox.Show(this, szReason, "Add Concurrent Events", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+
+        /// <summary>
+        /// Writes each ticked event of apEvents, with set number aSetNum, from live row aIndex
+        /// of apListView on, and returns how many were ticked. A null list only counts them.
+        /// </summary>
+        private int AddConcurrentSet(ListView apListView, CheckBox[] apEvents, string[] apDetails, int aIndex, int aSetNum)
+        {
+            int i;
+            int tNumOfEvents = 0;
+
+            for (i = 0; i < apEvents.Length; i++)
+            {
+                if (apEvents[i].Checked)
+                {
+                    if (null != apListView)
+                    {
+                        ListViewItem lItem = apListView.Items[aIndex + tNumOfEvents];
+                        lItem.SubItems[1].Text = aSetNum.ToString();
+                        lItem.SubItems[2].Text = (apListView == listViewWakeEvents) ? "Wake" : "Sleep";
+                        lItem.SubItems[3].Text = apEvents[i].Text;
+                        lItem.SubItems[4].Text = apDetails[i];
+                    }
+                    tNumOfEvents++;
+                }
+            }
+            return tNumOfEvents;
+        }
+
+
+        /// <summary>
+        /// Deletes every set that has a selected event, sleep sets first so that the last wake
+        /// set may go with them.
+        /// </summary>
+        private void bttnDelete_Click(object sender, System.EventArgs e)
+        {
+            DeleteSelectedSets(0, listViewSleepEvents, mSleepIndex);
+            DeleteSelectedSets(1, listViewWakeEvents, mWakeIndex);
+            ResetListViewSleepEventsBackColor();
+            ResetListViewWakeEventsBackColor();
+        }
+
+
+        /// <summary>
+        /// Deletes the sets of the selected live rows, highest set number first, because
+        /// DeleteAndAdjustListview renumbers the sets above the one it deletes.
+        /// </summary>
+        private void DeleteSelectedSets(int aEvType, ListView apListView, int aNumOfEvents)
+        {
+            int i;
+            int[] lSetNums = new int[apListView.SelectedIndices.Count];
+
+            for (i = 0; i < lSetNums.Length; i++)
+            {
+                if (apListView.SelectedIndices[i] < aNumOfEvents)
+                {
+                    lSetNums[i] = Convert.ToInt32(apListView.Items[apListView.SelectedIndices[i]].SubItems[1].Text);
+                }
+            }
+            apListView.SelectedItems.Clear();
+            Array.Sort(lSetNums);
+            for (i = lSetNums.Length - 1; i >= 0; i--)
+            {
+                if ((0 != lSetNums[i]) && ((i == lSetNums.Length - 1) || (lSetNums[i] != lSetNums[i + 1])))
+                {
+                    DeleteAndAdjustListview(aEvType, lSetNums[i].ToString());
+                }
             }
         }
 

@@ -20,6 +20,7 @@ namespace device_manager
         public TabPage SlacConfigurationTab;
         public TabPage DiagnosticsTab;
         public TabPage DebugMessageViewerTab;
+        public TabPage AdvPwrMgmtTab;
 
         public GreenPHYConfigurationTab pGreenPHYConfigTabControl;
         public LinkInformationTab pLinkInformationTabControl;
@@ -32,6 +33,7 @@ namespace device_manager
         public SlacConfiguration pSlacConfigurationTabControl;
         public DiagnosticsTab pDiagnosticsTabControl;
         public DebugMessageViewerTab pDebugMessageViewerTabControl;
+        public AdvPwrMgmtConfig pAdvPwrMgmtTabControl;
 
         public Form1()
         {
@@ -57,6 +59,7 @@ namespace device_manager
             this.SlacConfigurationTab = AddPage(this.pSlacConfigurationTabControl = new SlacConfiguration(), "SLAC Configuration");
             this.DiagnosticsTab = AddPage(this.pDiagnosticsTabControl = new DiagnosticsTab(), "Diagnostics");
             this.DebugMessageViewerTab = AddPage(this.pDebugMessageViewerTabControl = new DebugMessageViewerTab(), "Debug Message Viewer");
+            this.AdvPwrMgmtTab = AddPage(this.pAdvPwrMgmtTabControl = new AdvPwrMgmtConfig(), "Advanced Power Management");
         }
 
         /// <summary>
