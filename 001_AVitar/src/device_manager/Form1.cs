@@ -26,6 +26,7 @@ namespace device_manager
         public TabPage MCSMATab;
         public TabPage WireTapTab;
         public TabPage AboutTab;
+        public TabPage AdvPwrMgmtTab;
 
         public GreenPHYConfigurationTab pGreenPHYConfigTabControl;
         public LinkInformationTab pLinkInformationTabControl;
@@ -44,6 +45,7 @@ namespace device_manager
         public MCSMATab pMCSMATabControl;
         public WireTap pWireTapTabControl;
         public AboutTab pAboutTabControl;
+        public AdvPwrMgmtConfig pAdvPwrMgmtTabControl;
 
         public Form1()
         {
@@ -75,6 +77,7 @@ namespace device_manager
             this.MCSMATab = AddPage(this.pMCSMATabControl = new MCSMATab(), "MCSMA");
             this.WireTapTab = AddPage(this.pWireTapTabControl = new WireTap(), "Wire Tap");
             this.AboutTab = AddPage(this.pAboutTabControl = new AboutTab(), "About");
+            this.AdvPwrMgmtTab = AddPage(this.pAdvPwrMgmtTabControl = new AdvPwrMgmtConfig(), "Advanced Power Management");
         }
 
         /// <summary>
