@@ -16,6 +16,8 @@ namespace FunctionalTabs
 		public System.Windows.Forms.Label		label_StreamTTL;
 		public System.Windows.Forms.Button	button_StreamExit;
 		public		int mTotalNumberOfBuffersForStream;
+		// Set while one box's answer is written into the other, so that it is not computed back.
+		private bool mUpdating = false;
 		
 		/// <summary>
 		/// Erforderliche Designervariable.
@@ -79,6 +81,7 @@ namespace FunctionalTabs
 			this.label_StreamRate.Name = "label_StreamRate";
 			this.label_StreamRate.Size = new System.Drawing.Size(136, 23);
 			this.label_StreamRate.TabIndex = 2;
+			this.label_StreamRate.Text = "Stream Rate (kbps):";
 			// 
 			// label_StreamTTL
 			// 
@@ -86,6 +89,7 @@ namespace FunctionalTabs
 			this.label_StreamTTL.Name = "label_StreamTTL";
 			this.label_StreamTTL.Size = new System.Drawing.Size(136, 23);
 			this.label_StreamTTL.TabIndex = 3;
+			this.label_StreamTTL.Text = "Stream TTL (msec):";
 			// 
 			// button_StreamExit
 			// 
@@ -107,6 +111,7 @@ namespace FunctionalTabs
 																																	this.textBox_StreamTTL,
 																																	this.textBox_StreamRate});
 			this.Name = "StreamHelp";
+			this.Text = "Stream Help";
 			this.ResumeLayout(false);
 
 		}
@@ -118,6 +123,29 @@ namespace FunctionalTabs
 			// divider 10 gives 1,182,812.5 / 10 = 118,281. A zero divider yields infinity, and
 			// casting that to int gives an unspecified value.
 			return (int) (mTotalNumberOfBuffersForStream * 1.2112e+07 * (.0009765625) / vDivider);
+		}
+
+		//
+		// The stream's buffers fix rate times TTL, so a number typed in either box gives the other.
+		//
+		private void textBox_StreamRate_TextChanged(object sender, System.EventArgs e)
+		{
+			int lRate;
+			if (mUpdating || !int.TryParse(textBox_StreamRate.Text, out lRate) || lRate <= 0)
+				return;
+			mUpdating = true;
+			textBox_StreamTTL.Text = CalculateAnswer(lRate).ToString();
+			mUpdating = false;
+		}
+
+		private void textBox_StreamTTL_TextChanged(object sender, System.EventArgs e)
+		{
+			int lTTL;
+			if (mUpdating || !int.TryParse(textBox_StreamTTL.Text, out lTTL) || lTTL <= 0)
+				return;
+			mUpdating = true;
+			textBox_StreamRate.Text = CalculateAnswer(lTTL).ToString();
+			mUpdating = false;
 		}
 
 		private void button_StreamExit_Click(object sender, System.EventArgs e)
