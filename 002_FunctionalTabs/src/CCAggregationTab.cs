@@ -152,6 +152,9 @@ namespace FunctionalTabs
             // lstAggregation
             // 
             this.lstAggregation.AllowColumnReorder = true;
+            this.lstAggregation.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+                this.clmTrafficType,
+                this.clmConfigurationID});
             this.lstAggregation.AllowReorder = true;
             this.lstAggregation.DoubleClickActivation = false;
             this.lstAggregation.FullRowSelect = true;
