@@ -82,6 +82,7 @@ namespace FunctionalTabs
   public System.Windows.Forms.Label lblCap0AndHigher;
   public System.Windows.Forms.Label MME;
   public System.Windows.Forms.TextBox MMETTL;
+  public System.Windows.Forms.GroupBox grpMultimediaQos;
 
   public StreamHelp					mStreamHelpObj;
 
@@ -164,6 +165,34 @@ namespace FunctionalTabs
 			{ 
 				if (qm != null)
 					qm(i1, i2) ;
+			}
+		}
+
+		public Base_QosConfigurationTab()
+		{
+			InitializeComponent();
+
+			// Slot 1 of each list is its CAP column, edited with the hidden CAP combo box.
+			pLstDSCPControls = new System.Windows.Forms.Control[] { txtDSCPTrafficCls, cmbDSCPCAP };
+			pLstVLANControls = new System.Windows.Forms.Control[] { txtVLANIndex, cmbVLANCAP };
+			pLstTOSControls = new System.Windows.Forms.Control[] { txtTOSIndex, cmbTOSCAP };
+
+			// One DSCP row for each 8-bit traffic class, in no group and at CAP 0.
+			arrDSCPList = new ArrayList();
+			arrDSCPGroupList = new Hashtable();
+			for (int i = 0; i < 256; i++)
+			{
+				CDSCP lDSCP = new CDSCP();
+				lDSCP.szTrafficClass = Convert.ToString(i, 2).PadLeft(8, '0');
+				lDSCP.szGroup = "";
+				arrDSCPList.Add(lDSCP);
+			}
+			GroupTrafficClasses();
+
+			for (int i = 0; i < 8; i++)
+			{
+				lstTOS.Items.Add(new ListViewItem(new string[] { i.ToString(), "CAP 0" }));
+				lstVLAN.Items.Add(new ListViewItem(new string[] { i.ToString(), "CAP 0" }));
 			}
 		}
 
@@ -399,6 +428,114 @@ namespace FunctionalTabs
           lstVLAN.StartEditing(pLstVLANControls[pEventArg.SubItem],
             pEventArg.Item, pEventArg.SubItem);
       }
+    }
+
+    //
+    // Writes the chosen CAP into the data of the edited row: the traffic class, or every class of
+    // the group the row stands for.
+    //
+    private void lstDSCP_SubItemEndEditing(object pSourceObject,
+                                           ListViewEx.SubItemEndEditingEventArgs pEventArg)
+    {
+      int lPriority = cmbDSCPCAP.Items.IndexOf(pEventArg.DisplayText);
+      if (pEventArg.Cancel || lPriority < 0)
+        return;
+
+      string lRow = pEventArg.Item.Text;
+      for (int i = 0; i < arrDSCPList.Count; i++)
+      {
+        // CDSCP is a struct: change a copy and put it back.
+        CDSCP lDSCP = (CDSCP)arrDSCPList[i];
+        if ((lDSCP.bGrouped ? lDSCP.szGroup : lDSCP.szTrafficClass) == lRow)
+        {
+          lDSCP.nPriority = lPriority;
+          arrDSCPList[i] = lDSCP;
+        }
+      }
+      if (arrDSCPGroupList.ContainsKey(lRow))
+      {
+        CDSCPGroup lGroup = (CDSCPGroup)arrDSCPGroupList[lRow];
+        lGroup.nPriority = lPriority;
+        arrDSCPGroupList[lRow] = lGroup;
+      }
+    }
+
+    //
+    // Puts every traffic class that the pattern matches into the pattern's group at the given CAP.
+    // The group is named by the pattern's bits followed by a '.' for each don't-care bit.
+    //
+    private void ApplyRegExToDSCPTrafficClass(string pRegEx, int pPriority)
+    {
+      // No CAP chosen (-1): nothing to apply.
+      if (pPriority < 0)
+        return;
+
+      System.Text.RegularExpressions.Regex lRegEx;
+      try
+      {
+        lRegEx = new System.Text.RegularExpressions.Regex(pRegEx);
+      }
+      catch (ArgumentException) { return; }
+
+      string lGroupName = pRegEx.TrimStart('^').PadRight(8, '.');
+      for (int i = 0; i < arrDSCPList.Count; i++)
+      {
+        CDSCP lDSCP = (CDSCP)arrDSCPList[i];
+        if (lRegEx.IsMatch(lDSCP.szTrafficClass))
+        {
+          lDSCP.szGroup = lGroupName;
+          lDSCP.bGrouped = true;
+          lDSCP.nPriority = pPriority;
+          arrDSCPList[i] = lDSCP;
+        }
+      }
+
+      CDSCPGroup lGroup = new CDSCPGroup();
+      lGroup.szDSCPGroup = lGroupName;
+      lGroup.nPriority = pPriority;
+      arrDSCPGroupList[lGroupName] = lGroup;
+    }
+
+    //
+    // Fills lstDSCP: one row for each group, where its first class is, and one row for each class
+    // in no group, each with its CAP.
+    //
+    private void GroupTrafficClasses()
+    {
+      // Groups whose classes all went to later patterns are dropped.
+      Hashtable lShownGroups = new Hashtable();
+
+      lstDSCP.BeginUpdate();
+      lstDSCP.Items.Clear();
+      foreach (CDSCP lDSCP in arrDSCPList)
+      {
+        if (!lDSCP.bGrouped)
+        {
+          lstDSCP.Items.Add(new ListViewItem(new string[] { lDSCP.szTrafficClass, "CAP " + lDSCP.nPriority }));
+        }
+        else if (!lShownGroups.ContainsKey(lDSCP.szGroup))
+        {
+          lShownGroups[lDSCP.szGroup] = arrDSCPGroupList[lDSCP.szGroup];
+          lstDSCP.Items.Add(new ListViewItem(new string[] { lDSCP.szGroup, "CAP " + lDSCP.nPriority }));
+        }
+      }
+      lstDSCP.EndUpdate();
+      arrDSCPGroupList = lShownGroups;
+    }
+
+    //
+    // Ends the grouping: every traffic class gets its own row again and keeps its CAP.
+    //
+    private void btnDSCPAll_Click(object pSourceObject, System.EventArgs pEventArg)
+    {
+      for (int i = 0; i < arrDSCPList.Count; i++)
+      {
+        CDSCP lDSCP = (CDSCP)arrDSCPList[i];
+        lDSCP.szGroup = "";
+        lDSCP.bGrouped = false;
+        arrDSCPList[i] = lDSCP;
+      }
+      GroupTrafficClasses();
     }
 
 
@@ -697,6 +834,7 @@ namespace FunctionalTabs
       this.txtVLANIndex = new System.Windows.Forms.TextBox();
       this.cmbTOSCAP = new System.Windows.Forms.ComboBox();
       this.txtTOSIndex = new System.Windows.Forms.TextBox();
+      this.grpMultimediaQos = new System.Windows.Forms.GroupBox();
       this.grpTrafficClass.SuspendLayout();
       this.grpIgmpConfigOptions.SuspendLayout();
       this.grpIGMPQueryTM.SuspendLayout();
@@ -991,6 +1129,7 @@ namespace FunctionalTabs
       this.TTLCA2.Text = "";
       this.TTLCA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.TTLCA2.LostFocus += new System.EventHandler(this.TTLCA2_LostFocus);
+      this.TTLCA2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TTLCA2_KeyPress);
       // 
       // TTLCA3
       // 
@@ -1001,6 +1140,7 @@ namespace FunctionalTabs
       this.TTLCA3.Text = "";
       this.TTLCA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.TTLCA3.LostFocus += new System.EventHandler(this.TTLCA3_LostFocus);
+      this.TTLCA3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TTLCA3_KeyPress);
       // 
       // TTLCA1
       // 
@@ -1011,6 +1151,7 @@ namespace FunctionalTabs
       this.TTLCA1.Text = "";
       this.TTLCA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.TTLCA1.LostFocus += new System.EventHandler(this.TTLCA1_LostFocus);
+      this.TTLCA1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TTLCA1_KeyPress);
       // 
       // TTLCA0
       // 
@@ -1021,6 +1162,7 @@ namespace FunctionalTabs
       this.TTLCA0.Text = "";
       this.TTLCA0.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.TTLCA0.LostFocus += new System.EventHandler(this.TTLCA0_LostFocus);
+      this.TTLCA0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TTLCA0_KeyPress);
       // 
       // label59
       // 
@@ -1071,6 +1213,7 @@ namespace FunctionalTabs
       this.MMETTL.Text = "";
       this.MMETTL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.MMETTL.LostFocus += new System.EventHandler(this.MMETTL_LostFocus);
+      this.MMETTL.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.MMETTL_KeyPress);
       // 
       // DefaultPriorityGroup
       // 
@@ -1340,6 +1483,9 @@ namespace FunctionalTabs
       // lstDSCP
       // 
       this.lstDSCP.AllowColumnReorder = true;
+      this.lstDSCP.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+        this.clmDSCPTrafficCls,
+        this.clmDSCPCAP});
       this.lstDSCP.AllowReorder = true;
       this.lstDSCP.BackColor = System.Drawing.SystemColors.Window;
       this.lstDSCP.DoubleClickActivation = false;
@@ -1358,6 +1504,9 @@ namespace FunctionalTabs
       // lstVLAN
       // 
       this.lstVLAN.AllowColumnReorder = true;
+      this.lstVLAN.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+        this.clmVLANIndex,
+        this.clmVLANCAP});
       this.lstVLAN.AllowReorder = true;
       this.lstVLAN.BackColor = System.Drawing.Color.White;
       this.lstVLAN.DoubleClickActivation = false;
@@ -1373,6 +1522,9 @@ namespace FunctionalTabs
       // lstTOS
       // 
       this.lstTOS.AllowColumnReorder = true;
+      this.lstTOS.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+        this.clmTOSIndex,
+        this.clmTOSCAP});
       this.lstTOS.AllowReorder = true;
       this.lstTOS.BackColor = System.Drawing.Color.White;
       this.lstTOS.DoubleClickActivation = false;
@@ -1486,6 +1638,15 @@ namespace FunctionalTabs
       this.txtTOSIndex.Text = "";
       this.txtTOSIndex.Visible = false;
       // 
+      // grpMultimediaQos
+      // 
+      this.grpMultimediaQos.Location = new System.Drawing.Point(8, 472);
+      this.grpMultimediaQos.Name = "grpMultimediaQos";
+      this.grpMultimediaQos.Size = new System.Drawing.Size(768, 152);
+      this.grpMultimediaQos.TabIndex = 86;
+      this.grpMultimediaQos.TabStop = false;
+      this.grpMultimediaQos.Text = "Multimedia QoS";
+      // 
       // Base_QosConfigurationTab
       // 
       this.Controls.Add(this.grpTxBufferReservationBasedOnPriority);
@@ -1508,8 +1669,11 @@ namespace FunctionalTabs
       this.Controls.Add(this.txtVLANIndex);
       this.Controls.Add(this.cmbTOSCAP);
       this.Controls.Add(this.txtTOSIndex);
+      this.Controls.Add(this.grpMultimediaQos);
+      // The DSCP and TOS lists lie over the Traffic Class group: keep the group behind them.
+      this.grpTrafficClass.SendToBack();
       this.Name = "Base_QosConfigurationTab";
-      this.Size = new System.Drawing.Size(784, 464);
+      this.Size = new System.Drawing.Size(784, 632);
       this.grpTrafficClass.ResumeLayout(false);
       this.grpIgmpConfigOptions.ResumeLayout(false);
       this.grpIGMPQueryTM.ResumeLayout(false);

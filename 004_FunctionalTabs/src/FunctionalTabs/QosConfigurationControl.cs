@@ -46,6 +46,159 @@ namespace FunctionalTabs
 			base.Dispose( disposing );
 		}
 
+		/// <summary>
+		/// Puts the buffer counts and the reservation check box in the base's Tx buffer group and
+		/// the resource options in its multimedia QoS group.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.txtRxBuffers = new System.Windows.Forms.TextBox();
+			this.lblRxBuffers = new System.Windows.Forms.Label();
+			this.txtSharedBuffers = new System.Windows.Forms.TextBox();
+			this.lblSharedBuffers = new System.Windows.Forms.Label();
+			this.txtTxBuffers = new System.Windows.Forms.TextBox();
+			this.lblTxBuffers = new System.Windows.Forms.Label();
+			this.chkEnableTxBufferReservation = new System.Windows.Forms.CheckBox();
+			this.ResourceOptions_GroupBox = new System.Windows.Forms.GroupBox();
+			this.ExclusiveRx_TextBox = new System.Windows.Forms.TextBox();
+			this.ExclusiveTx_TextBox = new System.Windows.Forms.TextBox();
+			this.ExclusiveRx_TrackBar = new System.Windows.Forms.TrackBar();
+			this.ExclusiveTx_TrackBar = new System.Windows.Forms.TrackBar();
+			this.ExclusiveRx_Label = new System.Windows.Forms.Label();
+			this.ExclusiveTx_Label = new System.Windows.Forms.Label();
+			this.OverrideResourceOptions_CheckBox = new System.Windows.Forms.CheckBox();
+			this.SuspendLayout();
+			// 
+			// chkEnableTxBufferReservation
+			// 
+			this.chkEnableTxBufferReservation.Location = new System.Drawing.Point(6, 20);
+			this.chkEnableTxBufferReservation.Name = "chkEnableTxBufferReservation";
+			this.chkEnableTxBufferReservation.Size = new System.Drawing.Size(104, 16);
+			this.chkEnableTxBufferReservation.Text = "Reserve";
+			this.chkEnableTxBufferReservation.CheckedChanged += new System.EventHandler(this.chkEnableTxBufferReservation_CheckedChanged);
+			// 
+			// lblTxBuffers
+			// 
+			this.lblTxBuffers.Location = new System.Drawing.Point(6, 152);
+			this.lblTxBuffers.Name = "lblTxBuffers";
+			this.lblTxBuffers.Size = new System.Drawing.Size(90, 16);
+			this.lblTxBuffers.Text = "Tx Buffers";
+			// 
+			// txtTxBuffers
+			// 
+			this.txtTxBuffers.Location = new System.Drawing.Point(152, 152);
+			this.txtTxBuffers.Name = "txtTxBuffers";
+			this.txtTxBuffers.Size = new System.Drawing.Size(48, 21);
+			// 
+			// lblRxBuffers
+			// 
+			this.lblRxBuffers.Location = new System.Drawing.Point(6, 176);
+			this.lblRxBuffers.Name = "lblRxBuffers";
+			this.lblRxBuffers.Size = new System.Drawing.Size(90, 16);
+			this.lblRxBuffers.Text = "Rx Buffers";
+			// 
+			// txtRxBuffers
+			// 
+			this.txtRxBuffers.Location = new System.Drawing.Point(152, 176);
+			this.txtRxBuffers.Name = "txtRxBuffers";
+			this.txtRxBuffers.Size = new System.Drawing.Size(48, 21);
+			// 
+			// lblSharedBuffers
+			// 
+			this.lblSharedBuffers.Location = new System.Drawing.Point(6, 200);
+			this.lblSharedBuffers.Name = "lblSharedBuffers";
+			this.lblSharedBuffers.Size = new System.Drawing.Size(90, 16);
+			this.lblSharedBuffers.Text = "Shared Buffers";
+			// 
+			// txtSharedBuffers
+			// 
+			this.txtSharedBuffers.Location = new System.Drawing.Point(152, 200);
+			this.txtSharedBuffers.Name = "txtSharedBuffers";
+			this.txtSharedBuffers.Size = new System.Drawing.Size(48, 21);
+			// 
+			// ResourceOptions_GroupBox
+			// 
+			this.ResourceOptions_GroupBox.Controls.Add(this.OverrideResourceOptions_CheckBox);
+			this.ResourceOptions_GroupBox.Controls.Add(this.ExclusiveRx_Label);
+			this.ResourceOptions_GroupBox.Controls.Add(this.ExclusiveRx_TrackBar);
+			this.ResourceOptions_GroupBox.Controls.Add(this.ExclusiveRx_TextBox);
+			this.ResourceOptions_GroupBox.Controls.Add(this.ExclusiveTx_Label);
+			this.ResourceOptions_GroupBox.Controls.Add(this.ExclusiveTx_TrackBar);
+			this.ResourceOptions_GroupBox.Controls.Add(this.ExclusiveTx_TextBox);
+			this.ResourceOptions_GroupBox.Location = new System.Drawing.Point(8, 16);
+			this.ResourceOptions_GroupBox.Name = "ResourceOptions_GroupBox";
+			this.ResourceOptions_GroupBox.Size = new System.Drawing.Size(400, 128);
+			this.ResourceOptions_GroupBox.Text = "Resource Options";
+			// 
+			// OverrideResourceOptions_CheckBox
+			// 
+			this.OverrideResourceOptions_CheckBox.Location = new System.Drawing.Point(8, 16);
+			this.OverrideResourceOptions_CheckBox.Name = "OverrideResourceOptions_CheckBox";
+			this.OverrideResourceOptions_CheckBox.Size = new System.Drawing.Size(200, 16);
+			this.OverrideResourceOptions_CheckBox.Text = "Override Resource Options";
+			// 
+			// ExclusiveRx_Label
+			// 
+			this.ExclusiveRx_Label.Location = new System.Drawing.Point(8, 44);
+			this.ExclusiveRx_Label.Name = "ExclusiveRx_Label";
+			this.ExclusiveRx_Label.Size = new System.Drawing.Size(90, 16);
+			this.ExclusiveRx_Label.Text = "Exclusive Rx %";
+			// 
+			// ExclusiveRx_TrackBar
+			// 
+			this.ExclusiveRx_TrackBar.Location = new System.Drawing.Point(104, 36);
+			this.ExclusiveRx_TrackBar.Maximum = 100;
+			this.ExclusiveRx_TrackBar.Name = "ExclusiveRx_TrackBar";
+			this.ExclusiveRx_TrackBar.Size = new System.Drawing.Size(220, 45);
+			this.ExclusiveRx_TrackBar.TickFrequency = 10;
+			this.ExclusiveRx_TrackBar.Scroll += new System.EventHandler(this.ExclusiveRx_Scroll);
+			// 
+			// ExclusiveRx_TextBox
+			// 
+			this.ExclusiveRx_TextBox.Location = new System.Drawing.Point(336, 40);
+			this.ExclusiveRx_TextBox.Name = "ExclusiveRx_TextBox";
+			this.ExclusiveRx_TextBox.Size = new System.Drawing.Size(48, 21);
+			this.ExclusiveRx_TextBox.Text = "0";
+			this.ExclusiveRx_TextBox.Leave += new System.EventHandler(this.textBox_RxStream_Percentage_Leave);
+			// 
+			// ExclusiveTx_Label
+			// 
+			this.ExclusiveTx_Label.Location = new System.Drawing.Point(8, 88);
+			this.ExclusiveTx_Label.Name = "ExclusiveTx_Label";
+			this.ExclusiveTx_Label.Size = new System.Drawing.Size(90, 16);
+			this.ExclusiveTx_Label.Text = "Exclusive Tx %";
+			// 
+			// ExclusiveTx_TrackBar
+			// 
+			this.ExclusiveTx_TrackBar.Location = new System.Drawing.Point(104, 80);
+			this.ExclusiveTx_TrackBar.Maximum = 100;
+			this.ExclusiveTx_TrackBar.Name = "ExclusiveTx_TrackBar";
+			this.ExclusiveTx_TrackBar.Size = new System.Drawing.Size(220, 45);
+			this.ExclusiveTx_TrackBar.TickFrequency = 10;
+			this.ExclusiveTx_TrackBar.Scroll += new System.EventHandler(this.ExclusiveTx_Scroll);
+			// 
+			// ExclusiveTx_TextBox
+			// 
+			this.ExclusiveTx_TextBox.Location = new System.Drawing.Point(336, 84);
+			this.ExclusiveTx_TextBox.Name = "ExclusiveTx_TextBox";
+			this.ExclusiveTx_TextBox.Size = new System.Drawing.Size(48, 21);
+			this.ExclusiveTx_TextBox.Text = "0";
+			this.ExclusiveTx_TextBox.Leave += new System.EventHandler(this.textBox_TxStream_Percentage_Leave);
+			// 
+			// QosConfigurationControl
+			// 
+			this.grpTxBufferReservationBasedOnPriority.Controls.Add(this.chkEnableTxBufferReservation);
+			this.grpTxBufferReservationBasedOnPriority.Controls.Add(this.lblTxBuffers);
+			this.grpTxBufferReservationBasedOnPriority.Controls.Add(this.txtTxBuffers);
+			this.grpTxBufferReservationBasedOnPriority.Controls.Add(this.lblRxBuffers);
+			this.grpTxBufferReservationBasedOnPriority.Controls.Add(this.txtRxBuffers);
+			this.grpTxBufferReservationBasedOnPriority.Controls.Add(this.lblSharedBuffers);
+			this.grpTxBufferReservationBasedOnPriority.Controls.Add(this.txtSharedBuffers);
+			this.grpMultimediaQos.Controls.Add(this.ResourceOptions_GroupBox);
+			this.Name = "QosConfigurationControl";
+			this.ResumeLayout(false);
+		}
+
 
 		/// <summary>
 		/// The three cap percentage boxes are editable only while buffer reservation is checked.
