@@ -13,6 +13,7 @@ namespace device_manager
         public TabPage LinkInformationTab;
         public TabPage ConnectionInformationTab;
         public TabPage NetworkInformationTab;
+        public TabPage QoSConfigurationTab;
         public TabPage AggregationTab;
         public TabPage EncryptionConfigurationTab;
         public TabPage EncryptionTab;
@@ -25,6 +26,7 @@ namespace device_manager
         public LinkInformationTab pLinkInformationTabControl;
         public ConnectionInformationTab pConnectionInformationTabControl;
         public NetworkInformationTab pNetworkInformationTabControl;
+        public QosConfigurationControl pQoSTabControl;
         public Base_AggregationTab pAggregationTabControl;
         public EncryptionConfigurationTab pEncryptionConfigurationControl;
         public EncryptionTab pEncryptionTabControl;
@@ -49,6 +51,7 @@ namespace device_manager
             this.LinkInformationTab = AddPage(this.pLinkInformationTabControl = new LinkInformationTab(), "Link Information");
             this.ConnectionInformationTab = AddPage(this.pConnectionInformationTabControl = new ConnectionInformationTab(), "Connection Information");
             this.NetworkInformationTab = AddPage(this.pNetworkInformationTabControl = new NetworkInformationTab(), "Network Information");
+            this.QoSConfigurationTab = AddPage(this.pQoSTabControl = new QosConfigurationControl(), "QoS Configuration");
             this.AggregationTab = AddPage(this.pAggregationTabControl = new Base_AggregationTab(), "Aggregation");
             this.EncryptionConfigurationTab = AddPage(this.pEncryptionConfigurationControl = new EncryptionConfigurationTab(), "Encryption Configuration");
             this.EncryptionTab = AddPage(this.pEncryptionTabControl = new EncryptionTab(), "Encryption");
