@@ -13,6 +13,7 @@ namespace device_manager
         public TabPage LinkInformationTab;
         public TabPage ConnectionInformationTab;
         public TabPage NetworkInformationTab;
+        public TabPage QoSConfigurationTab;
         public TabPage AggregationTab;
         public TabPage InterfaceConfigurationTab;
         public TabPage EncryptionConfigurationTab;
@@ -32,6 +33,7 @@ namespace device_manager
         public LinkInformationTab pLinkInformationTabControl;
         public ConnectionInformationTab pConnectionInformationTabControl;
         public NetworkInformationTab pNetworkInformationTabControl;
+        public QosConfigurationControl pQoSTabControl;
         public Base_AggregationTab pAggregationTabControl;
         public InterfaceConfiguration pInterfaceConfigurationControl;
         public EncryptionConfigurationTab pEncryptionConfigurationControl;
@@ -63,6 +65,7 @@ namespace device_manager
             this.LinkInformationTab = AddPage(this.pLinkInformationTabControl = new LinkInformationTab(), "Link Information");
             this.ConnectionInformationTab = AddPage(this.pConnectionInformationTabControl = new ConnectionInformationTab(), "Connection Information");
             this.NetworkInformationTab = AddPage(this.pNetworkInformationTabControl = new NetworkInformationTab(), "Network Information");
+            this.QoSConfigurationTab = AddPage(this.pQoSTabControl = new QosConfigurationControl(), "QoS Configuration");
             this.AggregationTab = AddPage(this.pAggregationTabControl = new Base_AggregationTab(), "Aggregation");
             this.InterfaceConfigurationTab = AddPage(this.pInterfaceConfigurationControl = new InterfaceConfiguration(), "Interface Configuration");
             this.EncryptionConfigurationTab = AddPage(this.pEncryptionConfigurationControl = new EncryptionConfigurationTab(), "Encryption Configuration");
