@@ -117,6 +117,16 @@ namespace FunctionalTabs
 
 		public delegate void EventNotification(object pSourceObject, EventArgs pEventArgs);
 
+		public BehaviorWizard()
+		{
+			this.InitializeComponent();
+			this.RefreshBehaviors();
+			// Until the caller gives one, Load shows a solid behavior with no pins.
+			this.mBehBlk.mNoOfSteps = 1;
+			this.mBehBlk.mDurationInMs = new ushort[1];
+			this.mBehBlk.mGPIOMaskBits = new ushort[1];
+		}
+
 		/// <summary>
 		/// This is the behavior the dialog edits. When mIsDyn is true it is pulse mode, with
 		/// mNoOfSteps entries used from each array. When false it is solid mode, and only index 0
@@ -141,6 +151,52 @@ namespace FunctionalTabs
 		{
 			RefreshBehaviors();
 			this.Visible = false;
+		}
+
+		/// <summary>
+		/// Fills mBehBlk from the boxes, the reverse of BehaviorWizard_Load: solid mode gives one
+		/// step with the CheckBoxGpio0 mask, pulse mode gives StepsNumUD2 steps, each with its
+		/// duration (through CheckRange) and mask. Box k sets mask bit k+1.
+		/// </summary>
+		private void OkButton_Click(object sender, EventArgs e)
+		{
+			TextBox[] lDurations = { this.TxtStepDur1, this.TxtStepDur2, this.TxtStepDur3, this.TxtStepDur4, this.TxtStepDur5, this.TxtStepDur6 };
+			CheckBox[][] lGpios = { this.CheckBoxGpio1, this.CheckBoxGpio2, this.CheckBoxGpio3, this.CheckBoxGpio4, this.CheckBoxGpio5, this.CheckBoxGpio6 };
+
+			this.mBehBlk.mIsDyn = this.PulseRadBut.Checked;
+			this.mBehBlk.mNoOfSteps = (byte)(this.mBehBlk.mIsDyn ? this.StepsNumUD2.Value : this.StepsNumUD1.Value);
+			this.mBehBlk.mDurationInMs = new ushort[this.mBehBlk.mNoOfSteps];
+			this.mBehBlk.mGPIOMaskBits = new ushort[this.mBehBlk.mNoOfSteps];
+			if (!this.mBehBlk.mIsDyn)
+			{
+				this.mBehBlk.mGPIOMaskBits[0] = this.GpioMask(this.CheckBoxGpio0);
+			}
+			else
+			{
+				for (int step = 0; step < this.mBehBlk.mNoOfSteps; step++)
+				{
+					this.mBehBlk.mDurationInMs[step] = (ushort)this.CheckRange(lDurations[step].Text);
+					this.mBehBlk.mGPIOMaskBits[step] = this.GpioMask(lGpios[step]);
+				}
+			}
+
+			this.mBehaviorCreated = true;
+			this.RefreshBehaviors();
+			this.Visible = false;
+		}
+
+		private ushort GpioMask(CheckBox[] pBoxes)
+		{
+			ushort lMask = 0;
+			for (int i = 0; i < 11; i++)
+			{
+				if (pBoxes[i].Checked)
+				{
+					lMask |= (ushort)(1 << (i + 1));
+				}
+			}
+
+			return lMask;
 		}
 
 		private void SolidRadBut_CheckedChanged(object sender, EventArgs e)
@@ -570,6 +626,186 @@ namespace FunctionalTabs
 			}
 
 			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.CheckBoxGpio0 = new CheckBox[11];
+			this.CheckBoxGpio1 = new CheckBox[11];
+			this.CheckBoxGpio2 = new CheckBox[11];
+			this.CheckBoxGpio3 = new CheckBox[11];
+			this.CheckBoxGpio4 = new CheckBox[11];
+			this.CheckBoxGpio5 = new CheckBox[11];
+			this.CheckBoxGpio6 = new CheckBox[11];
+			this.InitializeComponentEx();
+			this.BehTypeGrpBox = new System.Windows.Forms.GroupBox();
+			this.SolidRadBut = new System.Windows.Forms.RadioButton();
+			this.PulseRadBut = new System.Windows.Forms.RadioButton();
+			this.SolidConfGrpBox = new System.Windows.Forms.GroupBox();
+			this.StepsLabel1 = new System.Windows.Forms.Label();
+			this.StepsNumUD1 = new System.Windows.Forms.NumericUpDown();
+			this.StaticStep0GrpBox = new System.Windows.Forms.GroupBox();
+			this.GpioGrpBox0 = new System.Windows.Forms.GroupBox();
+			this.PulseConfGrpBox = new System.Windows.Forms.GroupBox();
+			this.StepsLabel2 = new System.Windows.Forms.Label();
+			this.StepsNumUD2 = new System.Windows.Forms.NumericUpDown();
+			this.PulseStep1GrpBox = new System.Windows.Forms.GroupBox();
+			this.GpioGrpBox1 = new System.Windows.Forms.GroupBox();
+			this.TxtStepDur1 = new System.Windows.Forms.TextBox();
+			this.StepDurLabel1 = new System.Windows.Forms.Label();
+			this.PulseStep2GrpBox = new System.Windows.Forms.GroupBox();
+			this.GpioGrpBox2 = new System.Windows.Forms.GroupBox();
+			this.TxtStepDur2 = new System.Windows.Forms.TextBox();
+			this.StepDurLabel2 = new System.Windows.Forms.Label();
+			this.PulseStep3GrpBox = new System.Windows.Forms.GroupBox();
+			this.GpioGrpBox3 = new System.Windows.Forms.GroupBox();
+			this.TxtStepDur3 = new System.Windows.Forms.TextBox();
+			this.StepDurLabel3 = new System.Windows.Forms.Label();
+			this.PulseStep4GrpBox = new System.Windows.Forms.GroupBox();
+			this.GpioGrpBox4 = new System.Windows.Forms.GroupBox();
+			this.TxtStepDur4 = new System.Windows.Forms.TextBox();
+			this.StepDurLabel4 = new System.Windows.Forms.Label();
+			this.PulseStep5GrpBox = new System.Windows.Forms.GroupBox();
+			this.GpioGrpBox5 = new System.Windows.Forms.GroupBox();
+			this.TxtStepDur5 = new System.Windows.Forms.TextBox();
+			this.StepDurLabel5 = new System.Windows.Forms.Label();
+			this.PulseStep6GrpBox = new System.Windows.Forms.GroupBox();
+			this.GpioGrpBox6 = new System.Windows.Forms.GroupBox();
+			this.TxtStepDur6 = new System.Windows.Forms.TextBox();
+			this.StepDurLabel6 = new System.Windows.Forms.Label();
+			this.OkButton = new System.Windows.Forms.Button();
+			this.CancelButton = new System.Windows.Forms.Button();
+			this.DeleteButton = new System.Windows.Forms.Button();
+			this.SetDefaultsButton = new System.Windows.Forms.Button();
+			this.SuspendLayout();
+			// 
+			// BehTypeGrpBox
+			// 
+			this.BehTypeGrpBox.Controls.Add(this.SolidRadBut);
+			this.BehTypeGrpBox.Controls.Add(this.PulseRadBut);
+			this.BehTypeGrpBox.Location = new System.Drawing.Point(12, 8);
+			this.BehTypeGrpBox.Size = new System.Drawing.Size(200, 48);
+			this.BehTypeGrpBox.Text = "Behavior Type";
+			this.SolidRadBut.Location = new System.Drawing.Point(10, 18);
+			this.SolidRadBut.Size = new System.Drawing.Size(80, 20);
+			this.SolidRadBut.Text = "Solid";
+			this.SolidRadBut.CheckedChanged += new System.EventHandler(this.SolidRadBut_CheckedChanged);
+			this.PulseRadBut.Location = new System.Drawing.Point(100, 18);
+			this.PulseRadBut.Size = new System.Drawing.Size(80, 20);
+			this.PulseRadBut.Text = "Pulse";
+			this.PulseRadBut.CheckedChanged += new System.EventHandler(this.PulseRadBut_CheckedChanged);
+			// 
+			// SolidConfGrpBox: one step, its pins only
+			// 
+			this.SolidConfGrpBox.Controls.Add(this.StepsLabel1);
+			this.SolidConfGrpBox.Controls.Add(this.StepsNumUD1);
+			this.SolidConfGrpBox.Controls.Add(this.StaticStep0GrpBox);
+			this.SolidConfGrpBox.Location = new System.Drawing.Point(12, 64);
+			this.SolidConfGrpBox.Size = new System.Drawing.Size(884, 340);
+			this.SolidConfGrpBox.Text = "Solid Configuration";
+			this.StepsLabel1.Location = new System.Drawing.Point(8, 20);
+			this.StepsLabel1.Size = new System.Drawing.Size(110, 20);
+			this.StepsLabel1.Text = "Number of Steps";
+			this.StepsNumUD1.Location = new System.Drawing.Point(120, 18);
+			this.StepsNumUD1.Size = new System.Drawing.Size(50, 20);
+			this.StepsNumUD1.Minimum = new decimal(1);
+			this.StepsNumUD1.Maximum = new decimal(1);
+			this.StaticStep0GrpBox.Controls.Add(this.GpioGrpBox0);
+			this.StaticStep0GrpBox.Location = new System.Drawing.Point(8, 48);
+			this.StaticStep0GrpBox.Size = new System.Drawing.Size(430, 90);
+			this.StaticStep0GrpBox.Text = "Step 1";
+			this.InitializeGpioGrpBox(this.GpioGrpBox0, this.CheckBoxGpio0);
+			// 
+			// PulseConfGrpBox: up to six timed steps
+			// 
+			this.PulseConfGrpBox.Controls.Add(this.StepsLabel2);
+			this.PulseConfGrpBox.Controls.Add(this.StepsNumUD2);
+			this.PulseConfGrpBox.Location = new System.Drawing.Point(12, 64);
+			this.PulseConfGrpBox.Size = new System.Drawing.Size(884, 340);
+			this.PulseConfGrpBox.Text = "Pulse Configuration";
+			this.StepsLabel2.Location = new System.Drawing.Point(8, 20);
+			this.StepsLabel2.Size = new System.Drawing.Size(110, 20);
+			this.StepsLabel2.Text = "Number of Steps";
+			this.StepsNumUD2.Location = new System.Drawing.Point(120, 18);
+			this.StepsNumUD2.Size = new System.Drawing.Size(50, 20);
+			this.StepsNumUD2.Minimum = new decimal(1);
+			this.StepsNumUD2.Maximum = new decimal(6);
+			this.StepsNumUD2.Value = new decimal(2);
+			this.StepsNumUD2.ValueChanged += new System.EventHandler(this.StepsNumUD2_ValueChanged);
+			this.InitializePulseStep(this.PulseStep1GrpBox, 1, this.StepDurLabel1, this.TxtStepDur1, this.GpioGrpBox1, this.CheckBoxGpio1);
+			this.InitializePulseStep(this.PulseStep2GrpBox, 2, this.StepDurLabel2, this.TxtStepDur2, this.GpioGrpBox2, this.CheckBoxGpio2);
+			this.InitializePulseStep(this.PulseStep3GrpBox, 3, this.StepDurLabel3, this.TxtStepDur3, this.GpioGrpBox3, this.CheckBoxGpio3);
+			this.InitializePulseStep(this.PulseStep4GrpBox, 4, this.StepDurLabel4, this.TxtStepDur4, this.GpioGrpBox4, this.CheckBoxGpio4);
+			this.InitializePulseStep(this.PulseStep5GrpBox, 5, this.StepDurLabel5, this.TxtStepDur5, this.GpioGrpBox5, this.CheckBoxGpio5);
+			this.InitializePulseStep(this.PulseStep6GrpBox, 6, this.StepDurLabel6, this.TxtStepDur6, this.GpioGrpBox6, this.CheckBoxGpio6);
+			// 
+			// Buttons
+			// 
+			this.OkButton.Location = new System.Drawing.Point(12, 416);
+			this.OkButton.Size = new System.Drawing.Size(80, 24);
+			this.OkButton.Text = "&Ok";
+			this.OkButton.Click += new System.EventHandler(this.OkButton_Click);
+			this.CancelButton.Location = new System.Drawing.Point(100, 416);
+			this.CancelButton.Size = new System.Drawing.Size(80, 24);
+			this.CancelButton.Text = "&Cancel";
+			this.CancelButton.Click += new System.EventHandler(this.CancelButton_Click);
+			this.DeleteButton.Location = new System.Drawing.Point(188, 416);
+			this.DeleteButton.Size = new System.Drawing.Size(80, 24);
+			this.DeleteButton.Text = "&Delete";
+			this.DeleteButton.Click += new System.EventHandler(this.DeleteButton_Click);
+			this.SetDefaultsButton.Name = "SetDefaultsButton";
+			this.SetDefaultsButton.Location = new System.Drawing.Point(276, 416);
+			this.SetDefaultsButton.Size = new System.Drawing.Size(100, 24);
+			this.SetDefaultsButton.Text = "Set Defaults";
+			this.SetDefaultsButton.Click += new System.EventHandler(this.SetDefaultsButton_Click);
+			// 
+			// BehaviorWizard
+			// 
+			this.ClientSize = new System.Drawing.Size(908, 452);
+			this.Controls.Add(this.BehTypeGrpBox);
+			this.Controls.Add(this.SolidConfGrpBox);
+			this.Controls.Add(this.PulseConfGrpBox);
+			this.Controls.Add(this.OkButton);
+			this.Controls.Add(this.CancelButton);
+			this.Controls.Add(this.DeleteButton);
+			this.Controls.Add(this.SetDefaultsButton);
+			this.Text = "LED Behavior Wizard";
+			this.Load += new System.EventHandler(this.BehaviorWizard_Load);
+			this.ResumeLayout(false);
+		}
+
+		/// <summary>
+		/// Steps 1 to 3 fill the left column and 4 to 6 the right one.
+		/// </summary>
+		private void InitializePulseStep(System.Windows.Forms.GroupBox pStep, int pNumber, System.Windows.Forms.Label pDurLabel, System.Windows.Forms.TextBox pDuration, System.Windows.Forms.GroupBox pGpio, CheckBox[] pBoxes)
+		{
+			pStep.Controls.Add(pDurLabel);
+			pStep.Controls.Add(pDuration);
+			pStep.Controls.Add(pGpio);
+			pStep.Location = new System.Drawing.Point(8 + 438 * ((pNumber - 1) / 3), 48 + 96 * ((pNumber - 1) % 3));
+			pStep.Size = new System.Drawing.Size(430, 90);
+			pStep.Text = "Step " + pNumber;
+			pDurLabel.Location = new System.Drawing.Point(8, 18);
+			pDurLabel.Size = new System.Drawing.Size(110, 20);
+			pDurLabel.Text = "Duration (ms)";
+			pDuration.Location = new System.Drawing.Point(120, 16);
+			pDuration.Size = new System.Drawing.Size(60, 20);
+			this.InitializeGpioGrpBox(pGpio, pBoxes);
+			this.PulseConfGrpBox.Controls.Add(pStep);
+		}
+
+		private void InitializeGpioGrpBox(System.Windows.Forms.GroupBox pGpio, CheckBox[] pBoxes)
+		{
+			pGpio.Location = new System.Drawing.Point(8, 42);
+			pGpio.Size = new System.Drawing.Size(414, 40);
+			pGpio.Text = "GPIO";
+			for (int i = 0; i < 11; i++)
+			{
+				pBoxes[i].Location = new System.Drawing.Point(8 + 36 * i, 16);
+				pBoxes[i].Size = new System.Drawing.Size(36, 18);
+				pBoxes[i].Text = (i + 1).ToString();
+				pGpio.Controls.Add(pBoxes[i]);
+			}
 		}
 
 		/// <summary>

@@ -69,6 +69,49 @@ namespace FunctionalTabs
     public System.Windows.Forms.GroupBox GpioGrpBoxEventMap;
     public System.Windows.Forms.Button SetDefaultsButton;
 
+		public EventBehaviorMap()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Takes the selected row of listLEDBehaviors, or of the low, mid and high throughput lists
+		/// for a multi-behavior event: mMappedBehaviors gets the row index and mMappedBehaviorIDs
+		/// the ID in its text (-1 for both when no row is selected). PartGpio box k sets bit k+1
+		/// of mParticipatingGPIOs, as in the behavior masks.
+		/// </summary>
+		private void butLEDOk_Click(object sender, System.EventArgs e)
+		{
+			ListView[] lLists = this.mIsMultiBehEvnt
+				? new ListView[] { this.listviewThroughputLow, this.listviewThroughputMid, this.listviewThroughputHigh }
+				: new ListView[] { this.listLEDBehaviors };
+
+			this.mMappedBehaviors = new int[lLists.Length];
+			this.mMappedBehaviorIDs = new int[lLists.Length];
+			for (int i = 0; i < lLists.Length; i++)
+			{
+				int lRow = lLists[i].SelectedIndices.Count > 0 ? lLists[i].SelectedIndices[0] : -1;
+				this.mMappedBehaviors[i] = lRow;
+				this.mMappedBehaviorIDs[i] = lRow < 0 ? -1 : int.Parse(lLists[i].Items[lRow].Text);
+			}
+			this.mEventBehaviorBlk.mBehaviorID = this.mMappedBehaviorIDs;
+
+			this.mParticipatingGPIOs = 0;
+			for (int i = 0; i < 11; i++)
+			{
+				if (this.PartGpio[i].Checked)
+					this.mParticipatingGPIOs |= (ushort)(1 << (i + 1));
+			}
+
+			// The reverse of butLEDmapdelete_Click for the no-traffic events.
+			if (this.mIsDiagNoTrafficEvent)
+				this.mDontClearPrevThRateAfterDiagnostics_Diag = this.rdbuttonLEDPrevThroughput.Checked;
+			else if (this.mIsOperNoTrafficEvent)
+				this.mDontClearPrevThRateAfterDiagnostics_Oper = this.rdbuttonLEDPrevThroughput.Checked;
+			this.mMappingDone = true;
+			this.Close();
+		}
+
 		private void butLEDCancel_Click(object sender, System.EventArgs e)
 		{
 			this.listLEDEvents.Items.Clear();

@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Configuration;
+using System.Diagnostics;
 
 namespace FunctionalTabs
 {
@@ -77,6 +79,52 @@ namespace FunctionalTabs
 			// open.
 			this.UpgradePib();
 			this.Close();		
+		}
+
+		/// <summary>
+		/// Runs the PIB migrator named by the PibMigratorPath setting of the program's .config file
+		/// with the arguments GenerateCommandLineArgs builds, and waits for it. PibUpgradeStatus is
+		/// its exit code (0 when it migrated), or -1 when it could not be started.
+		/// </summary>
+		public void UpgradePib()
+		{
+			string	lMigratorPath	= ConfigurationManager.AppSettings["PibMigratorPath"];
+			string	lFailure		= null;
+
+			if (this.cmbFWVer.SelectedIndex >= 0)
+			{
+				this.FWReleaseVersion = this.cmbFWVer.Text;
+			}
+			this.GenerateCommandLineArgs();
+
+			this.Processing	= true;
+			try
+			{
+				ProcessStartInfo lStartInfo = new ProcessStartInfo(lMigratorPath ?? String.Empty, this.CommandLineArgs);
+				lStartInfo.UseShellExecute = false;
+				lStartInfo.CreateNoWindow = true;
+				using (Process lMigrator = Process.Start(lStartInfo))
+				{
+					lMigrator.WaitForExit();
+					this.PibUpgradeStatus = lMigrator.ExitCode;
+				}
+				if (this.PibUpgradeStatus != 0)
+				{
+					lFailure = "The PIB migrator failed with exit code " + this.PibUpgradeStatus + ".";
+				}
+			}
+			catch (Exception lException)
+			{
+				// No program at that path, or no path set.
+				this.PibUpgradeStatus = -1;
+				lFailure = "The PIB migrator \"" + lMigratorPath + "\" could not be started: " + lException.Message;
+			}
+			this.Processing	= false;
+
+			if (lFailure != null)
+			{
+				MessageBox.Show(this, lFailure, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		public PibMigratorDialog()
