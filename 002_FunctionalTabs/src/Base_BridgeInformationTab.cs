@@ -353,6 +353,7 @@ namespace FunctionalTabs
       NumOfMinsAgingOut4RemoteBridgeAddr.Text = "";
       NumOfMinsAgingOut4RemoteBridgeAddr.LostFocus += new System.EventHandler(this.NumOfMinsAgingOut4RemoteBridgeAddr_LostFocus);
       NumOfMinsAgingOut4RemoteBridgeAddr.TextChanged += new System.EventHandler(this.NumOfMinsAgingOut4RemoteBridgeAddr_TextChanged);
+      NumOfMinsAgingOut4RemoteBridgeAddr.KeyPress += this.NumOfMinsAgingOut4RemoteBridgeAddr_KeyPress;
       // 
       // RemoteBridgedAddrAgedOut
       // 
@@ -392,6 +393,7 @@ namespace FunctionalTabs
       NumOfMinsAgingOut4LocalBridgeAddr.Text = "";
       NumOfMinsAgingOut4LocalBridgeAddr.LostFocus += new System.EventHandler(this.NumOfMinsAgingOut4LocalBridgeAddr_LostFocus);
       NumOfMinsAgingOut4LocalBridgeAddr.TextChanged += new System.EventHandler(this.NumOfMinsAgingOut4LocalBridgeAddr_TextChanged);
+      NumOfMinsAgingOut4LocalBridgeAddr.KeyPress += this.NumOfMinsAgingOut4LocalBridgeAddr_KeyPress;
       // 
       // LocalAgedOutMinutes
       // 
@@ -564,6 +566,22 @@ namespace FunctionalTabs
         this.LimitNumAddr.Enabled = true;
         this.NumOfBridgedAddrs.Text = "1";
       }
+    }
+    /// <summary>
+    /// The list offers 0 to 8 and up to 64 may be typed in. Text that is not a whole number goes
+    /// back to 0 and a count above 64 becomes 64.
+    /// </summary>
+    private void NumOfBridgedAddrs_LostFocus(object pSourceObject, System.EventArgs pEventArg)
+    {
+      uint lCount;
+      if (!uint.TryParse(NumOfBridgedAddrs.Text, out lCount))
+        NumOfBridgedAddrs.Text = "0";
+      else if (lCount > 64)
+        NumOfBridgedAddrs.Text = "64";
+    }
+    private void NumOfBridgedAddrs_SelectedIndexChanged(object pSourceObject, System.EventArgs pEventArg)
+    {
+      NumOfBridgedAddrs_LostFocus(pSourceObject, pEventArg);
     }
     private void ChkBoxLearningDisable_CheckedChanged(object pSourceObject, System.EventArgs pEventArg)
     {

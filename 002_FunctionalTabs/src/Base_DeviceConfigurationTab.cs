@@ -10,6 +10,12 @@ namespace FunctionalTabs
 
   using SynoRel;
 
+  public enum ToneMasks
+  {
+    enDefault_ToneMask = 0,
+    enToneMask_5_to_10_14_to_23 = 1
+  }
+
   public class Base_DeviceConfigurationTab : System.Windows.Forms.UserControl
   {    
     private System.ComponentModel.Container components = null;
@@ -59,6 +65,12 @@ namespace FunctionalTabs
     public Label pibVerLabel;
     public TextBox pibVerValue;
     public Label lblAuthUpdate;
+    public TextBox txtSNIDValue;
+    public Label lblSnid;
+    public GroupBox grpTxSelect;
+    public ComboBox cbConnectionId;
+    public Button btnDisableTx;
+    public CheckBox chkSkipLSSetCkbit;
 
     public delegate void DelegateMNNMitigationValueChange( object pSourceObject, EventArgs pEventArgs );
     private DelegateMNNMitigationValueChange OnMNNMitigationValueChanged_ = null;
@@ -277,6 +289,34 @@ namespace FunctionalTabs
         txtSNID.Visible = aVisibility;
     }
 
+    /// <summary>
+    /// Keeps the SNID box readable by ConvertSnidText2Number when the MDU boxes change: anything
+    /// but digits, an empty box included, is put back to 0.
+    /// </summary>
+    protected void txtSNID_TextChanged( object pSender, System.EventArgs pEventArgs )
+    {
+        UInt16 lSnid;
+        if( !UInt16.TryParse( txtSNID.Text, System.Globalization.NumberStyles.None, null, out lSnid ) )
+        {
+            txtSNID.Text = "0";
+        }
+    }
+
+    /// <summary>
+    /// The offset is a whole number of dB and may be negative. A lone minus sign or an empty box
+    /// is let through while typing; any other text is put back to 0.
+    /// </summary>
+    protected void TxPowerOffsetText_TextChanged( object pSender, System.EventArgs pEventArgs )
+    {
+        TextBox lOffsetText = ( TextBox )pSender;
+        int lOffset;
+        if( lOffsetText.Text.Length > 0 && lOffsetText.Text != "-"
+            && !int.TryParse( lOffsetText.Text, System.Globalization.NumberStyles.AllowLeadingSign, null, out lOffset ) )
+        {
+            lOffsetText.Text = "0";
+        }
+    }
+
 
         /// <summary>
         /// Relays the child control's change to subscribers with the original sender and arguments
@@ -291,8 +331,8 @@ namespace FunctionalTabs
         }
 
         /// <summary>
-        /// The int is cast to uint unchecked, so a negative n reaches native code as a large value,
-        /// e.g. -1 becomes 4294967295. The returned pointer comes straight from native code.
+        /// The int is cast to uint unchecked, so a negative n becomes a large value, e.g. -1 becomes
+        /// 4294967295. The returned text stays valid for the life of the program.
         /// </summary>
         unsafe public sbyte* ForInitializingToneMaskComboBox( int n ) 
         {
@@ -368,6 +408,12 @@ namespace FunctionalTabs
       this.btnDefaults = new System.Windows.Forms.Button();
       this.lblAuthUpdate = new System.Windows.Forms.Label();
       this.chkEmptyMDIO = new System.Windows.Forms.CheckBox();
+      this.txtSNIDValue = new System.Windows.Forms.TextBox();
+      this.lblSnid = new System.Windows.Forms.Label();
+      this.grpTxSelect = new System.Windows.Forms.GroupBox();
+      this.cbConnectionId = new System.Windows.Forms.ComboBox();
+      this.btnDisableTx = new System.Windows.Forms.Button();
+      this.chkSkipLSSetCkbit = new System.Windows.Forms.CheckBox();
       this.groupBox18.SuspendLayout();
       this.grpCommunicationMdm.SuspendLayout();
       this.MDUconfiguration.SuspendLayout();
@@ -387,6 +433,12 @@ namespace FunctionalTabs
       this.groupBox18.Controls.Add(this.PrescalerFile);
       this.groupBox18.Controls.Add(this.label17);
       this.groupBox18.Controls.Add(this.groupBox37);
+      this.groupBox18.Controls.Add(this.txtSNIDValue);
+      this.groupBox18.Controls.Add(this.lblSnid);
+      this.groupBox18.Controls.Add(this.cbConnectionId);
+      this.groupBox18.Controls.Add(this.btnDisableTx);
+      this.groupBox18.Controls.Add(this.grpTxSelect);
+      this.groupBox18.Controls.Add(this.chkSkipLSSetCkbit);
       this.groupBox18.Location = new System.Drawing.Point(14, 11);
       this.groupBox18.Name = "groupBox18";
       this.groupBox18.Size = new System.Drawing.Size(754, 376);
@@ -400,6 +452,47 @@ namespace FunctionalTabs
       this.mnnMitigationControl.Name = "mnnMitigationControl";
       this.mnnMitigationControl.Size = new System.Drawing.Size(184, 176);
       this.mnnMitigationControl.TabIndex = 84;
+      this.mnnMitigationControl.OnValueChanged += new SynoRel.MNNMitigationControl.ValueChanged(this.mnnMitigationControl_OnValueChanged);
+      // 
+      // lblSnid
+      // 
+      this.lblSnid.Location = new System.Drawing.Point(16, 20);
+      this.lblSnid.Name = "lblSnid";
+      this.lblSnid.Size = new System.Drawing.Size(88, 16);
+      this.lblSnid.Text = "SNID";
+      // 
+      // txtSNIDValue
+      // 
+      this.txtSNIDValue.Location = new System.Drawing.Point(112, 16);
+      this.txtSNIDValue.Name = "txtSNIDValue";
+      this.txtSNIDValue.Size = new System.Drawing.Size(60, 21);
+      // 
+      // chkSkipLSSetCkbit
+      // 
+      this.chkSkipLSSetCkbit.Location = new System.Drawing.Point(200, 18);
+      this.chkSkipLSSetCkbit.Name = "chkSkipLSSetCkbit";
+      this.chkSkipLSSetCkbit.Size = new System.Drawing.Size(136, 16);
+      this.chkSkipLSSetCkbit.Text = "Skip LS Set Ckbit";
+      // 
+      // grpTxSelect
+      // 
+      this.grpTxSelect.Location = new System.Drawing.Point(584, 80);
+      this.grpTxSelect.Name = "grpTxSelect";
+      this.grpTxSelect.Size = new System.Drawing.Size(168, 64);
+      this.grpTxSelect.Text = "Tx Select";
+      // 
+      // cbConnectionId
+      // 
+      this.cbConnectionId.Location = new System.Drawing.Point(592, 104);
+      this.cbConnectionId.Name = "cbConnectionId";
+      this.cbConnectionId.Size = new System.Drawing.Size(72, 21);
+      // 
+      // btnDisableTx
+      // 
+      this.btnDisableTx.Location = new System.Drawing.Point(672, 103);
+      this.btnDisableTx.Name = "btnDisableTx";
+      this.btnDisableTx.Size = new System.Drawing.Size(72, 23);
+      this.btnDisableTx.Text = "Disable Tx";
       // 
       // cmbMduSdramSize
       // 
@@ -585,6 +678,7 @@ namespace FunctionalTabs
       this.txtUserHFID.TabIndex = 14;
       this.txtUserHFID.Text = "";
       this.txtUserHFID.LostFocus += new System.EventHandler(this.txtUserHFID_LostFocus);
+      this.txtUserHFID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUserHFID_KeyPress);
       // 
       // lblUserHFID
       // 
@@ -813,20 +907,35 @@ namespace FunctionalTabs
     }
     #endregion
 
-    #region Native Method Fields
+    #region Combo Box Texts
     /// <summary>
-    /// The entry point must match the mangled symbol the native DLL exports, character for
-    /// character. Renaming or changing the signature of the native function makes the lookup fail
-    /// with EntryPointNotFoundException on the first call. Cdecl must match how that function was
-    /// compiled.
+    /// The text of a tone mask is its ToneMasks name without the "en" prefix, with spaces for the
+    /// underscores, e.g. "Default ToneMask".
     /// </summary>
-    [DllImport( "Base_FunctionalTabs.dll", EntryPoint="?ForInitializingToneMaskComboBox@@YAPADI@Z", CallingConvention=CallingConvention.Cdecl ) ]
-    [SuppressUnmanagedCodeSecurity]
-    unsafe private static extern sbyte* ForInitializingToneMaskComboBoxNative( uint n );
+    unsafe private static sbyte* ForInitializingToneMaskComboBoxNative( uint n )
+    {
+        return ComboBoxText( ( ( ToneMasks )n ).ToString().Substring( 2 ).Replace( '_', ' ' ) );
+    }
 
-    [DllImport( "Base_FunctionalTabs.dll", EntryPoint="?ForInitializingSyncReferenceComboBox@@YAPADI@Z", CallingConvention=CallingConvention.Cdecl ) ]
-    [SuppressUnmanagedCodeSecurity]
-    unsafe private static extern sbyte* ForInitializingSyncReferenceComboBoxNative( uint n );
+    unsafe private static sbyte* ForInitializingSyncReferenceComboBoxNative( uint n )
+    {
+        return ComboBoxText( n.ToString() );
+    }
+
+    private static System.Collections.Hashtable mComboBoxTexts = new System.Collections.Hashtable();
+
+    /// <summary>
+    /// Callers read the text through the returned pointer, so one unmanaged copy of each text is
+    /// made and kept.
+    /// </summary>
+    unsafe private static sbyte* ComboBoxText( string pText )
+    {
+        if( !mComboBoxTexts.ContainsKey( pText ) )
+        {
+            mComboBoxTexts[pText] = Marshal.StringToHGlobalAnsi( pText );
+        }
+        return ( sbyte* )( IntPtr )mComboBoxTexts[pText];
+    }
     #endregion
   }
 }

@@ -9,10 +9,13 @@ namespace device_manager
     public class Form1 : Form
     {
         public TabControl tabControl1;
+        public TabPage MACConfigTab;
+        public TabPage MultiChannelsMasterSlaveCustomerConfig;
         public TabPage GreenPHYConfigTab;
         public TabPage LinkInformationTab;
         public TabPage ConnectionInformationTab;
         public TabPage NetworkInformationTab;
+        public TabPage BridgeInformationTab;
         public TabPage AggregationTab;
         public TabPage EncryptionConfigurationTab;
         public TabPage EncryptionTab;
@@ -21,10 +24,13 @@ namespace device_manager
         public TabPage DiagnosticsTab;
         public TabPage DebugMessageViewerTab;
 
+        public DeviceConfigurationTab pDeviceConfigurationTabControl;
+        public MultiChannelsMasterSlaveCustomerConfig pMultiChanMasterSlaveConfigTabControl;
         public GreenPHYConfigurationTab pGreenPHYConfigTabControl;
         public LinkInformationTab pLinkInformationTabControl;
         public ConnectionInformationTab pConnectionInformationTabControl;
         public NetworkInformationTab pNetworkInformationTabControl;
+        public BridgeInformationTab pBridgeInformationTabControl;
         public Base_AggregationTab pAggregationTabControl;
         public EncryptionConfigurationTab pEncryptionConfigurationControl;
         public EncryptionTab pEncryptionTabControl;
@@ -46,9 +52,14 @@ namespace device_manager
             this.Text = "AVitar";
             this.Controls.Add(this.tabControl1);
 
+            this.MACConfigTab = AddPage(this.pDeviceConfigurationTabControl = new DeviceConfigurationTab(), "Device Configuration");
+            this.MultiChannelsMasterSlaveCustomerConfig = AddPage(this.pMultiChanMasterSlaveConfigTabControl = new MultiChannelsMasterSlaveCustomerConfig(), "Multi-Channel Configuration");
             this.LinkInformationTab = AddPage(this.pLinkInformationTabControl = new LinkInformationTab(), "Link Information");
             this.ConnectionInformationTab = AddPage(this.pConnectionInformationTabControl = new ConnectionInformationTab(), "Connection Information");
             this.NetworkInformationTab = AddPage(this.pNetworkInformationTabControl = new NetworkInformationTab(), "Network Information");
+            this.BridgeInformationTab = AddPage(this.pBridgeInformationTabControl = new BridgeInformationTab(), "Bridge Information");
+            this.pDeviceConfigurationTabControl.pBridgeInformationTab = this.pBridgeInformationTabControl;
+            this.pDeviceConfigurationTabControl.pMultiChanMasterSlaveConfig = this.pMultiChanMasterSlaveConfigTabControl;
             this.AggregationTab = AddPage(this.pAggregationTabControl = new Base_AggregationTab(), "Aggregation");
             this.EncryptionConfigurationTab = AddPage(this.pEncryptionConfigurationControl = new EncryptionConfigurationTab(), "Encryption Configuration");
             this.EncryptionTab = AddPage(this.pEncryptionTabControl = new EncryptionTab(), "Encryption");

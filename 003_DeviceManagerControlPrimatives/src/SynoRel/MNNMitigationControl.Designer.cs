@@ -23,6 +23,13 @@ namespace SynoRel
         public System.Windows.Forms.RadioButton NeighbourNetworkMitigationDynamicIterativeAlgorithmDisabled;
         public PibData mValues = new PibData();
 
+        public MNNMitigationControl()
+        {
+            InitializeComponent();
+            // Reads the radio buttons, so it runs after InitializeComponent has created them.
+            InitializeComponentEx();
+        }
+
         public void UpdatePib()
         {
             this.FireOnValueChanged();

@@ -109,12 +109,12 @@ namespace FunctionalTabs
 	
 					grpCommunicationMdm.Enabled = false;
 
-					// Turning MDU off always forces slave mode, whatever MDUmaster holds.
+					// Turning MDU off always shows non-MDU mode, whatever MDUmaster holds.
 					DisplayMDUStaticSNID(false);
 					pBridgeInformationTab.DisplaySAAddressLearning(false);
 
 					// call pMultiChannelConfig to trigger config mode
-					pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode((int) enumMultiChannlesMode.enSlaveMode, 0);
+					pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode((int) enumMultiChannlesMode.enNonMDUMode, 0);
 
 					break;
 
@@ -163,6 +163,14 @@ namespace FunctionalTabs
 			ToneMask_ComboBox.Text = (string) valueArray[0];	
 		}
 
+		/// <summary>
+		/// No device picture ships with the program, so a blank one of the box's size stands in.
+		/// </summary>
+		private void UpdatepicAVDevice()
+		{
+			picAVDevice.Image = new Bitmap(picAVDevice.Width, picAVDevice.Height);
+		}
+
 		private void EnableFlatPrescalerCheckBox_CheckedChanged(object pSourceObject, System.EventArgs pEventArgs)
 		{		
 		}
@@ -205,12 +213,12 @@ namespace FunctionalTabs
             this.groupBox18.Name = "groupBox18";
             this.groupBox18.Controls.SetChildIndex(this.cmbMduSdramSize, 0);
             this.groupBox18.Controls.SetChildIndex(this.lblMduSdramSize, 0);
-            this.groupBox18.Controls.SetChildIndex(this.EnableMDU, 0);
-            this.groupBox18.Controls.SetChildIndex(this.MDUmaster, 0);
-            this.groupBox18.Controls.SetChildIndex(this.txtSNID, 0);
-            this.groupBox18.Controls.SetChildIndex(this.MDUslave, 0);
-            this.groupBox18.Controls.SetChildIndex(this.chkBlockMME, 0);
-            this.groupBox18.Controls.SetChildIndex(this.chkMmePrecedenceOverData, 0);
+            this.MDUconfiguration.Controls.SetChildIndex(this.EnableMDU, 0);
+            this.MDUconfiguration.Controls.SetChildIndex(this.MDUmaster, 0);
+            this.MDUconfiguration.Controls.SetChildIndex(this.txtSNID, 0);
+            this.MDUconfiguration.Controls.SetChildIndex(this.MDUslave, 0);
+            this.MDUconfiguration.Controls.SetChildIndex(this.chkBlockMME, 0);
+            this.MDUconfiguration.Controls.SetChildIndex(this.chkMmePrecedenceOverData, 0);
             this.groupBox18.Controls.SetChildIndex(this.txtSNIDValue, 0);
             this.groupBox18.Controls.SetChildIndex(this.lblSnid, 0);
             this.groupBox18.Controls.SetChildIndex(this.grpCommunicationMdm, 0);

@@ -5,6 +5,15 @@ using System.Windows.Forms;
 
 
 namespace FunctionalTabs {
+  /// <summary>
+  /// The modes DisplayCurrentConfigMode shows.
+  /// </summary>
+  public enum enumMultiChannlesMode {
+    enNonMDUMode = 1,
+    enMasterMode = 2,
+    enSlaveMode = 3
+  }
+
   public partial class MultiChannelsMasterSlaveCustomerConfig: System.Windows.Forms.UserControl {
     private System.Windows.Forms.Label lblMasterChannelSelection;
     private System.Windows.Forms.TextBox txt64BitsChID01;
@@ -1074,8 +1083,8 @@ namespace FunctionalTabs {
                                                         void* apChannelInfo) {
       string strPointerValue;
       // The address is kept in the Tag as decimal text, and RetrieveChannelInfoPointerInTextBox
-      // parses it back with Convert.ToInt32.
-      strPointerValue = ((uint)apChannelInfo).ToString();
+      // parses it back with Convert.ToInt64.
+      strPointerValue = ((long)apChannelInfo).ToString();
       apTextBox.Tag = strPointerValue;
     }
 
@@ -1172,8 +1181,8 @@ namespace FunctionalTabs {
 
     public unsafe void* RetrieveChannelInfoPointerInTextBox(System.Windows.Forms.TextBox apTextBox) {
       void* pTextPointerValue;
-      int iTextPointerValue;
-      iTextPointerValue = Convert.ToInt32(apTextBox.Tag);
+      long iTextPointerValue;
+      iTextPointerValue = Convert.ToInt64(apTextBox.Tag);
       pTextPointerValue = (void*)iTextPointerValue;
       return pTextPointerValue;
     }
@@ -1211,5 +1220,47 @@ namespace FunctionalTabs {
         } while (++i < mNumberChannels);
       }
     }
+
+    /// <summary>
+    /// The rows' radio buttons sit in separate group boxes, so they do not clear one another and
+    /// the others are unchecked here. The master box takes the row's text and record address.
+    /// </summary>
+    public void UpdateMasterChannelIdAndDeselectOthers(int aIndex) {
+      RadioButton[] grpMasterSlaveRadioButton = { rdbMasterChId01, rdbMasterChId02, rdbMasterChId03,
+                                                rdbMasterChId04, rdbMasterChId05, rdbMasterChId06, rdbMasterChId07,
+                                                rdbMasterChId08, rdbMasterChId09, rdbMasterChId10, rdbMasterChId11,
+                                                rdbMasterChId12, rdbMasterChId13, rdbMasterChId14, rdbMasterChId15 };
+      TextBox[] grp64BitsChID = { txt64BitsChID01, txt64BitsChID02, txt64BitsChID03, txt64BitsChID04,
+                                  txt64BitsChID05, txt64BitsChID06, txt64BitsChID07, txt64BitsChID08,
+                                  txt64BitsChID09, txt64BitsChID10, txt64BitsChID11, txt64BitsChID12,
+                                  txt64BitsChID13, txt64BitsChID14, txt64BitsChID15 };
+      for (int i=0; i<15; i++) {
+        if (i != aIndex) {
+          grpMasterSlaveRadioButton[i].Checked = false;
+        }
+      }
+      txtMasterChannelId.Text = grp64BitsChID[aIndex].Text;
+      txtMasterChannelId.Tag = grp64BitsChID[aIndex].Tag;
+    }
+
+    // The row text is the record's 64-bit channel id in hexadecimal.
+    public unsafe string GetStringFromChannelInfo(void* apChannelInfo) {
+      return String.Format("0x{0:X16}", ((_tSupportedPhyChannelInfo*)apChannelInfo)->mChannelId);
+    }
+
+    // Nothing else on this tab depends on the region or legacy choice.
+    private void CmbRegionChannels_SelectedIndexChanged(object sender, EventArgs e) {
+    }
+
+    private void chkbLegacyNetwork_CheckedChanged(object sender, EventArgs e) {
+    }
   }
+}
+
+/// <summary>
+/// One 16-byte record of the channel list; only the 64-bit channel id in its first 8 bytes is read.
+/// </summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
+public struct _tSupportedPhyChannelInfo {
+  public ulong mChannelId;
 }
