@@ -9,11 +9,14 @@ namespace device_manager
     public partial class Form1 : Form
     {
         public TabControl tabControl1;
+        public TabPage MACConfigTab;
+        public TabPage MultiChannelsMasterSlaveCustomerConfig;
         public TabPage GreenPHYConfigTab;
         public TabPage LinkInformationTab;
         public TabPage ConnectionInformationTab;
         public TabPage NetworkInformationTab;
         public TabPage QoSConfigurationTab;
+        public TabPage BridgeInformationTab;
         public TabPage AggregationTab;
         public TabPage InterfaceConfigurationTab;
         public TabPage EncryptionConfigurationTab;
@@ -29,11 +32,14 @@ namespace device_manager
         public TabPage AboutTab;
         public TabPage AdvPwrMgmtTab;
 
+        public DeviceConfigurationTab pDeviceConfigurationTabControl;
+        public MultiChannelsMasterSlaveCustomerConfig pMultiChanMasterSlaveConfigTabControl;
         public GreenPHYConfigurationTab pGreenPHYConfigTabControl;
         public LinkInformationTab pLinkInformationTabControl;
         public ConnectionInformationTab pConnectionInformationTabControl;
         public NetworkInformationTab pNetworkInformationTabControl;
         public QosConfigurationControl pQoSTabControl;
+        public BridgeInformationTab pBridgeInformationTabControl;
         public Base_AggregationTab pAggregationTabControl;
         public InterfaceConfiguration pInterfaceConfigurationControl;
         public EncryptionConfigurationTab pEncryptionConfigurationControl;
@@ -62,10 +68,15 @@ namespace device_manager
             this.Text = "AVitar";
             this.Controls.Add(this.tabControl1);
 
+            this.MACConfigTab = AddPage(this.pDeviceConfigurationTabControl = new DeviceConfigurationTab(), "Device Configuration");
+            this.MultiChannelsMasterSlaveCustomerConfig = AddPage(this.pMultiChanMasterSlaveConfigTabControl = new MultiChannelsMasterSlaveCustomerConfig(), "Multi-Channel Configuration");
             this.LinkInformationTab = AddPage(this.pLinkInformationTabControl = new LinkInformationTab(), "Link Information");
             this.ConnectionInformationTab = AddPage(this.pConnectionInformationTabControl = new ConnectionInformationTab(), "Connection Information");
             this.NetworkInformationTab = AddPage(this.pNetworkInformationTabControl = new NetworkInformationTab(), "Network Information");
             this.QoSConfigurationTab = AddPage(this.pQoSTabControl = new QosConfigurationControl(), "QoS Configuration");
+            this.BridgeInformationTab = AddPage(this.pBridgeInformationTabControl = new BridgeInformationTab(), "Bridge Information");
+            this.pDeviceConfigurationTabControl.pBridgeInformationTab = this.pBridgeInformationTabControl;
+            this.pDeviceConfigurationTabControl.pMultiChanMasterSlaveConfig = this.pMultiChanMasterSlaveConfigTabControl;
             this.AggregationTab = AddPage(this.pAggregationTabControl = new Base_AggregationTab(), "Aggregation");
             this.InterfaceConfigurationTab = AddPage(this.pInterfaceConfigurationControl = new InterfaceConfiguration(), "Interface Configuration");
             this.EncryptionConfigurationTab = AddPage(this.pEncryptionConfigurationControl = new EncryptionConfigurationTab(), "Encryption Configuration");
