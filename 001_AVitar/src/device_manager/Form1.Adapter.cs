@@ -153,5 +153,68 @@ namespace device_manager
                 Tell("Cannot read " + pPath + ": " + lError.Message);
             }
         }
+
+        private void pDeviceConfigurationTabControl_OnEventNotification(object pSourceObject, EventArgs pEventArgs)
+        {
+            CustomEventArgs lArgs = (CustomEventArgs)pEventArgs;
+            string lPath;
+            switch (lArgs.SourceObjectId)
+            {
+                case 10:
+                case 30:
+                    this.pAdapter.Defaults(lArgs.SourceObjectId == 30);
+                    break;
+                case 20:
+                    this.pAdapter.Reset();
+                    break;
+                case 40:
+                    LoadFile(ChooseFile(new OpenFileDialog()), this.pAdapter.LoadFirmware);
+                    break;
+                case 50:
+                    lPath = ChooseFile(new OpenFileDialog());
+                    Dictionary<string, string> lSettings = lPath == null ? null : ReadPibFile(lPath);
+                    if (lSettings == null)
+                    {
+                        Tell(lPath == null ? "No file chosen." : "Cannot read the PIB file " + lPath + ".");
+                        break;
+                    }
+                    this.pAdapter.Replace(lSettings);
+                    ShowSettings(lSettings);
+                    break;
+                case 60:
+                    lPath = ChooseFile(new SaveFileDialog());
+                    if (lPath == null)
+                    {
+                        Tell("No file chosen.");
+                        break;
+                    }
+                    File.WriteAllLines(lPath, this.pAdapter.Parameters.Select(p => p.Key + "=" + p.Value));
+                    break;
+                case 70:
+                    ShowSettings(this.pAdapter.Read());
+                    break;
+                case 80:
+                    this.pAdapter.Write(CollectSettings());
+                    break;
+                case 90:
+                    LoadFile(this.pDeviceConfigurationTabControl.PrescalerFile.Text, this.pAdapter.LoadPrescaler);
+                    break;
+                case 100:
+                    this.pAdapter.Keep(lArgs.SourceObjectName, GetValue((Control)pSourceObject));
+                    break;
+                case 110:
+                    lPath = ChooseFile(new OpenFileDialog());
+                    if (lPath != null)
+                        this.pDeviceConfigurationTabControl.PrescalerFile.Text = lPath;
+                    break;
+            }
+        }
+
+        private void pDeviceConfigurationTabControl_OnMNNMitigationValueChanged(object pSourceObject, EventArgs pEventArgs)
+        {
+            SynoRel.MNNMitigationControl.PibData lValues = this.pDeviceConfigurationTabControl.mnnMitigationControl.Values;
+            this.pAdapter.Keep("NNWMitigateOperation", lValues.NNWMitigateOperation.ToString());
+            this.pAdapter.Keep("CorrelThreshold", lValues.CorrelThreshold.ToString());
+        }
     }
 }

@@ -77,6 +77,8 @@ namespace device_manager
             this.BridgeInformationTab = AddPage(this.pBridgeInformationTabControl = new BridgeInformationTab(), "Bridge Information");
             this.pDeviceConfigurationTabControl.pBridgeInformationTab = this.pBridgeInformationTabControl;
             this.pDeviceConfigurationTabControl.pMultiChanMasterSlaveConfig = this.pMultiChanMasterSlaveConfigTabControl;
+            this.pDeviceConfigurationTabControl.OnEventNotification += new Base_DeviceConfigurationTab.EventNotification(this.pDeviceConfigurationTabControl_OnEventNotification);
+            this.pDeviceConfigurationTabControl.OnMNNMitigationValueChanged += new Base_DeviceConfigurationTab.DelegateMNNMitigationValueChange(this.pDeviceConfigurationTabControl_OnMNNMitigationValueChanged);
             this.AggregationTab = AddPage(this.pAggregationTabControl = new Base_AggregationTab(), "Aggregation");
             this.InterfaceConfigurationTab = AddPage(this.pInterfaceConfigurationControl = new InterfaceConfiguration(), "Interface Configuration");
             this.EncryptionConfigurationTab = AddPage(this.pEncryptionConfigurationControl = new EncryptionConfigurationTab(), "Encryption Configuration");
