@@ -151,6 +151,7 @@ namespace FunctionalTabs
             // 
             // lstAggregation
             // 
+            this.lstAggregation.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.clmTrafficType, this.clmConfigurationID });
             this.lstAggregation.AllowColumnReorder = true;
             this.lstAggregation.AllowReorder = true;
             this.lstAggregation.DoubleClickActivation = false;

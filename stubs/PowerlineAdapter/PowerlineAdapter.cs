@@ -36,9 +36,49 @@ namespace Stubs
             LinkSpeed = lInterface == null ? 0 : lInterface.Speed;
         }
 
+        /// <summary>Raised for each request as it is handled.</summary>
+        public event Action<KeyValuePair<DateTime, string>> Handled;
+
+        /// <summary>The stations it knows: only itself.</summary>
+        public IList<string> Stations => new[] { MacAddress };
+
+        /// <summary>The addresses it bridges: this machine's interface addresses.</summary>
+        public IList<string> BridgedAddresses => NetworkInterface.GetAllNetworkInterfaces()
+            .Select(n => n.GetPhysicalAddress().GetAddressBytes()).Where(b => b.Length == 6)
+            .Select(b => string.Join(":", b.Select(x => x.ToString("X2")))).ToList();
+
+        /// <summary>When its counters were last cleared.</summary>
+        private DateTime mCountersCleared = DateTime.MinValue;
+
+        /// <summary>Its counter: the requests handled since the counters were cleared.</summary>
+        public int Counted => Requests.Count(r => r.Key >= mCountersCleared);
+
         private void Handle(string pRequest)
         {
-            Requests.Add(new KeyValuePair<DateTime, string>(DateTime.Now, pRequest));
+            KeyValuePair<DateTime, string> lRequest = new KeyValuePair<DateTime, string>(DateTime.Now, pRequest);
+            Requests.Add(lRequest);
+            Handled?.Invoke(lRequest);
+        }
+
+        public void ClearCounters()
+        {
+            Handle("Clear counters");
+            mCountersCleared = DateTime.Now;
+        }
+
+        public void PushButton(string pAction)
+        {
+            Handle("Push button " + pAction);
+        }
+
+        /// <summary>Its report: identity, firmware, parameter block and handled requests.</summary>
+        public string Report()
+        {
+            Handle("Report");
+            return "MAC address: " + MacAddress + "\r\nLink speed: " + LinkSpeed + "\r\nTEI: " + Tei
+                + "\r\nFirmware: " + FirmwareFile + " (" + FirmwareSize + " bytes)\r\n\r\nParameters:\r\n"
+                + string.Concat(Parameters.Select(p => p.Key + "=" + p.Value + "\r\n"))
+                + "\r\nRequests:\r\n" + string.Concat(Requests.Select(r => r.Key.ToString("o") + " " + r.Value + "\r\n"));
         }
 
         /// <summary>Takes the given settings into the parameter block.</summary>

@@ -36,6 +36,7 @@ namespace device_manager
         public Form1()
         {
             InitializeComponent();
+            SubscribeHostTabs();
         }
 
         private void InitializeComponent()
