@@ -151,7 +151,6 @@ namespace FunctionalTabs
             // 
             // lstAggregation
             // 
-            this.lstAggregation.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.clmTrafficType, this.clmConfigurationID });
             this.lstAggregation.AllowColumnReorder = true;
             this.lstAggregation.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
                 this.clmTrafficType,
