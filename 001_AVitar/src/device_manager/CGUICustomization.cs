@@ -6,8 +6,8 @@ namespace device_manager
 
     public partial class CGUICustomization
     {
-        private unsafe std.hp* m_pChipName2ChipID;
-        private unsafe std.hq* m_pChipID2CboIdx;
+        private System.Collections.Generic.Dictionary<string, int> m_pChipName2ChipID;
+        private System.Collections.Generic.Dictionary<int, int> m_pChipID2CboIdx;
         private bool m_bIsBusy;
         private static CGUICustomization m_pObject;
         private object m_pForm;

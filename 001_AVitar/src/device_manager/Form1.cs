@@ -9,6 +9,7 @@ namespace device_manager
     public partial class Form1 : Form
     {
         public TabControl tabControl1;
+        public ComboBox cmbChipSignature;
         public TabPage MACConfigTab;
         public TabPage MultiChannelsMasterSlaveCustomerConfig;
         public TabPage GreenPHYConfigTab;
@@ -58,6 +59,7 @@ namespace device_manager
         public Form1()
         {
             InitializeComponent();
+            CGUICustomization.GetInstance().SetForm(this);
             SubscribeHostTabs();
         }
 
@@ -68,6 +70,14 @@ namespace device_manager
             this.ClientSize = new System.Drawing.Size(800, 500);
             this.Text = "AVitar";
             this.Controls.Add(this.tabControl1);
+            this.cmbChipSignature = new ComboBox();
+            this.cmbChipSignature.Dock = DockStyle.Top;
+            this.cmbChipSignature.DropDownStyle = ComboBoxStyle.DropDownList;
+            foreach (int lSignature in CGUICustomization.ChipSignatures)
+                this.cmbChipSignature.Items.Add(lSignature.ToString());
+            this.cmbChipSignature.Items.Add("Any other chip");
+            this.cmbChipSignature.SelectedIndexChanged += new System.EventHandler(this.cmbChipSignature_SelectedIndexChanged);
+            this.Controls.Add(this.cmbChipSignature);
 
             this.MACConfigTab = AddPage(this.pDeviceConfigurationTabControl = new DeviceConfigurationTab(), "Device Configuration");
             this.MultiChannelsMasterSlaveCustomerConfig = AddPage(this.pMultiChanMasterSlaveConfigTabControl = new MultiChannelsMasterSlaveCustomerConfig(), "Multi-Channel Configuration");
@@ -95,6 +105,15 @@ namespace device_manager
             this.WireTapTab = AddPage(this.pWireTapTabControl = new WireTap(), "Wire Tap");
             this.AboutTab = AddPage(this.pAboutTabControl = new AboutTab(), "About");
             this.AdvPwrMgmtTab = AddPage(this.pAdvPwrMgmtTabControl = new AdvPwrMgmtConfig(), "Advanced Power Management");
+        }
+
+        /// <summary>
+        /// Reshapes the tabs for the chosen chip; the last entry stands for any other chip.
+        /// </summary>
+        private void cmbChipSignature_SelectedIndexChanged(object pSourceObject, System.EventArgs pEventArgs)
+        {
+            int lIndex = this.cmbChipSignature.SelectedIndex;
+            CGUICustomization.GetInstance().ReconfigureGuiElements(lIndex < CGUICustomization.ChipSignatures.Length ? CGUICustomization.ChipSignatures[lIndex] : 0);
         }
 
         /// <summary>
