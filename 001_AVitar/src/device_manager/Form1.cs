@@ -67,7 +67,7 @@ namespace device_manager
         {
             this.tabControl1 = new TabControl();
             this.tabControl1.Dock = DockStyle.Fill;
-            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.ClientSize = new System.Drawing.Size(820, 680);
             this.Text = "AVitar";
             this.Controls.Add(this.tabControl1);
             this.cmbChipSignature = new ComboBox();
