@@ -45,8 +45,11 @@ static class DialogsExample
 		ShowAndOk(lMigrator, delegate { lMigrator.cmbFWVer.SelectedIndex = 1; lMigrator.btnUpgrdPib.PerformClick(); });
 		Console.WriteLine("PIB migrator: command line {0}, status {1}", lMigrator.CommandLineArgs, lMigrator.PibUpgradeStatus);
 
-		// Stream help: to be added here once StreamHelp is in the build (open it, type a stream
-		// rate and TTL, press Exit, print its answer).
+		// Stream help: a stream of 100 buffers; a rate of 10 is typed and Exit pressed.
+		StreamHelp lStreamHelp = new StreamHelp();
+		lStreamHelp.mTotalNumberOfBuffersForStream = 100;
+		ShowAndOk(lStreamHelp, delegate { lStreamHelp.textBox_StreamRate.Text = "10"; lStreamHelp.button_StreamExit.PerformClick(); });
+		Console.WriteLine("Stream help: rate {0}, TTL {1}", lStreamHelp.textBox_StreamRate.Text, lStreamHelp.textBox_StreamTTL.Text);
 	}
 
 	/// <summary>
