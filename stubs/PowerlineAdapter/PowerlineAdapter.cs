@@ -66,6 +66,28 @@ namespace Stubs
             mCountersCleared = DateTime.Now;
         }
 
+        /// <summary>When its wire tap capture was enabled, and when it ends or ended.</summary>
+        public DateTime CaptureStart { get; private set; } = DateTime.MaxValue;
+        private DateTime mCaptureEnd = DateTime.MaxValue;
+
+        /// <summary>What its wire tap captured: the requests handled while capture was on.</summary>
+        public List<KeyValuePair<DateTime, string>> Captured => Requests.Where(r => r.Key >= CaptureStart && r.Key <= mCaptureEnd).ToList();
+
+        /// <summary>Captures the requests it handles for the given seconds, or until disabled.</summary>
+        public void EnableCapture(uint pSeconds, uint pOptions)
+        {
+            CaptureStart = DateTime.Now;
+            mCaptureEnd = CaptureStart.AddSeconds(pSeconds);
+            Handle("Wire tap on for " + pSeconds + " s, options 0x" + pOptions.ToString("X"));
+        }
+
+        public void DisableCapture()
+        {
+            Handle("Wire tap off");
+            if (mCaptureEnd > DateTime.Now)
+                mCaptureEnd = DateTime.Now;
+        }
+
         public void PushButton(string pAction)
         {
             Handle("Push button " + pAction);

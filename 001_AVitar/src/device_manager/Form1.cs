@@ -59,6 +59,7 @@ namespace device_manager
         {
             InitializeComponent();
             SubscribeHostTabs();
+            SubscribeSettingsTabs();
         }
 
         private void InitializeComponent()
