@@ -61,6 +61,7 @@ namespace device_manager
             InitializeComponent();
             CGUICustomization.GetInstance().SetForm(this);
             SubscribeHostTabs();
+            SubscribeSettingsTabs();
         }
 
         private void InitializeComponent()
