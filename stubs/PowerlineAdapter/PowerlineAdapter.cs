@@ -31,8 +31,7 @@ namespace Stubs
         {
             NetworkInterface lInterface = NetworkInterface.GetAllNetworkInterfaces()
                 .FirstOrDefault(n => n.GetPhysicalAddress().GetAddressBytes().Length == 6);
-            MacAddress = lInterface == null ? "" :
-                string.Join(":", lInterface.GetPhysicalAddress().GetAddressBytes().Select(b => b.ToString("X2")));
+            MacAddress = BridgedAddresses.FirstOrDefault() ?? "";
             LinkSpeed = lInterface == null ? 0 : lInterface.Speed;
         }
 
