@@ -182,13 +182,7 @@ namespace device_manager
                     ShowSettings(lSettings);
                     break;
                 case 60:
-                    lPath = ChooseFile(new SaveFileDialog());
-                    if (lPath == null)
-                    {
-                        Tell("No file chosen.");
-                        break;
-                    }
-                    File.WriteAllLines(lPath, this.pAdapter.Parameters.Select(p => p.Key + "=" + p.Value));
+                    SaveLines(ChooseFile(new SaveFileDialog()), this.pAdapter.Parameters.Select(p => p.Key + "=" + p.Value));
                     break;
                 case 70:
                     ShowSettings(this.pAdapter.Read());
