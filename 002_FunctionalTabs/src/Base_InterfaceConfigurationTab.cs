@@ -217,10 +217,12 @@ namespace FunctionalTabs
 			this.groupBox4.Controls.Add(this.cmbPhyAddressSelection);
 			this.groupBox4.Controls.Add(this.ENETPHYOverride);
 			this.groupBox4.Controls.Add(this.textBox2);
+			this.rdbEmbedded.Name = "rdbEmbedded";
 			this.rdbEmbedded.Location = new System.Drawing.Point(12, 20);
 			this.rdbEmbedded.Size = new System.Drawing.Size(100, 20);
 			this.rdbEmbedded.Text = "Embedded";
 			this.rdbEmbedded.Checked = true;
+			this.rdbMII.Name = "rdbMII";
 			this.rdbMII.Location = new System.Drawing.Point(120, 20);
 			this.rdbMII.Size = new System.Drawing.Size(100, 20);
 			this.rdbMII.Text = "MII";

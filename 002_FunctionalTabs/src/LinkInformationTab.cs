@@ -273,22 +273,26 @@ namespace FunctionalTabs
 				this.lblSourceSpeed.Text = "Source Speed";
 
 				//lblSrcPort
+				this.lblSrcPort.Name = "lblSrcPort";
 				this.lblSrcPort.Location = new System.Drawing.Point(16, 80);
 				this.lblSrcPort.Size = new System.Drawing.Size(88, 23);
 				this.lblSrcPort.Text = "Source Port";
 
 				//mCboSrcPort
 				this.mCboSrcPort.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+				this.mCboSrcPort.Name = "mCboSrcPort";
 				this.mCboSrcPort.Location = new System.Drawing.Point(112, 80);
 				this.mCboSrcPort.Size = new System.Drawing.Size(100, 21);
 
 				//lblPeerPort
+				this.lblPeerPort.Name = "lblPeerPort";
 				this.lblPeerPort.Location = new System.Drawing.Point(220, 80);
 				this.lblPeerPort.Size = new System.Drawing.Size(56, 23);
 				this.lblPeerPort.Text = "Peer Port";
 
 				//mCboPeerPort
 				this.mCboPeerPort.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+				this.mCboPeerPort.Name = "mCboPeerPort";
 				this.mCboPeerPort.Location = new System.Drawing.Point(276, 80);
 				this.mCboPeerPort.Size = new System.Drawing.Size(96, 21);
 

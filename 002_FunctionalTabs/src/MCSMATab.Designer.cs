@@ -44,46 +44,54 @@ namespace FunctionalTabs
 			// 
 			// lblMCSMAActive
 			// 
+			this.lblMCSMAActive.Name = "lblMCSMAActive";
 			this.lblMCSMAActive.Location = new System.Drawing.Point(16, 16);
 			this.lblMCSMAActive.Size = new System.Drawing.Size(176, 20);
 			this.lblMCSMAActive.Text = "MCSMA Active";
 			// 
 			// chkActivateMCSMA
 			// 
+			this.chkActivateMCSMA.Name = "chkActivateMCSMA";
 			this.chkActivateMCSMA.Location = new System.Drawing.Point(200, 14);
 			this.chkActivateMCSMA.Size = new System.Drawing.Size(100, 24);
 			this.chkActivateMCSMA.Text = "Activate";
 			// 
 			// lblWTConsumption
 			// 
+			this.lblWTConsumption.Name = "lblWTConsumption";
 			this.lblWTConsumption.Location = new System.Drawing.Point(16, 48);
 			this.lblWTConsumption.Size = new System.Drawing.Size(176, 20);
 			this.lblWTConsumption.Text = "Wire Time Consumption Rate";
 			// 
 			// txtMCSMAWireConsumptionRate
 			// 
+			this.txtMCSMAWireConsumptionRate.Name = "txtMCSMAWireConsumptionRate";
 			this.txtMCSMAWireConsumptionRate.Location = new System.Drawing.Point(200, 48);
 			this.txtMCSMAWireConsumptionRate.Size = new System.Drawing.Size(80, 20);
 			// 
 			// lblAWTime
 			// 
+			this.lblAWTime.Name = "lblAWTime";
 			this.lblAWTime.Location = new System.Drawing.Point(16, 80);
 			this.lblAWTime.Size = new System.Drawing.Size(176, 20);
 			this.lblAWTime.Text = "AW Time";
 			// 
 			// txtAWTime
 			// 
+			this.txtAWTime.Name = "txtAWTime";
 			this.txtAWTime.Location = new System.Drawing.Point(200, 80);
 			this.txtAWTime.Size = new System.Drawing.Size(80, 20);
 			// 
 			// lblMACEfficiency
 			// 
+			this.lblMACEfficiency.Name = "lblMACEfficiency";
 			this.lblMACEfficiency.Location = new System.Drawing.Point(16, 112);
 			this.lblMACEfficiency.Size = new System.Drawing.Size(176, 20);
 			this.lblMACEfficiency.Text = "MAC Efficiency";
 			// 
 			// trkMACEfficiency
 			// 
+			this.trkMACEfficiency.Name = "trkMACEfficiency";
 			this.trkMACEfficiency.Location = new System.Drawing.Point(200, 108);
 			this.trkMACEfficiency.Size = new System.Drawing.Size(200, 45);
 			this.trkMACEfficiency.Scroll += new System.EventHandler(this.trkMACEfficiency_Scroll);
@@ -91,6 +99,7 @@ namespace FunctionalTabs
 			// 
 			// txtMACEfficiency
 			// 
+			this.txtMACEfficiency.Name = "txtMACEfficiency";
 			this.txtMACEfficiency.Location = new System.Drawing.Point(408, 112);
 			this.txtMACEfficiency.Size = new System.Drawing.Size(48, 20);
 			// 
@@ -105,18 +114,21 @@ namespace FunctionalTabs
 			this.grpMCSMAOverCommittal.Controls.Add(this.lblHDTVOC);
 			this.grpMCSMAOverCommittal.Controls.Add(this.trkHDTVOC);
 			this.grpMCSMAOverCommittal.Controls.Add(this.txtHDTVOC);
+			this.grpMCSMAOverCommittal.Name = "grpMCSMAOverCommittal";
 			this.grpMCSMAOverCommittal.Location = new System.Drawing.Point(480, 8);
 			this.grpMCSMAOverCommittal.Size = new System.Drawing.Size(296, 160);
 			this.grpMCSMAOverCommittal.Text = "Over Committal";
 			// 
 			// lblSDTVOC
 			// 
+			this.lblSDTVOC.Name = "lblSDTVOC";
 			this.lblSDTVOC.Location = new System.Drawing.Point(12, 24);
 			this.lblSDTVOC.Size = new System.Drawing.Size(56, 20);
 			this.lblSDTVOC.Text = "SDTV";
 			// 
 			// trkSDTVOC
 			// 
+			this.trkSDTVOC.Name = "trkSDTVOC";
 			this.trkSDTVOC.Location = new System.Drawing.Point(72, 20);
 			this.trkSDTVOC.Size = new System.Drawing.Size(160, 45);
 			this.trkSDTVOC.Scroll += new System.EventHandler(this.trkSDTVOC_Scroll);
@@ -124,17 +136,20 @@ namespace FunctionalTabs
 			// 
 			// txtSDTVOC
 			// 
+			this.txtSDTVOC.Name = "txtSDTVOC";
 			this.txtSDTVOC.Location = new System.Drawing.Point(240, 24);
 			this.txtSDTVOC.Size = new System.Drawing.Size(44, 20);
 			// 
 			// lblAUDIO
 			// 
+			this.lblAUDIO.Name = "lblAUDIO";
 			this.lblAUDIO.Location = new System.Drawing.Point(12, 70);
 			this.lblAUDIO.Size = new System.Drawing.Size(56, 20);
 			this.lblAUDIO.Text = "AUDIO";
 			// 
 			// trkAUDIOOC
 			// 
+			this.trkAUDIOOC.Name = "trkAUDIOOC";
 			this.trkAUDIOOC.Location = new System.Drawing.Point(72, 66);
 			this.trkAUDIOOC.Size = new System.Drawing.Size(160, 45);
 			this.trkAUDIOOC.Scroll += new System.EventHandler(this.trkAUDIOOC_Scroll);
@@ -142,17 +157,20 @@ namespace FunctionalTabs
 			// 
 			// txtAUDIOOC
 			// 
+			this.txtAUDIOOC.Name = "txtAUDIOOC";
 			this.txtAUDIOOC.Location = new System.Drawing.Point(240, 70);
 			this.txtAUDIOOC.Size = new System.Drawing.Size(44, 20);
 			// 
 			// lblHDTVOC
 			// 
+			this.lblHDTVOC.Name = "lblHDTVOC";
 			this.lblHDTVOC.Location = new System.Drawing.Point(12, 116);
 			this.lblHDTVOC.Size = new System.Drawing.Size(56, 20);
 			this.lblHDTVOC.Text = "HDTV";
 			// 
 			// trkHDTVOC
 			// 
+			this.trkHDTVOC.Name = "trkHDTVOC";
 			this.trkHDTVOC.Location = new System.Drawing.Point(72, 112);
 			this.trkHDTVOC.Size = new System.Drawing.Size(160, 45);
 			this.trkHDTVOC.Scroll += new System.EventHandler(this.trkHDTVOC_Scroll);
@@ -160,17 +178,20 @@ namespace FunctionalTabs
 			// 
 			// txtHDTVOC
 			// 
+			this.txtHDTVOC.Name = "txtHDTVOC";
 			this.txtHDTVOC.Location = new System.Drawing.Point(240, 116);
 			this.txtHDTVOC.Size = new System.Drawing.Size(44, 20);
 			// 
 			// lblStreamStatus
 			// 
+			this.lblStreamStatus.Name = "lblStreamStatus";
 			this.lblStreamStatus.Location = new System.Drawing.Point(16, 176);
 			this.lblStreamStatus.Size = new System.Drawing.Size(176, 20);
 			this.lblStreamStatus.Text = "Stream Status";
 			// 
 			// txtMLIDUsage
 			// 
+			this.txtMLIDUsage.Name = "txtMLIDUsage";
 			this.txtMLIDUsage.Location = new System.Drawing.Point(200, 176);
 			this.txtMLIDUsage.ReadOnly = true;
 			this.txtMLIDUsage.Size = new System.Drawing.Size(256, 20);
@@ -184,6 +205,7 @@ namespace FunctionalTabs
 			this.clmSUBClass,
 			this.clmTIME,
 			this.clmSTATUS});
+			this.lstStreamStatus.Name = "lstStreamStatus";
 			this.lstStreamStatus.Location = new System.Drawing.Point(16, 204);
 			this.lstStreamStatus.Size = new System.Drawing.Size(760, 208);
 			this.lstStreamStatus.View = System.Windows.Forms.View.Details;
@@ -220,6 +242,7 @@ namespace FunctionalTabs
 			// 
 			// btnRefresh
 			// 
+			this.btnRefresh.Name = "btnRefresh";
 			this.btnRefresh.Location = new System.Drawing.Point(600, 424);
 			this.btnRefresh.Size = new System.Drawing.Size(80, 24);
 			this.btnRefresh.Text = "Refresh";
@@ -227,6 +250,7 @@ namespace FunctionalTabs
 			// 
 			// btnMCSMACommit
 			// 
+			this.btnMCSMACommit.Name = "btnMCSMACommit";
 			this.btnMCSMACommit.Location = new System.Drawing.Point(696, 424);
 			this.btnMCSMACommit.Size = new System.Drawing.Size(80, 24);
 			this.btnMCSMACommit.Text = "Commit";

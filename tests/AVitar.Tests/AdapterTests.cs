@@ -1,4 +1,7 @@
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using FunctionalTabs;
 using Xunit;
 
 public class AdapterTests
@@ -60,6 +63,52 @@ public class AdapterTests
             Assert.Single(lForm.Told);
             Assert.Equal("as typed", lForm.pDeviceConfigurationTabControl.txtUserHFID.Text);
             Assert.Equal("1", lForm.pAdapter.Parameters["kept"]);
+        }
+    }
+
+    [Fact]
+    public void WriteThenReadBringsBackPowerManagementMulticastRowsCapsAndAggregationRows()
+    {
+        using (TestForm lForm = new TestForm())
+        {
+            CCMulticastRuleGroup[] lRules = lForm.pAddressFilteringTabControl.tabPageIGMP.pnlMulticastRules;
+            ListView lTOS = lForm.pQoSTabControl.lstTOS;
+            ListView lAggregation = lForm.pAggregationTabControl.lstAggregation;
+            lForm.pAdvPwrMgmtTabControl.txtDurationTimeB4Standby.Text = "7000";
+            lRules[0].txtIPAddressPattern.Text = "239.1.2.3";
+            lRules[9].txtIPAddressPattern.Text = "239.9.9.9";
+            lTOS.Items[3].SubItems[1].Text = "CAP 2";
+            lAggregation.Items.Add(new ListViewItem(new[] { "Voice", "2" }));
+            Click(lForm, lForm.pDeviceConfigurationTabControl.btnWritePIB);
+            lForm.pAdvPwrMgmtTabControl.txtDurationTimeB4Standby.Text = "5000";
+            lRules[0].txtIPAddressPattern.Text = lRules[9].txtIPAddressPattern.Text = "";
+            lTOS.Items[3].SubItems[1].Text = "CAP 0";
+            lAggregation.Items.Clear();
+            Click(lForm, lForm.pDeviceConfigurationTabControl.btnReadPIB);
+            Assert.Equal("7000", lForm.pAdvPwrMgmtTabControl.txtDurationTimeB4Standby.Text);
+            Assert.Equal("239.1.2.3", lRules[0].txtIPAddressPattern.Text);
+            Assert.Equal("239.9.9.9", lRules[9].txtIPAddressPattern.Text);
+            Assert.Equal("CAP 2", lTOS.Items[3].SubItems[1].Text);
+            Assert.Equal(new[] { "Voice", "2" }, lAggregation.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
+        }
+    }
+
+    [Fact]
+    public void PibFileWithAValueThatDoesNotFitIsRefusedAndChangesNothing()
+    {
+        string lFile = Path.GetTempFileName();
+        using (TestForm lForm = new TestForm())
+        {
+            Click(lForm, lForm.pDeviceConfigurationTabControl.btnWritePIB);
+            string lHfid = lForm.pAdapter.Parameters.Keys.Single(k => k.EndsWith("/txtUserHFID"));
+            string lActivate = lForm.pAdapter.Parameters.Keys.Single(k => k.EndsWith("/chkActivateMCSMA"));
+            File.WriteAllLines(lFile, new[] { lHfid + "=from file", lActivate + "=maybe" });
+            lForm.FileToChoose = lFile;
+            Click(lForm, lForm.pDeviceConfigurationTabControl.btnOpenPIBFile);
+            Assert.Equal(new[] { "Cannot read the PIB file " + lFile + "." }, lForm.Told);
+            Assert.Equal("", lForm.pDeviceConfigurationTabControl.txtUserHFID.Text);
+            Assert.Equal("", lForm.pAdapter.Parameters[lHfid]);
+            Assert.Equal("False", lForm.pAdapter.Parameters[lActivate]);
         }
     }
 }

@@ -3,8 +3,8 @@ namespace device_manager
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using System.Linq;
     using System.Windows.Forms;
+    using FunctionalTabs;
     using Stubs;
 
     /// <summary>
@@ -34,25 +34,36 @@ namespace device_manager
         /// <summary>
         /// Every named input control on every page, under its name path.
         /// </summary>
-        private IEnumerable<KeyValuePair<string, Control>> InputControls()
+        private List<KeyValuePair<string, Control>> InputControls()
         {
-            return this.tabControl1.TabPages.Cast<TabPage>().SelectMany(p => InputControls(p.Text, p.Controls));
+            List<KeyValuePair<string, Control>> lInputs = new List<KeyValuePair<string, Control>>();
+            foreach (TabPage lPage in this.tabControl1.TabPages)
+                AddInputControls(lPage.Text, lPage.Controls, lInputs);
+            return lInputs;
         }
 
-        private static IEnumerable<KeyValuePair<string, Control>> InputControls(string pPath, Control.ControlCollection pControls)
+        /// <summary>
+        /// Siblings that share a name, such as the rows of the multicast rules, are kept apart by
+        /// their index among their parent's controls.
+        /// </summary>
+        private static void AddInputControls(string pPath, Control.ControlCollection pControls, List<KeyValuePair<string, Control>> pInputs)
         {
-            foreach (Control lControl in pControls)
+            for (int i = 0; i < pControls.Count; i++)
             {
+                Control lControl = pControls[i];
                 string lPath = pPath + "/" + lControl.Name;
+                int lSameName = 0;
+                foreach (Control lSibling in pControls)
+                {
+                    if (lSibling.Name == lControl.Name)
+                        lSameName++;
+                }
+                if (lSameName > 1)
+                    lPath = lPath + "#" + i;
                 if (!IsInput(lControl))
-                {
-                    foreach (KeyValuePair<string, Control> lInput in InputControls(lPath, lControl.Controls))
-                        yield return lInput;
-                }
+                    AddInputControls(lPath, lControl.Controls, pInputs);
                 else if (lControl.Name.Length > 0)
-                {
-                    yield return new KeyValuePair<string, Control>(lPath, lControl);
-                }
+                    pInputs.Add(new KeyValuePair<string, Control>(lPath, lControl));
             }
         }
 
@@ -76,42 +87,131 @@ namespace device_manager
             return pControl.Text;
         }
 
-        private static void SetValue(Control pControl, string pValue)
+        /// <summary>
+        /// Whether the value fits the control: a box takes True or False, a number box or a slider
+        /// a number in its range. Puts the value in when pApply is set and it fits.
+        /// </summary>
+        private static bool SetValue(Control pControl, string pValue, bool pApply)
         {
-            if (pControl is CheckBox)
-                ((CheckBox)pControl).Checked = bool.Parse(pValue);
-            else if (pControl is RadioButton)
-                ((RadioButton)pControl).Checked = bool.Parse(pValue);
+            bool lChecked;
+            decimal lNumber;
+            if (pControl is CheckBox || pControl is RadioButton)
+            {
+                if (!bool.TryParse(pValue, out lChecked))
+                    return false;
+                if (pApply && pControl is CheckBox)
+                    ((CheckBox)pControl).Checked = lChecked;
+                else if (pApply)
+                    ((RadioButton)pControl).Checked = lChecked;
+            }
             else if (pControl is NumericUpDown)
-                ((NumericUpDown)pControl).Value = decimal.Parse(pValue);
+            {
+                NumericUpDown lBox = (NumericUpDown)pControl;
+                if (!decimal.TryParse(pValue, out lNumber) || lNumber < lBox.Minimum || lNumber > lBox.Maximum)
+                    return false;
+                if (pApply)
+                    lBox.Value = lNumber;
+            }
             else if (pControl is TrackBar)
-                ((TrackBar)pControl).Value = int.Parse(pValue);
-            else
+            {
+                TrackBar lSlider = (TrackBar)pControl;
+                int lPosition;
+                if (!int.TryParse(pValue, out lPosition) || lPosition < lSlider.Minimum || lPosition > lSlider.Maximum)
+                    return false;
+                if (pApply)
+                    lSlider.Value = lPosition;
+            }
+            else if (pApply)
+            {
                 pControl.Text = pValue;
+            }
+            return true;
         }
 
         /// <summary>
-        /// The values of every input control, by name path.
+        /// The lists whose rows are settings, each under its page and name.
+        /// </summary>
+        private Dictionary<string, ListView> RowLists()
+        {
+            Dictionary<string, ListView> lLists = new Dictionary<string, ListView>();
+            lLists[this.QoSConfigurationTab.Text + "/lstTOS"] = this.pQoSTabControl.lstTOS;
+            lLists[this.QoSConfigurationTab.Text + "/lstVLAN"] = this.pQoSTabControl.lstVLAN;
+            lLists[this.AggregationTab.Text + "/lstAggregation"] = this.pAggregationTabControl.lstAggregation;
+            return lLists;
+        }
+
+        /// <summary>
+        /// The values of every input control by name path, every row of the row lists by list and
+        /// row number, and the CAP of each DSCP traffic class by its number.
         /// </summary>
         private Dictionary<string, string> CollectSettings()
         {
             Dictionary<string, string> lSettings = new Dictionary<string, string>();
             foreach (KeyValuePair<string, Control> lInput in InputControls())
                 lSettings[lInput.Key] = GetValue(lInput.Value);
+            foreach (KeyValuePair<string, ListView> lList in RowLists())
+            {
+                for (int i = 0; i < lList.Value.Items.Count; i++)
+                    lSettings[lList.Key + "/" + i] = RowText(lList.Value.Items[i]);
+            }
+            for (int i = 0; i < this.pQoSTabControl.arrDSCPList.Count; i++)
+                lSettings[this.QoSConfigurationTab.Text + "/arrDSCPList/" + i] = ((CDSCP)this.pQoSTabControl.arrDSCPList[i]).nPriority.ToString();
             return lSettings;
         }
 
         /// <summary>
-        /// Puts the given values back into the input controls that have them.
+        /// Whether every given value fits its control, row list or DSCP traffic class: a row needs
+        /// one text for each column of its list, a CAP one of the CAP choices. Puts them back when
+        /// pApply is set; a list is refilled only when the settings hold its rows.
         /// </summary>
-        private void ShowSettings(IDictionary<string, string> pSettings)
+        private bool ShowSettings(IDictionary<string, string> pSettings, bool pApply)
         {
             string lValue;
-            foreach (KeyValuePair<string, Control> lInput in InputControls().ToList())
+            int lPriority;
+            foreach (KeyValuePair<string, Control> lInput in InputControls())
             {
-                if (pSettings.TryGetValue(lInput.Key, out lValue))
-                    SetValue(lInput.Value, lValue);
+                if (pSettings.TryGetValue(lInput.Key, out lValue) && !SetValue(lInput.Value, lValue, pApply))
+                    return false;
             }
+            foreach (KeyValuePair<string, ListView> lList in RowLists())
+            {
+                if (pApply && pSettings.ContainsKey(lList.Key + "/0"))
+                    lList.Value.Items.Clear();
+                for (int i = 0; pSettings.TryGetValue(lList.Key + "/" + i, out lValue); i++)
+                {
+                    if (lValue.Split('\t').Length != lList.Value.Columns.Count)
+                        return false;
+                    if (pApply)
+                        lList.Value.Items.Add(new ListViewItem(lValue.Split('\t')));
+                }
+            }
+            QosConfigurationControl lQoS = this.pQoSTabControl;
+            for (int i = 0; i < lQoS.arrDSCPList.Count; i++)
+            {
+                if (!pSettings.TryGetValue(this.QoSConfigurationTab.Text + "/arrDSCPList/" + i, out lValue))
+                    continue;
+                if (!int.TryParse(lValue, out lPriority) || lPriority < 0 || lPriority >= lQoS.cmbDSCPCAP.Items.Count)
+                    return false;
+                CDSCP lDSCP = (CDSCP)lQoS.arrDSCPList[i];
+                lDSCP.nPriority = lPriority;
+                if (pApply)
+                    lQoS.arrDSCPList[i] = lDSCP;
+            }
+            if (!pApply)
+                return true;
+            // Each DSCP row shows the CAP of its traffic class, or of the first class of its group.
+            foreach (ListViewItem lRow in lQoS.lstDSCP.Items)
+            {
+                foreach (CDSCP lDSCP in lQoS.arrDSCPList)
+                {
+                    if ((lDSCP.bGrouped ? lDSCP.szGroup : lDSCP.szTrafficClass) == lRow.Text)
+                    {
+                        lRow.SubItems[1].Text = "CAP " + lDSCP.nPriority;
+                        break;
+                    }
+                }
+            }
+            return true;
         }
 
         /// <summary>
@@ -119,24 +219,38 @@ namespace device_manager
         /// </summary>
         private Dictionary<string, string> ReadPibFile(string pPath)
         {
+            Dictionary<string, string> lSettings = new Dictionary<string, string>();
+            string[] lLines;
             try
             {
-                string[] lLines = File.ReadAllLines(pPath);
-                if (lLines.Any(l => l.IndexOf('=') <= 0))
-                    return null;
-                return lLines.ToDictionary(l => l.Substring(0, l.IndexOf('=')), l => l.Substring(l.IndexOf('=') + 1));
+                lLines = File.ReadAllLines(pPath);
             }
-            catch (Exception lError) when (lError is IOException || lError is UnauthorizedAccessException || lError is ArgumentException)
+            catch (Exception lError)
             {
+                if (!IsFileError(lError))
+                    throw;
                 return null;
             }
+            foreach (string lLine in lLines)
+            {
+                int lEquals = lLine.IndexOf('=');
+                if (lEquals <= 0)
+                    return null;
+                lSettings[lLine.Substring(0, lEquals)] = lLine.Substring(lEquals + 1);
+            }
+            return lSettings;
+        }
+
+        private static bool IsFileError(Exception pError)
+        {
+            return pError is IOException || pError is UnauthorizedAccessException || pError is ArgumentException;
         }
 
         /// <summary>
-        /// Hands the chosen file to the adapter through pLoad; tells the user when no file was
-        /// chosen or it cannot be read.
+        /// Writes pLines to the chosen file or, where pLines is null, hands the file to pLoad; tells
+        /// the user the outcome, and when no file was chosen or it cannot be used.
         /// </summary>
-        private void LoadFile(string pPath, Action<string> pLoad)
+        private void UseFile(string pPath, Action<string> pLoad, IEnumerable<string> pLines)
         {
             if (string.IsNullOrEmpty(pPath))
             {
@@ -145,12 +259,17 @@ namespace device_manager
             }
             try
             {
-                pLoad(pPath);
-                Tell(pPath + " loaded.");
+                if (pLines != null)
+                    File.WriteAllLines(pPath, pLines);
+                else
+                    pLoad(pPath);
+                Tell(pPath + (pLines != null ? " saved." : " loaded."));
             }
-            catch (Exception lError) when (lError is IOException || lError is UnauthorizedAccessException || lError is ArgumentException)
+            catch (Exception lError)
             {
-                Tell("Cannot read " + pPath + ": " + lError.Message);
+                if (!IsFileError(lError))
+                    throw;
+                Tell("Cannot " + (pLines != null ? "write " : "read ") + pPath + ": " + lError.Message);
             }
         }
 
@@ -158,6 +277,7 @@ namespace device_manager
         {
             CustomEventArgs lArgs = (CustomEventArgs)pEventArgs;
             string lPath;
+            IDictionary<string, string> lSettings;
             switch (lArgs.SourceObjectId)
             {
                 case 10:
@@ -168,33 +288,35 @@ namespace device_manager
                     this.pAdapter.Reset();
                     break;
                 case 40:
-                    LoadFile(ChooseFile(new OpenFileDialog()), this.pAdapter.LoadFirmware);
+                    UseFile(ChooseFile(new OpenFileDialog()), this.pAdapter.LoadFirmware, null);
                     break;
                 case 50:
                     lPath = ChooseFile(new OpenFileDialog());
-                    Dictionary<string, string> lSettings = lPath == null ? null : ReadPibFile(lPath);
-                    if (lSettings == null)
+                    lSettings = lPath == null ? null : ReadPibFile(lPath);
+                    if (lSettings == null || !ShowSettings(lSettings, false))
                     {
                         Tell(lPath == null ? "No file chosen." : "Cannot read the PIB file " + lPath + ".");
                         break;
                     }
                     this.pAdapter.Replace(lSettings);
-                    ShowSettings(lSettings);
+                    ShowSettings(lSettings, true);
                     break;
                 case 60:
-                    SaveLines(ChooseFile(new SaveFileDialog()), this.pAdapter.Parameters.Select(p => p.Key + "=" + p.Value));
+                    List<string> lLines = new List<string>();
+                    foreach (KeyValuePair<string, string> lSetting in this.pAdapter.Parameters)
+                        lLines.Add(lSetting.Key + "=" + lSetting.Value);
+                    UseFile(ChooseFile(new SaveFileDialog()), null, lLines);
                     break;
                 case 70:
-                    ShowSettings(this.pAdapter.Read());
+                    lSettings = this.pAdapter.Read();
+                    ShowSettings(lSettings, true);
                     break;
                 case 80:
+                    this.pDeviceConfigurationTabControl.mnnMitigationControl.UpdatePib();
                     this.pAdapter.Write(CollectSettings());
                     break;
                 case 90:
-                    LoadFile(this.pDeviceConfigurationTabControl.PrescalerFile.Text, this.pAdapter.LoadPrescaler);
-                    break;
-                case 100:
-                    this.pAdapter.Keep(lArgs.SourceObjectName, GetValue((Control)pSourceObject));
+                    UseFile(this.pDeviceConfigurationTabControl.PrescalerFile.Text, this.pAdapter.LoadPrescaler, null);
                     break;
                 case 110:
                     lPath = ChooseFile(new OpenFileDialog());

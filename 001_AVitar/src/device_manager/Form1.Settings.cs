@@ -3,7 +3,6 @@ namespace device_manager
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using System.Linq;
     using System.Net;
     using System.Net.Sockets;
     using System.Text.RegularExpressions;
@@ -12,7 +11,8 @@ namespace device_manager
 
     /// <summary>
     /// The main form's handling of the bridge information, QoS, address filtering, wire tap and
-    /// MCSMA tabs. The numbers are the SourceObjectId values of the tabs' notifications.
+    /// MCSMA tabs. The numbers are the SourceObjectId values of the notifications of the tabs that
+    /// have no tEventType.
     /// </summary>
     public partial class Form1
     {
@@ -44,16 +44,21 @@ namespace device_manager
             mWireTapTimer.Interval = 1000;
             mWireTapTimer.Tick += WireTapRefresh;
             mWireTapTimer.Enabled = pWireTapTabControl.autoRefChk.Checked;
-            Disposed += delegate { mWireTapTimer.Dispose(); };
+            Disposed += new EventHandler(Form1_Disposed);
+        }
+
+        private void Form1_Disposed(object pSourceObject, EventArgs pEventArgs)
+        {
+            mWireTapTimer.Dispose();
         }
 
         private void BridgeInformationNotification(object pSourceObject, EventArgs pEventArgs)
         {
             BridgeInformationTab lTab = pBridgeInformationTabControl;
-            switch (IdOf(pEventArgs))
+            switch ((Base_BridgeInformationTab.tEventType)IdOf(pEventArgs))
             {
-                case 1:
-                case 2:
+                case Base_BridgeInformationTab.tEventType.eBridgeInfoStation:
+                case Base_BridgeInformationTab.tEventType.eGetBridgeInfo:
                     if (lTab.cmbBrgInfoStation.SelectedIndex < 0)
                     {
                         lTab.lblBrgInfoStatus.Text = "Select a station first.";
@@ -62,17 +67,19 @@ namespace device_manager
                     IList<string> lAddresses = pAdapter.BridgedAddresses;
                     lTab.txtLocalTEI.Text = pAdapter.Tei.ToString();
                     lTab.lstBrgInfo.Items.Clear();
-                    lTab.lstBrgInfo.Items.AddRange(lAddresses.Select(a => new ListViewItem(a)).ToArray());
+                    foreach (string lAddress in lAddresses)
+                        lTab.lstBrgInfo.Items.Add(lAddress);
                     lTab.txtNumBrgDest.Text = lAddresses.Count.ToString();
                     lTab.lblBrgInfoStatus.Text = "Bridge information of " + lTab.cmbBrgInfoStation.Text + " retrieved.";
                     break;
-                case 5:
+                case Base_BridgeInformationTab.tEventType.eCmboOnDropDown:
                     lTab.cmbBrgInfoStation.Items.Clear();
-                    lTab.cmbBrgInfoStation.Items.AddRange(pAdapter.Stations.ToArray());
+                    foreach (string lStation in pAdapter.Stations)
+                        lTab.cmbBrgInfoStation.Items.Add(lStation);
                     break;
-                case 3:
-                case 4:
-                case 6:
+                case Base_BridgeInformationTab.tEventType.eLocalBridgeAgeTime:
+                case Base_BridgeInformationTab.tEventType.eRemoteBridgeAgeTime:
+                case Base_BridgeInformationTab.tEventType.eStaInactiveExpiryTime:
                     pAdapter.Keep(((Control)pSourceObject).Name, ((Control)pSourceObject).Text);
                     break;
             }
@@ -83,11 +90,14 @@ namespace device_manager
         /// </summary>
         private void QoSNotification(object pSourceObject, EventArgs pEventArgs)
         {
-            uint lId = IdOf(pEventArgs);
-            if (lId > 5)
+            Base_QosConfigurationTab.tEventType lId = (Base_QosConfigurationTab.tEventType)IdOf(pEventArgs);
+            if (lId > Base_QosConfigurationTab.tEventType.eMMETTLLostFocus)
                 return;
             TextBox lBox = (TextBox)pSourceObject;
-            int lMin = lId == 5 ? 300 : 10, lMax = lId == 5 ? 2000 : 65000, lValue;
+            bool lMME = lId == Base_QosConfigurationTab.tEventType.eMMETTLLostFocus;
+            int lMin = lMME ? 300 : 10;
+            int lMax = lMME ? 2000 : 65000;
+            int lValue;
             if (lBox.Text.Length == 0 || (int.TryParse(lBox.Text, out lValue) && lValue >= lMin && lValue <= lMax))
                 return;
             Tell(lBox.Name + " must be between " + lMin + " and " + lMax + ".");
@@ -132,7 +142,10 @@ namespace device_manager
                     lTab.WireTapData.Items.Clear();
                     break;
                 case 123:
-                    SaveLines(ChooseFile(new SaveFileDialog()), lTab.WireTapData.Items.Cast<ListViewItem>().Select(RowText));
+                    List<string> lLines = new List<string>();
+                    foreach (ListViewItem lRow in lTab.WireTapData.Items)
+                        lLines.Add(RowText(lRow));
+                    UseFile(ChooseFile(new SaveFileDialog()), null, lLines);
                     break;
                 case 124:
                     WireTapRefresh(pSourceObject, pEventArgs);
@@ -149,7 +162,8 @@ namespace device_manager
                     if (!lTab.disableAllChk.Checked)
                         break;
                     pAdapter.DisableCapture();
-                    lTab.autoRefChk.Checked = lTab.autoLogChk.Checked = false;
+                    lTab.autoRefChk.Checked = false;
+                    lTab.autoLogChk.Checked = false;
                     mWireTapLog = null;
                     break;
             }
@@ -165,37 +179,56 @@ namespace device_manager
         {
             List<KeyValuePair<DateTime, string>> lCaptured = pAdapter.Captured;
             DateTime lStart = pAdapter.CaptureStart;
-            ListViewItem[] lRows = lCaptured.Skip(mWireTapListed).Select((r, i) => new ListViewItem(new[] {
-                lStart.ToString("HH:mm:ss"), (r.Key - lStart).TotalSeconds.ToString("F3"), (mWireTapListed + i + 1).ToString(), r.Value })).ToArray();
+            List<string> lLines = new List<string>();
+            for (int i = mWireTapListed; i < lCaptured.Count; i++)
+            {
+                ListViewItem lRow = new ListViewItem(new string[] { lStart.ToString("HH:mm:ss"),
+                    (lCaptured[i].Key - lStart).TotalSeconds.ToString("F3"), (i + 1).ToString(), lCaptured[i].Value });
+                pWireTapTabControl.WireTapData.Items.Add(lRow);
+                lLines.Add(RowText(lRow));
+            }
             mWireTapListed = lCaptured.Count;
-            pWireTapTabControl.WireTapData.Items.AddRange(lRows);
             if (mWireTapLog != null)
-                File.AppendAllLines(mWireTapLog, lRows.Select(RowText));
-        }
-
-        private static string RowText(ListViewItem pRow)
-        {
-            return string.Join("\t", pRow.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
+                File.AppendAllLines(mWireTapLog, lLines);
         }
 
         /// <summary>
-        /// Refresh fills the sliders from the adapter; Commit writes them to it.
+        /// The row's texts, separated by tabs.
+        /// </summary>
+        private static string RowText(ListViewItem pRow)
+        {
+            string[] lTexts = new string[pRow.SubItems.Count];
+            for (int i = 0; i < lTexts.Length; i++)
+                lTexts[i] = pRow.SubItems[i].Text;
+            return string.Join("\t", lTexts);
+        }
+
+        /// <summary>
+        /// Commit writes the MCSMA page's settings to the adapter; Refresh puts them back from it.
         /// </summary>
         private void MCSMARequest(object pSourceObject, EventArgs pEventArgs)
         {
             MCSMATab lTab = pMCSMATabControl;
-            Dictionary<string, TrackBar> lSliders = new Dictionary<string, TrackBar> {
-                { "MCSMA/MACEfficiency", lTab.trkMACEfficiency }, { "MCSMA/SDTVOC", lTab.trkSDTVOC },
-                { "MCSMA/AUDIOOC", lTab.trkAUDIOOC }, { "MCSMA/HDTVOC", lTab.trkHDTVOC } };
             if (lTab.MCSMACommitt)
-                pAdapter.Write(lSliders.ToDictionary(s => s.Key, s => s.Value.Value.ToString()));
+                pAdapter.Write(PageSettings(CollectSettings(), MCSMATab));
             if (lTab.PopulateMCSMAProps)
+                ShowSettings(PageSettings(pAdapter.Read(), MCSMATab), true);
+            lTab.MCSMACommitt = false;
+            lTab.PopulateMCSMAProps = false;
+        }
+
+        /// <summary>
+        /// The settings of the given page's controls.
+        /// </summary>
+        private static Dictionary<string, string> PageSettings(IDictionary<string, string> pSettings, TabPage pPage)
+        {
+            Dictionary<string, string> lSettings = new Dictionary<string, string>();
+            foreach (KeyValuePair<string, string> lSetting in pSettings)
             {
-                IDictionary<string, string> lValues = pAdapter.Read();
-                foreach (KeyValuePair<string, TrackBar> lSlider in lSliders.Where(s => lValues.ContainsKey(s.Key)))
-                    lSlider.Value.Value = int.Parse(lValues[lSlider.Key]);
+                if (lSetting.Key.StartsWith(pPage.Text + "/"))
+                    lSettings[lSetting.Key] = lSetting.Value;
             }
-            lTab.MCSMACommitt = lTab.PopulateMCSMAProps = false;
+            return lSettings;
         }
     }
 }

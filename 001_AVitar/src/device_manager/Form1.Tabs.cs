@@ -3,7 +3,6 @@ namespace device_manager
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using System.Linq;
     using System.Security.Cryptography;
     using System.Text;
     using System.Windows.Forms;
@@ -12,8 +11,8 @@ namespace device_manager
 
     /// <summary>
     /// The main form's handling of the diagnostics, connection, link and network information,
-    /// encryption, debug message viewer and aggregation tabs. The numbers are the SourceObjectId
-    /// values of the tabs' notifications.
+    /// encryption, debug message viewer and aggregation tabs, by the tEventType of each
+    /// notification's SourceObjectId.
     /// </summary>
     public partial class Form1
     {
@@ -52,11 +51,16 @@ namespace device_manager
         private void DiagnosticsNotification(object pSourceObject, EventArgs pEventArgs)
         {
             DiagnosticsTab lTab = pDiagnosticsTabControl;
-            if (IdOf(pEventArgs) == 7)
+            if (IdOf(pEventArgs) == (uint)Base_DiagnosticsTab.tEventType.eChkPointLogRequest)
             {
                 List<KeyValuePair<DateTime, string>> lRequests = pAdapter.Requests;
-                lTab.TextBox_CheckPointReport.Text = string.Join("\r\n", lRequests.Select((r, i) => string.Format("{0,-9}{1,-19:F3}{2,-17:F3}{3}",
-                    i + 1, (r.Key - lRequests[0].Key).TotalSeconds, (r.Key - lRequests[Math.Max(i - 1, 0)].Key).TotalSeconds, r.Value)));
+                string[] lLines = new string[lRequests.Count];
+                for (int i = 0; i < lLines.Length; i++)
+                {
+                    lLines[i] = string.Format("{0,-9}{1,-19:F3}{2,-17:F3}{3}", i + 1, (lRequests[i].Key - lRequests[0].Key).TotalSeconds,
+                        (lRequests[i].Key - lRequests[Math.Max(i - 1, 0)].Key).TotalSeconds, lRequests[i].Value);
+                }
+                lTab.TextBox_CheckPointReport.Text = string.Join("\r\n", lLines);
                 return;
             }
             string lDirectory = lTab.txtDiagnosticsDirectory.Text;
@@ -71,8 +75,10 @@ namespace device_manager
                 File.WriteAllText(lPath, pAdapter.Report());
                 lTab.lblDiagnosticsStatus.Text = "Report written to " + lPath;
             }
-            catch (Exception lError) when (lError is IOException || lError is UnauthorizedAccessException || lError is ArgumentException)
+            catch (Exception lError)
             {
+                if (!IsFileError(lError))
+                    throw;
                 lTab.lblDiagnosticsStatus.Text = "No report written: " + lError.Message;
             }
         }
@@ -80,20 +86,21 @@ namespace device_manager
         private void ConnectionInformationNotification(object pSourceObject, EventArgs pEventArgs)
         {
             ConnectionInformationTab lTab = pConnectionInformationTabControl;
-            switch (IdOf(pEventArgs))
+            switch ((Base_ConnectionInformationTab.tEventType)IdOf(pEventArgs))
             {
-                case 1:
+                case Base_ConnectionInformationTab.tEventType.eCSMAPriorityChanged:
                     pAdapter.Keep("CSMAPriority", lTab.CSMAPriority.Text);
                     break;
-                case 2:
+                case Base_ConnectionInformationTab.tEventType.eCSMADAChanged:
                     pAdapter.Keep("CSMADA", lTab.CSMADA.Text);
                     break;
-                case 3:
+                case Base_ConnectionInformationTab.tEventType.eCSMADAEntered:
                     lTab.CSMADA.Items.Clear();
                     lTab.CSMADA.Items.Add("All");
-                    lTab.CSMADA.Items.AddRange(pAdapter.Stations.ToArray());
+                    foreach (string lStation in pAdapter.Stations)
+                        lTab.CSMADA.Items.Add(lStation);
                     break;
-                case 5:
+                case Base_ConnectionInformationTab.tEventType.eCIEnableDisable:
                     if (lTab.CSMADA.SelectedIndex < 0)
                     {
                         using (ConnectionInfoDAStatus lStatus = new ConnectionInfoDAStatus())
@@ -104,11 +111,13 @@ namespace device_manager
                     lTab.CIEnableDisable.Text = lEnable ? "Disable Statistics" : "Enable Statistics";
                     lTab.CIStatusBox.Text = lEnable ? "Currently Enabled." : "Currently Disabled.";
                     lTab.CIClearButton.Enabled = lEnable;
-                    lTab.TXMPDUsAckd.Text = lTab.RXMPDUsRcvd.Text = pAdapter.Counted.ToString();
+                    lTab.TXMPDUsAckd.Text = pAdapter.Counted.ToString();
+                    lTab.RXMPDUsRcvd.Text = lTab.TXMPDUsAckd.Text;
                     break;
-                case 6:
+                case Base_ConnectionInformationTab.tEventType.eCIClear:
                     pAdapter.ClearCounters();
-                    lTab.TXMPDUsAckd.Text = lTab.RXMPDUsRcvd.Text = pAdapter.Counted.ToString();
+                    lTab.TXMPDUsAckd.Text = pAdapter.Counted.ToString();
+                    lTab.RXMPDUsRcvd.Text = lTab.TXMPDUsAckd.Text;
                     break;
             }
         }
@@ -116,19 +125,24 @@ namespace device_manager
         private void LinkInformationNotification(object pSourceObject, EventArgs pEventArgs)
         {
             LinkInformationTab lTab = pLinkInformationTabControl;
-            if (IdOf(pEventArgs) == 1)
+            if (IdOf(pEventArgs) == (uint)FunctionalTabs.LinkInformationTab.tEventType.eRetrieveLinkInfo)
             {
                 lTab.txtSourceAddr.Text = pAdapter.MacAddress;
-                lTab.txtSourceSpeed.Text = lTab.txtDestinationSpeed.Text = pAdapter.LinkSpeed / 1000000 + " Mbps";
-                lTab.txtSourceDuplex.Text = lTab.txtDestinationDuplex.Text = "Unknown";
+                lTab.txtSourceSpeed.Text = pAdapter.LinkSpeed / 1000000 + " Mbps";
+                lTab.txtDestinationSpeed.Text = lTab.txtSourceSpeed.Text;
+                lTab.txtSourceDuplex.Text = "Unknown";
+                lTab.txtDestinationDuplex.Text = "Unknown";
                 return;
             }
             bool lClear = lTab.rdClearErrorStats.Checked;
             if (lClear)
                 pAdapter.ClearCounters();
             // The adapter has no carriers to measure; none of its counted requests failed.
-            foreach (TextBox lBox in lTab.grpStatistics.Controls.OfType<TextBox>())
-                lBox.Text = lClear ? "" : lBox.Name.EndsWith("ErrorRate") ? "0" : "n/a";
+            foreach (Control lBox in lTab.grpStatistics.Controls)
+            {
+                if (lBox is TextBox)
+                    lBox.Text = lClear ? "" : lBox.Name.EndsWith("ErrorRate") ? "0" : "n/a";
+            }
             lTab.lblLnkStatsStatus.Text = lClear ? "Error statistics cleared."
                 : "Statistics retrieved: " + pAdapter.Counted + " requests handled since the last clear, none failed.";
         }
@@ -141,17 +155,19 @@ namespace device_manager
             if (tabControl1.SelectedTab != NetworkInformationTab)
                 return;
             NetworkInformationTab lTab = pNetworkInformationTabControl;
-            lTab.LocalSTAMAC.Text = lTab.CCoMACAddress.Text = pAdapter.MacAddress;
-            lTab.LocalSTATEI.Text = lTab.CCoTEI.Text = pAdapter.Tei.ToString();
+            lTab.LocalSTAMAC.Text = pAdapter.MacAddress;
+            lTab.CCoMACAddress.Text = pAdapter.MacAddress;
+            lTab.LocalSTATEI.Text = pAdapter.Tei.ToString();
+            lTab.CCoTEI.Text = lTab.LocalSTATEI.Text;
             lTab.TopologyView.Items.Clear();
             foreach (string lStation in pAdapter.Stations)
-                lTab.TopologyView.Items.Add(new ListViewItem(new[] { pAdapter.Tei.ToString(), lStation, string.Join(", ", pAdapter.BridgedAddresses) }));
+                lTab.TopologyView.Items.Add(new ListViewItem(new string[] { pAdapter.Tei.ToString(), lStation, string.Join(", ", pAdapter.BridgedAddresses) }));
         }
 
         private void EncryptionNotification(object pSourceObject, EventArgs pEventArgs)
         {
             EncryptionTab lTab = pEncryptionTabControl;
-            if (IdOf(pEventArgs) == 1)
+            if (IdOf(pEventArgs) == (uint)FunctionalTabs.EncryptionTab.tEventType.ePushButtonSimulate)
             {
                 if (lTab.cmbPBAction.SelectedIndex < 0)
                 {
@@ -185,7 +201,10 @@ namespace device_manager
         {
             using (SHA256 lSha = SHA256.Create())
             {
-                byte[] lDigest = Encoding.ASCII.GetBytes(pPassword).Concat(new byte[] { 0x08, 0x85, 0x6D, 0xAF, 0x7C, 0xF5, 0x81, pSaltEnd }).ToArray();
+                byte[] lSalt = { 0x08, 0x85, 0x6D, 0xAF, 0x7C, 0xF5, 0x81, pSaltEnd };
+                byte[] lDigest = new byte[pPassword.Length + lSalt.Length];
+                Encoding.ASCII.GetBytes(pPassword, 0, pPassword.Length, lDigest, 0);
+                lSalt.CopyTo(lDigest, pPassword.Length);
                 for (int i = 0; i < 1000; i++)
                     lDigest = lSha.ComputeHash(lDigest);
                 return BitConverter.ToString(lDigest, 0, 16).Replace("-", "");
@@ -195,12 +214,12 @@ namespace device_manager
         private void DebugMessageViewerNotification(object pSourceObject, EventArgs pEventArgs)
         {
             DebugMessageViewerTab lTab = pDebugMessageViewerTabControl;
-            switch (IdOf(pEventArgs))
+            switch ((FunctionalTabs.DebugMessageViewerTab.tEventType)IdOf(pEventArgs))
             {
-                case 1:
+                case FunctionalTabs.DebugMessageViewerTab.tEventType.eDbgMsgClearLst:
                     mDbgMsgList.Items.Clear();
                     break;
-                case 2:
+                case FunctionalTabs.DebugMessageViewerTab.tEventType.eDbgMsgProcess:
                     bool lStart = lTab.btnStartDbgMsgProcessing.Text == "Start";
                     if (lStart)
                         pAdapter.Handled += CollectDbgMsg;
@@ -208,8 +227,11 @@ namespace device_manager
                         pAdapter.Handled -= CollectDbgMsg;
                     lTab.btnStartDbgMsgProcessing.Text = lStart ? "Stop" : "Start";
                     break;
-                case 3:
-                    SaveLines(ChooseFile(new SaveFileDialog()), mDbgMsgList.Items.Cast<string>());
+                case FunctionalTabs.DebugMessageViewerTab.tEventType.eDbgMsgSave:
+                    List<string> lLines = new List<string>();
+                    foreach (string lMessage in mDbgMsgList.Items)
+                        lLines.Add(lMessage);
+                    UseFile(ChooseFile(new SaveFileDialog()), null, lLines);
                     break;
             }
             lTab.btnDbgMsgTabClearLst.Enabled = mDbgMsgList.Items.Count > 0;
@@ -219,27 +241,6 @@ namespace device_manager
         {
             mDbgMsgList.Items.Add(pRequest.Key.ToString("HH:mm:ss.fff") + " " + pRequest.Value);
             pDebugMessageViewerTabControl.btnDbgMsgTabClearLst.Enabled = true;
-        }
-
-        /// <summary>
-        /// Writes the lines to the chosen file; tells the user the outcome.
-        /// </summary>
-        private void SaveLines(string pPath, IEnumerable<string> pLines)
-        {
-            if (string.IsNullOrEmpty(pPath))
-            {
-                Tell("No file chosen.");
-                return;
-            }
-            try
-            {
-                File.WriteAllLines(pPath, pLines);
-                Tell(pPath + " saved.");
-            }
-            catch (Exception lError) when (lError is IOException || lError is UnauthorizedAccessException || lError is ArgumentException)
-            {
-                Tell("Cannot write " + pPath + ": " + lError.Message);
-            }
         }
 
         /// <summary>
