@@ -111,4 +111,48 @@ public class AdapterTests
             Assert.Equal("False", lForm.pAdapter.Parameters[lActivate]);
         }
     }
+
+    [Fact]
+    public void OpenPibListsTheChannelsAndTheMasterChosenGoesToTheAdapter()
+    {
+        string lFile = Path.GetTempFileName();
+        File.WriteAllText(lFile, "SupportedPhyChannels=0x0000000000001111,0x0000000000002222\n");
+        using (TestForm lForm = new TestForm())
+        {
+            MultiChannelsMasterSlaveCustomerConfig lTab = lForm.pMultiChanMasterSlaveConfigTabControl;
+            lForm.FileToChoose = lFile;
+            Click(lForm, lForm.pDeviceConfigurationTabControl.btnOpenPIBFile);
+            Assert.Equal(2, lTab.mNumberChannels);
+            lForm.tabControl1.SelectedTab = lForm.MultiChannelsMasterSlaveCustomerConfig;
+            lTab.DisplayCurrentConfigMode((int)enumMultiChannlesMode.enMasterMode, 0);
+            lTab.chkbEnableMaster.Checked = true;
+            ((RadioButton)lTab.Controls.Find("rdbMasterChId02", true)[0]).PerformClick();
+            Assert.Equal("0x0000000000002222", lTab.txtMasterChannelId.Text);
+            Click(lForm, lForm.pDeviceConfigurationTabControl.btnWritePIB);
+            lForm.tabControl1.SelectedTab = lForm.MultiChannelsMasterSlaveCustomerConfig;
+            ((RadioButton)lTab.Controls.Find("rdbMasterChId01", true)[0]).PerformClick();
+            Click(lForm, lForm.pDeviceConfigurationTabControl.btnReadPIB);
+            Assert.Equal(2, lTab.mNumberChannels);
+            Assert.Equal("0x0000000000002222", lTab.txtMasterChannelId.Text);
+        }
+    }
+
+    [Fact]
+    public void OpenPibWithBufferCountsSplitsThemByTheReservationPercentages()
+    {
+        string lFile = Path.GetTempFileName();
+        File.WriteAllLines(lFile, new[] { "RamBlockFreeSharedCount=600", "RamBlockFreeTxCount=400" });
+        using (TestForm lForm = new TestForm())
+        {
+            QosConfigurationControl lTab = lForm.pQoSTabControl;
+            lForm.FileToChoose = lFile;
+            Click(lForm, lForm.pDeviceConfigurationTabControl.btnOpenPIBFile);
+            lForm.tabControl1.SelectedTab = lForm.QoSConfigurationTab;
+            lTab.chkEnableTxBufferReservation.Checked = true;
+            lTab.txtCap3AndHigherPercent.Focus();
+            lTab.txtCap3AndHigherPercent.Text = "30";
+            lTab.chkEnableTxBufferReservation.Focus();
+            Assert.Equal("300", lTab.txtCap3AndHigher.Text);
+        }
+    }
 }

@@ -2,7 +2,9 @@ namespace device_manager
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.IO;
+    using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using FunctionalTabs;
     using Stubs;
@@ -14,6 +16,19 @@ namespace device_manager
     public partial class Form1
     {
         public PowerlineAdapter pAdapter = new PowerlineAdapter();
+
+        /// <summary>
+        /// The adapter's channel records that the multi-channel tab lists. Its rows keep their
+        /// addresses, so they stay in unmanaged memory while they are listed.
+        /// </summary>
+        private IntPtr mChannelRecords = IntPtr.Zero;
+        private int mChannelCount;
+
+        /// <summary>
+        /// The settings of the adapter's parameter block that the QoS tab's buffer counts come from.
+        /// </summary>
+        private static readonly string[] mBufferCountNames = { "RamBlockRxCount", "RamBlockTxCount", "RamBlockSharedCount",
+            "RamBlockFreeRxCount", "RamBlockFreeTxCount", "RamBlockFreeSharedCount" };
 
         /// <summary>
         /// Tells the user the outcome of a request.
@@ -215,6 +230,66 @@ namespace device_manager
         }
 
         /// <summary>
+        /// Whether the adapter's tables in the settings can be read: the channel list (its 64-bit
+        /// ids in hexadecimal, separated by commas) and the buffer counts (whole numbers). Hands
+        /// them to the multi-channel and QoS tabs when pApply is set; a missing table is empty.
+        /// </summary>
+        private unsafe bool ShowTables(IDictionary<string, string> pSettings, bool pApply)
+        {
+            string lValue;
+            string[] lIds = new string[0];
+            ulong[] lChannels;
+            uint[] lCounts = new uint[mBufferCountNames.Length];
+            if (pSettings.TryGetValue("SupportedPhyChannels", out lValue) && lValue.Length > 0)
+                lIds = lValue.Split(',');
+            lChannels = new ulong[lIds.Length];
+            for (int i = 0; i < lIds.Length; i++)
+            {
+                string lId = lIds[i].Trim();
+                if (!lId.StartsWith("0x") || !ulong.TryParse(lId.Substring(2), NumberStyles.AllowHexSpecifier, null, out lChannels[i]))
+                    return false;
+            }
+            for (int i = 0; i < mBufferCountNames.Length; i++)
+            {
+                if (pSettings.TryGetValue(mBufferCountNames[i], out lValue) && !uint.TryParse(lValue, out lCounts[i]))
+                    return false;
+            }
+            if (!pApply)
+                return true;
+
+            MultiChannelsMasterSlaveCustomerConfig lTab = this.pMultiChanMasterSlaveConfigTabControl;
+            lTab.RemoveChannelSelection((void*)mChannelRecords, mChannelCount);
+            FreeChannelRecords();
+            mChannelCount = lChannels.Length;
+            if (mChannelCount > 0)
+            {
+                mChannelRecords = Marshal.AllocHGlobal(16 * mChannelCount);
+                for (int i = 0; i < mChannelCount; i++)
+                {
+                    Marshal.WriteInt64(mChannelRecords, 16 * i, (long)lChannels[i]);
+                    Marshal.WriteInt64(mChannelRecords, 16 * i + 8, 0);
+                }
+                lTab.AddChannelSelection((void*)mChannelRecords, mChannelCount);
+            }
+
+            QosConfigurationControl lQoS = this.pQoSTabControl;
+            lQoS.mRamBlockRxCount = lCounts[0];
+            lQoS.mRamBlockTxCount = lCounts[1];
+            lQoS.mRamBlockSharedCount = lCounts[2];
+            lQoS.mRamBlockFreeRxCount = lCounts[3];
+            lQoS.mRamBlockFreeTxCount = lCounts[4];
+            lQoS.mRamBlockFreeSharedCount = lCounts[5];
+            return true;
+        }
+
+        private void FreeChannelRecords()
+        {
+            if (mChannelRecords != IntPtr.Zero)
+                Marshal.FreeHGlobal(mChannelRecords);
+            mChannelRecords = IntPtr.Zero;
+        }
+
+        /// <summary>
         /// Reads a PIB file of name=value lines; null when it cannot be read.
         /// </summary>
         private Dictionary<string, string> ReadPibFile(string pPath)
@@ -293,12 +368,13 @@ namespace device_manager
                 case 50:
                     lPath = ChooseFile(new OpenFileDialog());
                     lSettings = lPath == null ? null : ReadPibFile(lPath);
-                    if (lSettings == null || !ShowSettings(lSettings, false))
+                    if (lSettings == null || !ShowTables(lSettings, false) || !ShowSettings(lSettings, false))
                     {
                         Tell(lPath == null ? "No file chosen." : "Cannot read the PIB file " + lPath + ".");
                         break;
                     }
                     this.pAdapter.Replace(lSettings);
+                    ShowTables(lSettings, true);
                     ShowSettings(lSettings, true);
                     break;
                 case 60:
@@ -309,6 +385,7 @@ namespace device_manager
                     break;
                 case 70:
                     lSettings = this.pAdapter.Read();
+                    ShowTables(lSettings, true);
                     ShowSettings(lSettings, true);
                     break;
                 case 80:

@@ -50,6 +50,7 @@ namespace device_manager
         private void Form1_Disposed(object pSourceObject, EventArgs pEventArgs)
         {
             mWireTapTimer.Dispose();
+            FreeChannelRecords();
         }
 
         private void BridgeInformationNotification(object pSourceObject, EventArgs pEventArgs)
