@@ -917,10 +917,15 @@ namespace FunctionalTabs
         return ComboBoxText( ( ( ToneMasks )n ).ToString().Substring( 2 ).Replace( '_', ' ' ) );
     }
 
-    unsafe private static sbyte* ForInitializingSyncReferenceComboBoxNative( uint n )
-    {
-        return ComboBoxText( n.ToString() );
-    }
+    /// <summary>
+    /// The entry point must match the mangled symbol the native DLL exports, character for
+    /// character. Renaming or changing the signature of the native function makes the lookup fail
+    /// with EntryPointNotFoundException on the first call. Cdecl must match how that function was
+    /// compiled.
+    /// </summary>
+    [DllImport( "Base_FunctionalTabs.dll", EntryPoint="?ForInitializingSyncReferenceComboBox@@YAPADI@Z", CallingConvention=CallingConvention.Cdecl ) ]
+    [SuppressUnmanagedCodeSecurity]
+    unsafe private static extern sbyte* ForInitializingSyncReferenceComboBoxNative( uint n );
 
     private static System.Collections.Hashtable mComboBoxTexts = new System.Collections.Hashtable();
 

@@ -92,33 +92,6 @@ namespace FunctionalTabs
 			rdbMII.Visible = false;
 		}
 
-		private void rdbMetering_CheckedChanged(object pSender, System.EventArgs pEventArgs)
-		{
-			HostMaxThroughput.Enabled = rdbMeteringByThroughput.Checked;
-			HostMaxFramesPerSec.Enabled = rdbMeteringByFrameRate.Checked;
-		}
-
-		private void UplinkLimitEnabled_CheckedChanged(object pSender, System.EventArgs pEventArgs)
-		{
-			UplinkLimitValue.Enabled = UplinkLimitEnabled.Checked;
-		}
-
-		private void DownlinkLimitEnabled_CheckedChanged(object pSender, System.EventArgs pEventArgs)
-		{
-			DownlinkLimitValue.Enabled = DownlinkLimitEnabled.Checked;
-		}
-
-		/// <summary>
-		/// Auto-negotiation on enables the advertisement choices; off enables forced speed and
-		/// duplex instead.
-		/// </summary>
-		private void rdbAutoNegotiateOn_CheckedChanged(object pSender, System.EventArgs pEventArgs)
-		{
-			gbAutoNegotiationAdvOverride.Enabled = rdbAutoNegotiateOn.Checked;
-			gbForcedSpeedSelect.Enabled = !rdbAutoNegotiateOn.Checked;
-			gbForcedDuplexSelect.Enabled = !rdbAutoNegotiateOn.Checked;
-		}
-
 		#region Component Designer generated code
 		private void InitializeComponent()
 		{
@@ -256,23 +229,19 @@ namespace FunctionalTabs
 			this.rdbMeteringByThroughput.Location = new System.Drawing.Point(12, 42);
 			this.rdbMeteringByThroughput.Size = new System.Drawing.Size(260, 20);
 			this.rdbMeteringByThroughput.Text = "Metering by throughput";
-			this.rdbMeteringByThroughput.CheckedChanged += new System.EventHandler(this.rdbMetering_CheckedChanged);
 			this.rdbMeteringByFrameRate.Location = new System.Drawing.Point(12, 64);
 			this.rdbMeteringByFrameRate.Size = new System.Drawing.Size(260, 20);
 			this.rdbMeteringByFrameRate.Text = "Metering by frame rate";
-			this.rdbMeteringByFrameRate.CheckedChanged += new System.EventHandler(this.rdbMetering_CheckedChanged);
 			this.HostMaxThroughputLabel.Location = new System.Drawing.Point(12, 92);
 			this.HostMaxThroughputLabel.Size = new System.Drawing.Size(150, 20);
 			this.HostMaxThroughputLabel.Text = "Max throughput (kbps)";
 			this.HostMaxThroughput.Location = new System.Drawing.Point(170, 90);
 			this.HostMaxThroughput.Size = new System.Drawing.Size(100, 20);
-			this.HostMaxThroughput.Enabled = false;
 			this.HostFrameRateLabel.Location = new System.Drawing.Point(12, 118);
 			this.HostFrameRateLabel.Size = new System.Drawing.Size(150, 20);
 			this.HostFrameRateLabel.Text = "Max frames per second";
 			this.HostMaxFramesPerSec.Location = new System.Drawing.Point(170, 116);
 			this.HostMaxFramesPerSec.Size = new System.Drawing.Size(100, 20);
-			this.HostMaxFramesPerSec.Enabled = false;
 			// 
 			// groupBox8
 			// 
@@ -288,20 +257,16 @@ namespace FunctionalTabs
 			this.UplinkLimitEnabled.Location = new System.Drawing.Point(12, 20);
 			this.UplinkLimitEnabled.Size = new System.Drawing.Size(120, 20);
 			this.UplinkLimitEnabled.Text = "Uplink limit";
-			this.UplinkLimitEnabled.CheckedChanged += new System.EventHandler(this.UplinkLimitEnabled_CheckedChanged);
 			this.UplinkLimitValue.Location = new System.Drawing.Point(140, 20);
 			this.UplinkLimitValue.Size = new System.Drawing.Size(80, 20);
-			this.UplinkLimitValue.Enabled = false;
 			this.UplinkLimit_kbps.Location = new System.Drawing.Point(226, 22);
 			this.UplinkLimit_kbps.Size = new System.Drawing.Size(40, 20);
 			this.UplinkLimit_kbps.Text = "kbps";
 			this.DownlinkLimitEnabled.Location = new System.Drawing.Point(12, 48);
 			this.DownlinkLimitEnabled.Size = new System.Drawing.Size(120, 20);
 			this.DownlinkLimitEnabled.Text = "Downlink limit";
-			this.DownlinkLimitEnabled.CheckedChanged += new System.EventHandler(this.DownlinkLimitEnabled_CheckedChanged);
 			this.DownlinkLimitValue.Location = new System.Drawing.Point(140, 48);
 			this.DownlinkLimitValue.Size = new System.Drawing.Size(80, 20);
-			this.DownlinkLimitValue.Enabled = false;
 			this.DownlinkLimit_kbps.Location = new System.Drawing.Point(226, 50);
 			this.DownlinkLimit_kbps.Size = new System.Drawing.Size(40, 20);
 			this.DownlinkLimit_kbps.Text = "kbps";
@@ -324,14 +289,12 @@ namespace FunctionalTabs
 			this.rdbAutoNegotiateOn.Size = new System.Drawing.Size(80, 20);
 			this.rdbAutoNegotiateOn.Text = "On";
 			this.rdbAutoNegotiateOn.Checked = true;
-			this.rdbAutoNegotiateOn.CheckedChanged += new System.EventHandler(this.rdbAutoNegotiateOn_CheckedChanged);
 			this.rdbAutoNegotiateOff.Location = new System.Drawing.Point(100, 18);
 			this.rdbAutoNegotiateOff.Size = new System.Drawing.Size(80, 20);
 			this.rdbAutoNegotiateOff.Text = "Off";
 			this.gbForcedSpeedSelect.Location = new System.Drawing.Point(8, 70);
 			this.gbForcedSpeedSelect.Size = new System.Drawing.Size(140, 68);
 			this.gbForcedSpeedSelect.Text = "Forced speed";
-			this.gbForcedSpeedSelect.Enabled = false;
 			this.gbForcedSpeedSelect.Controls.Add(this.rdbSpeed10MSelected);
 			this.gbForcedSpeedSelect.Controls.Add(this.rdbSpeed100MSelected);
 			this.rdbSpeed10MSelected.Location = new System.Drawing.Point(8, 18);
@@ -344,7 +307,6 @@ namespace FunctionalTabs
 			this.gbForcedDuplexSelect.Location = new System.Drawing.Point(156, 70);
 			this.gbForcedDuplexSelect.Size = new System.Drawing.Size(146, 68);
 			this.gbForcedDuplexSelect.Text = "Forced duplex";
-			this.gbForcedDuplexSelect.Enabled = false;
 			this.gbForcedDuplexSelect.Controls.Add(this.rdbHalfDuplexSelected);
 			this.gbForcedDuplexSelect.Controls.Add(this.rdbFullDuplexSelected);
 			this.rdbHalfDuplexSelected.Location = new System.Drawing.Point(8, 18);

@@ -22,9 +22,9 @@ namespace FunctionalTabs
 		public System.Windows.Forms.Label lblSourceDuplex;
 		public System.Windows.Forms.TextBox txtSourceSpeed;
 		public System.Windows.Forms.Label lblSourceSpeed;
-		public System.Windows.Forms.Label lblSrcPort;
+		private System.Windows.Forms.Label lblSrcPort;
 		public System.Windows.Forms.ComboBox mCboSrcPort;
-		public System.Windows.Forms.Label lblPeerPort;
+		private System.Windows.Forms.Label lblPeerPort;
 		public System.Windows.Forms.ComboBox mCboPeerPort;
 		public System.Windows.Forms.GroupBox grpLnkCharacteristics;
 		public System.Windows.Forms.RadioButton rdLinkCharsTx;

@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Net.NetworkInformation;
 
 namespace Stubs
@@ -13,50 +12,104 @@ namespace Stubs
     public class PowerlineAdapter
     {
         /// <summary>The parameter block: each setting by its name.</summary>
-        public SortedDictionary<string, string> Parameters { get; } = new SortedDictionary<string, string>();
+        private SortedDictionary<string, string> mParameters = new SortedDictionary<string, string>();
 
         /// <summary>The requests handled, each with its time.</summary>
-        public List<KeyValuePair<DateTime, string>> Requests { get; } = new List<KeyValuePair<DateTime, string>>();
+        private List<KeyValuePair<DateTime, string>> mRequests = new List<KeyValuePair<DateTime, string>>();
 
-        public string FirmwareFile { get; private set; } = "";
-        public long FirmwareSize { get; private set; }
-        public string PrescalerFile { get; private set; } = "";
-        public long PrescalerSize { get; private set; }
-
-        public string MacAddress { get; }
-        public long LinkSpeed { get; }
-        public int Tei { get; } = 1;
+        private string mFirmwareFile = "";
+        private long mFirmwareSize;
+        private string mMacAddress = "";
+        private long mLinkSpeed;
 
         public PowerlineAdapter()
         {
-            NetworkInterface lInterface = NetworkInterface.GetAllNetworkInterfaces()
-                .FirstOrDefault(n => n.GetPhysicalAddress().GetAddressBytes().Length == 6);
-            MacAddress = BridgedAddresses.FirstOrDefault() ?? "";
-            LinkSpeed = lInterface == null ? 0 : lInterface.Speed;
+            foreach (NetworkInterface lInterface in NetworkInterface.GetAllNetworkInterfaces())
+            {
+                if (lInterface.GetPhysicalAddress().GetAddressBytes().Length == 6)
+                {
+                    mLinkSpeed = lInterface.Speed;
+                    break;
+                }
+            }
+            if (BridgedAddresses.Count > 0)
+                mMacAddress = BridgedAddresses[0];
+        }
+
+        public SortedDictionary<string, string> Parameters
+        {
+            get { return mParameters; }
+        }
+
+        public List<KeyValuePair<DateTime, string>> Requests
+        {
+            get { return mRequests; }
+        }
+
+        public string MacAddress
+        {
+            get { return mMacAddress; }
+        }
+
+        public long LinkSpeed
+        {
+            get { return mLinkSpeed; }
+        }
+
+        public int Tei
+        {
+            get { return 1; }
         }
 
         /// <summary>Raised for each request as it is handled.</summary>
         public event Action<KeyValuePair<DateTime, string>> Handled;
 
         /// <summary>The stations it knows: only itself.</summary>
-        public IList<string> Stations => new[] { MacAddress };
+        public IList<string> Stations
+        {
+            get { return new string[] { mMacAddress }; }
+        }
 
         /// <summary>The addresses it bridges: this machine's interface addresses.</summary>
-        public IList<string> BridgedAddresses => NetworkInterface.GetAllNetworkInterfaces()
-            .Select(n => n.GetPhysicalAddress().GetAddressBytes()).Where(b => b.Length == 6)
-            .Select(b => string.Join(":", b.Select(x => x.ToString("X2")))).ToList();
+        public IList<string> BridgedAddresses
+        {
+            get
+            {
+                List<string> lAddresses = new List<string>();
+                foreach (NetworkInterface lInterface in NetworkInterface.GetAllNetworkInterfaces())
+                {
+                    byte[] lBytes = lInterface.GetPhysicalAddress().GetAddressBytes();
+                    if (lBytes.Length == 6)
+                        lAddresses.Add(BitConverter.ToString(lBytes).Replace('-', ':'));
+                }
+                return lAddresses;
+            }
+        }
 
         /// <summary>When its counters were last cleared.</summary>
         private DateTime mCountersCleared = DateTime.MinValue;
 
         /// <summary>Its counter: the requests handled since the counters were cleared.</summary>
-        public int Counted => Requests.Count(r => r.Key >= mCountersCleared);
+        public int Counted
+        {
+            get
+            {
+                int lCount = 0;
+                foreach (KeyValuePair<DateTime, string> lRequest in mRequests)
+                {
+                    if (lRequest.Key >= mCountersCleared)
+                        lCount++;
+                }
+                return lCount;
+            }
+        }
 
         private void Handle(string pRequest)
         {
             KeyValuePair<DateTime, string> lRequest = new KeyValuePair<DateTime, string>(DateTime.Now, pRequest);
-            Requests.Add(lRequest);
-            Handled?.Invoke(lRequest);
+            mRequests.Add(lRequest);
+            if (Handled != null)
+                Handled(lRequest);
         }
 
         public void ClearCounters()
@@ -66,17 +119,34 @@ namespace Stubs
         }
 
         /// <summary>When its wire tap capture was enabled, and when it ends or ended.</summary>
-        public DateTime CaptureStart { get; private set; } = DateTime.MaxValue;
+        private DateTime mCaptureStart = DateTime.MaxValue;
         private DateTime mCaptureEnd = DateTime.MaxValue;
 
+        public DateTime CaptureStart
+        {
+            get { return mCaptureStart; }
+        }
+
         /// <summary>What its wire tap captured: the requests handled while capture was on.</summary>
-        public List<KeyValuePair<DateTime, string>> Captured => Requests.Where(r => r.Key >= CaptureStart && r.Key <= mCaptureEnd).ToList();
+        public List<KeyValuePair<DateTime, string>> Captured
+        {
+            get
+            {
+                List<KeyValuePair<DateTime, string>> lCaptured = new List<KeyValuePair<DateTime, string>>();
+                foreach (KeyValuePair<DateTime, string> lRequest in mRequests)
+                {
+                    if (lRequest.Key >= mCaptureStart && lRequest.Key <= mCaptureEnd)
+                        lCaptured.Add(lRequest);
+                }
+                return lCaptured;
+            }
+        }
 
         /// <summary>Captures the requests it handles for the given seconds, or until disabled.</summary>
         public void EnableCapture(uint pSeconds, uint pOptions)
         {
-            CaptureStart = DateTime.Now;
-            mCaptureEnd = CaptureStart.AddSeconds(pSeconds);
+            mCaptureStart = DateTime.Now;
+            mCaptureEnd = mCaptureStart.AddSeconds(pSeconds);
             Handle("Wire tap on for " + pSeconds + " s, options 0x" + pOptions.ToString("X"));
         }
 
@@ -96,10 +166,14 @@ namespace Stubs
         public string Report()
         {
             Handle("Report");
-            return "MAC address: " + MacAddress + "\r\nLink speed: " + LinkSpeed + "\r\nTEI: " + Tei
-                + "\r\nFirmware: " + FirmwareFile + " (" + FirmwareSize + " bytes)\r\n\r\nParameters:\r\n"
-                + string.Concat(Parameters.Select(p => p.Key + "=" + p.Value + "\r\n"))
-                + "\r\nRequests:\r\n" + string.Concat(Requests.Select(r => r.Key.ToString("o") + " " + r.Value + "\r\n"));
+            string lReport = "MAC address: " + mMacAddress + "\r\nLink speed: " + mLinkSpeed + "\r\nTEI: " + Tei
+                + "\r\nFirmware: " + mFirmwareFile + " (" + mFirmwareSize + " bytes)\r\n\r\nParameters:\r\n";
+            foreach (KeyValuePair<string, string> lSetting in mParameters)
+                lReport += lSetting.Key + "=" + lSetting.Value + "\r\n";
+            lReport += "\r\nRequests:\r\n";
+            foreach (KeyValuePair<DateTime, string> lRequest in mRequests)
+                lReport += lRequest.Key.ToString("o") + " " + lRequest.Value + "\r\n";
+            return lReport;
         }
 
         /// <summary>Takes the given settings into the parameter block.</summary>
@@ -107,20 +181,20 @@ namespace Stubs
         {
             Handle("Write " + pSettings.Count + " settings");
             foreach (KeyValuePair<string, string> lSetting in pSettings)
-                Parameters[lSetting.Key] = lSetting.Value;
+                mParameters[lSetting.Key] = lSetting.Value;
         }
 
         /// <summary>Returns a copy of the parameter block.</summary>
         public IDictionary<string, string> Read()
         {
             Handle("Read");
-            return new Dictionary<string, string>(Parameters);
+            return new Dictionary<string, string>(mParameters);
         }
 
         /// <summary>Makes the given settings the whole parameter block.</summary>
         public void Replace(IDictionary<string, string> pSettings)
         {
-            Parameters.Clear();
+            mParameters.Clear();
             Write(pSettings);
         }
 
@@ -128,18 +202,18 @@ namespace Stubs
         public void Keep(string pName, string pValue)
         {
             Handle("Set " + pName);
-            Parameters[pName] = pValue;
+            mParameters[pName] = pValue;
         }
 
         /// <summary>Clears the parameter block; factory defaults also forget the firmware.</summary>
         public void Defaults(bool pFactory)
         {
             Handle(pFactory ? "Factory defaults" : "Defaults");
-            Parameters.Clear();
+            mParameters.Clear();
             if (pFactory)
             {
-                FirmwareFile = "";
-                FirmwareSize = 0;
+                mFirmwareFile = "";
+                mFirmwareSize = 0;
             }
         }
 
@@ -151,17 +225,22 @@ namespace Stubs
         /// <summary>Takes a firmware image; throws when the file cannot be read.</summary>
         public void LoadFirmware(string pPath)
         {
-            FirmwareSize = File.ReadAllBytes(pPath).Length;
-            FirmwareFile = Path.GetFileName(pPath);
-            Handle("Load firmware " + FirmwareFile);
+            mFirmwareSize = Load("firmware", pPath);
+            mFirmwareFile = Path.GetFileName(pPath);
         }
 
         /// <summary>Takes a prescaler file; throws when the file cannot be read.</summary>
         public void LoadPrescaler(string pPath)
         {
-            PrescalerSize = File.ReadAllBytes(pPath).Length;
-            PrescalerFile = Path.GetFileName(pPath);
-            Handle("Load prescaler " + PrescalerFile);
+            Load("prescaler", pPath);
+        }
+
+        /// <summary>Reads the whole file, handles its loading and returns its size.</summary>
+        private long Load(string pWhat, string pPath)
+        {
+            long lSize = File.ReadAllBytes(pPath).Length;
+            Handle("Load " + pWhat + " " + Path.GetFileName(pPath));
+            return lSize;
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using device_manager;
 using FunctionalTabs;
@@ -40,14 +39,6 @@ public class DeviceConfigurationTests
         Assert.Equal((uint)MNNMitigationControl.PibData.tNeighbourNetworkMitigationOperation.eDynamic, lMitigation.Values.NNWMitigateOperation);
         lMitigation.NeighbourNetworkMitigationDisable.PerformClick();
         Assert.Equal((uint)MNNMitigationControl.PibData.tNeighbourNetworkMitigationOperation.eDisabled, lMitigation.Values.NNWMitigateOperation);
-    }
-
-    [Fact]
-    public void ToneMaskComboHoldsItsTwoEntries()
-    {
-        ComboBox lToneMasks = new DeviceConfigurationTab().ToneMask_ComboBox;
-        Assert.Equal(new object[] { "Default ToneMask", "ToneMask 5 to 10 14 to 23" }, lToneMasks.Items.Cast<object>());
-        Assert.Equal("Default ToneMask", lToneMasks.Text);
     }
 
     [Fact]

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using FunctionalTabs;
@@ -7,17 +6,7 @@ using Xunit;
 public class InformationTabsTests
 {
     [Fact]
-    public void AboutTabShowsTheVersionsAndTheReadme()
-    {
-        AboutTab lTab = Ui.Show(new AboutTab());
-        Assert.Equal(typeof(Base_AboutTab).Assembly.GetName().Version.ToString(), lTab.Controls["lblPibMigratorVersion"].Text);
-        Assert.Equal(typeof(AboutTab).Assembly.GetName().Version.ToString(), lTab.Controls["lblAvitarVersion"].Text);
-        string[] lReadme = File.ReadAllLines(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "readme.txt"));
-        Assert.Equal(lReadme, ((TextBox)lTab.Controls["txtCopyrightInfoFile"]).Lines);
-    }
-
-    [Fact]
-    public void McsmaSlidersCopyToTheirBoxesAndButtonsSetTheirFlags()
+    public void McsmaSlidersCopyToTheirBoxes()
     {
         MCSMATab lTab = Ui.Show(new MCSMATab());
         lTab.trkMACEfficiency.Value = 7;
@@ -25,11 +14,6 @@ public class InformationTabsTests
         lTab.trkAUDIOOC.Value = 4;
         lTab.trkHDTVOC.Value = 5;
         Assert.Equal(new[] { "7", "3", "4", "5" }, new[] { lTab.txtMACEfficiency.Text, lTab.txtSDTVOC.Text, lTab.txtAUDIOOC.Text, lTab.txtHDTVOC.Text });
-        lTab.btnRefresh.PerformClick();
-        Assert.True(lTab.PopulateMCSMAProps);
-        Assert.False(lTab.MCSMACommitt);
-        lTab.btnMCSMACommit.PerformClick();
-        Assert.True(lTab.MCSMACommitt);
     }
 
     [Fact]

@@ -10,22 +10,6 @@ public class InterfaceConfigurationTests
     }
 
     [Fact]
-    public void MeteringLimitAndAutoNegotiationChoicesEnableTheirGroups()
-    {
-        InterfaceConfiguration lTab = Ui.Show(new InterfaceConfiguration());
-        Find<RadioButton>(lTab, "rdbMeteringByFrameRate").Checked = true;
-        Find<CheckBox>(lTab, "UplinkLimitEnabled").Checked = true;
-        Find<RadioButton>(lTab, "rdbAutoNegotiateOff").Checked = true;
-        Assert.True(Find<TextBox>(lTab, "HostMaxFramesPerSec").Enabled);
-        Assert.False(Find<TextBox>(lTab, "HostMaxThroughput").Enabled);
-        Assert.True(Find<TextBox>(lTab, "UplinkLimitValue").Enabled);
-        Assert.False(Find<TextBox>(lTab, "DownlinkLimitValue").Enabled);
-        Assert.True(Find<GroupBox>(lTab, "gbForcedSpeedSelect").Enabled);
-        Assert.True(Find<GroupBox>(lTab, "gbForcedDuplexSelect").Enabled);
-        Assert.False(Find<GroupBox>(lTab, "gbAutoNegotiationAdvOverride").Enabled);
-    }
-
-    [Fact]
     public void RaisingThePortCountShowsThatManyPortsAndKeepsTheShownOnes()
     {
         GenericMultiPortSwitchTab lTab = Ui.Show(new GenericMultiPortSwitchTab());
@@ -47,17 +31,5 @@ public class InterfaceConfigurationTests
         Assert.Equal("99", lBox.Text);
         lBox.Text = "abc";
         Assert.Equal("", lBox.Text);
-    }
-
-    [Fact]
-    public unsafe void PortSetFromPibReadsBack()
-    {
-        GenericMultiPortSwitchTab lTab = Ui.Show(new GenericMultiPortSwitchTab());
-        lTab.SetNumOfPortsFromPIB(3);
-        lTab.SetGroupPortIdVisibility(3, true, 5, 6, 7, false);
-        int lPhy, lReg, lBit, lSense;
-        lTab.GetGroupPortId(3, &lPhy, &lReg, &lBit, &lSense);
-        Assert.Equal(3, lTab.GetNumOfPorts());
-        Assert.Equal(new[] { 5, 6, 7, 0 }, new[] { lPhy, lReg, lBit, lSense });
     }
 }

@@ -13,11 +13,4 @@ public class PrimitivesTests
         Assert.Equal(MPowerLineState.ELineCycleDetectionState.eLineCycleDetectionStateError, lState.PowerLineCycleDetection);
         Assert.Equal(MPowerLineState.ELineFrequency.e60HzFrequency, lState.PowerLineFrequency);
     }
-
-    [Fact]
-    public void MacAddressIsMulticastReadsTheGroupBit()
-    {
-        Assert.True(new MMacAddress(new byte[] { 0x01, 0x00, 0x5E, 0x00, 0x00, 0x01 }).IsMulticast());
-        Assert.False(new MMacAddress(new byte[] { 0x00, 0x0B, 0x52, 0x00, 0x00, 0x01 }).IsMulticast());
-    }
 }

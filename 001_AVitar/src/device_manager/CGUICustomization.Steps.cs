@@ -6,18 +6,15 @@ namespace device_manager
     {
         /// <summary>
         /// The chips the layout knows, in the order of the main form's chip combo; the combo's
-        /// last entry stands for any other chip. A chip's name is its signature written as a
-        /// number.
+        /// last entry stands for any other chip.
         /// </summary>
         public static readonly int[] ChipSignatures = { 1899772, 1792188, 1792236, 1792220, 1792156 };
 
         private CGUICustomization()
         {
-            this.m_pChipName2ChipID = new Dictionary<string, int>();
             this.m_pChipID2CboIdx = new Dictionary<int, int>();
             for (int i = 0; i < ChipSignatures.Length; i++)
             {
-                this.m_pChipName2ChipID[ChipSignatures[i].ToString()] = ChipSignatures[i];
                 this.m_pChipID2CboIdx[ChipSignatures[i]] = i;
             }
             this.ePreviousChipID = -1;

@@ -19,19 +19,12 @@ namespace device_manager
         public TabPage QoSConfigurationTab;
         public TabPage BridgeInformationTab;
         public TabPage AggregationTab;
-        public TabPage InterfaceConfigurationTab;
-        public TabPage EncryptionConfigurationTab;
         public TabPage EncryptionTab;
-        public TabPage AuthorizedUpdateTab;
-        public TabPage SlacConfigurationTab;
         public TabPage DiagnosticsTab;
         public TabPage DebugMessageViewerTab;
-        public TabPage NvmImageManagerTab;
         public TabPage AddressFilteringTab;
         public TabPage MCSMATab;
         public TabPage WireTapTab;
-        public TabPage AboutTab;
-        public TabPage AdvPwrMgmtTab;
 
         public DeviceConfigurationTab pDeviceConfigurationTabControl;
         public MultiChannelsMasterSlaveCustomerConfig pMultiChanMasterSlaveConfigTabControl;
@@ -92,20 +85,20 @@ namespace device_manager
             this.pDeviceConfigurationTabControl.OnEventNotification += new Base_DeviceConfigurationTab.EventNotification(this.pDeviceConfigurationTabControl_OnEventNotification);
             this.pDeviceConfigurationTabControl.OnMNNMitigationValueChanged += new Base_DeviceConfigurationTab.DelegateMNNMitigationValueChange(this.pDeviceConfigurationTabControl_OnMNNMitigationValueChanged);
             this.AggregationTab = AddPage(this.pAggregationTabControl = new Base_AggregationTab(), "Aggregation");
-            this.InterfaceConfigurationTab = AddPage(this.pInterfaceConfigurationControl = new InterfaceConfiguration(), "Interface Configuration");
-            this.EncryptionConfigurationTab = AddPage(this.pEncryptionConfigurationControl = new EncryptionConfigurationTab(), "Encryption Configuration");
+            AddPage(this.pInterfaceConfigurationControl = new InterfaceConfiguration(), "Interface Configuration");
+            AddPage(this.pEncryptionConfigurationControl = new EncryptionConfigurationTab(), "Encryption Configuration");
             this.EncryptionTab = AddPage(this.pEncryptionTabControl = new EncryptionTab(), "Encryption");
-            this.AuthorizedUpdateTab = AddPage(this.pAuthorizedUpdateTabControl = new AuthorizedUpdate(), "Authorized Update");
+            AddPage(this.pAuthorizedUpdateTabControl = new AuthorizedUpdate(), "Authorized Update");
             this.GreenPHYConfigTab = AddPage(this.pGreenPHYConfigTabControl = new GreenPHYConfigurationTab(), "Green PHY Configuration");
-            this.SlacConfigurationTab = AddPage(this.pSlacConfigurationTabControl = new SlacConfiguration(), "SLAC Configuration");
+            AddPage(this.pSlacConfigurationTabControl = new SlacConfiguration(), "SLAC Configuration");
             this.DiagnosticsTab = AddPage(this.pDiagnosticsTabControl = new DiagnosticsTab(), "Diagnostics");
             this.DebugMessageViewerTab = AddPage(this.pDebugMessageViewerTabControl = new DebugMessageViewerTab(), "Debug Message Viewer");
-            this.NvmImageManagerTab = AddPage(this.pNvmImageManagerTabControl = new NvmImageManagerTab(), "NVM Image Manager");
+            AddPage(this.pNvmImageManagerTabControl = new NvmImageManagerTab(), "NVM Image Manager");
             this.AddressFilteringTab = AddPage(this.pAddressFilteringTabControl = new Base_AddressFilteringTab(), "Multicast Address Filtering");
             this.MCSMATab = AddPage(this.pMCSMATabControl = new MCSMATab(), "MCSMA");
             this.WireTapTab = AddPage(this.pWireTapTabControl = new WireTap(), "Wire Tap");
-            this.AboutTab = AddPage(this.pAboutTabControl = new AboutTab(), "About");
-            this.AdvPwrMgmtTab = AddPage(this.pAdvPwrMgmtTabControl = new AdvPwrMgmtConfig(), "Advanced Power Management");
+            AddPage(this.pAboutTabControl = new AboutTab(), "About");
+            AddPage(this.pAdvPwrMgmtTabControl = new AdvPwrMgmtConfig(), "Advanced Power Management");
         }
 
         /// <summary>

@@ -12,15 +12,6 @@ namespace DeviceManagerControlPrimatives
         };
 
         /// <summary>
-        /// Takes the six bytes of the address, first octet first.
-        /// </summary>
-        public MMacAddress(byte[] iValue)
-        {
-            mValue = new byte[(int)EMacAddress.eMacAddressSz];
-            Array.Copy(iValue, mValue, mValue.Length);
-        }
-
-        /// <summary>
         /// Used to verify whether a given MAC address is a multicast or
         /// non multicast address.
         /// </summary>
