@@ -168,6 +168,7 @@ namespace FunctionalTabs
             }
             this.cmbWakeByMME_Source.Items.AddRange(new object[] { "Host", "PL", "Both" });
             this.cmbSleepByMME_Source.Items.AddRange(new object[] { "Host", "PL", "Both" });
+            this.CmbSupportedEthPhy.Items.AddRange(new object[] { "Generic", "Marvel 88E1310", "Pritebex 8032", "Pritebex 8021", "Pritebex 8035" });
             this.nudWakeGpioHiLo.Maximum = 1;
             this.nudSleepGpioHiLo.Maximum = 1;
 

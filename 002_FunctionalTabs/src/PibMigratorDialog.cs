@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Configuration;
 using System.Diagnostics;
+using System.IO;
 
 namespace FunctionalTabs
 {
@@ -83,8 +84,10 @@ namespace FunctionalTabs
 
 		/// <summary>
 		/// Runs the PIB migrator named by the PibMigratorPath setting of the program's .config file
-		/// with the arguments GenerateCommandLineArgs builds, and waits for it. PibUpgradeStatus is
-		/// its exit code (0 when it migrated), or -1 when it could not be started.
+		/// with the arguments GenerateCommandLineArgs builds, and waits for it. A relative path is
+		/// taken from the program's own folder, not the working directory; an absolute path is used
+		/// as it is. PibUpgradeStatus is its exit code (0 when it migrated), or -1 when it could not
+		/// be started.
 		/// </summary>
 		public void UpgradePib()
 		{
@@ -100,6 +103,12 @@ namespace FunctionalTabs
 			this.Processing	= true;
 			try
 			{
+				// Path.IsPathRooted throws for a path with characters a path cannot hold, so this
+				// stays inside the try and such a path is reported like any other that fails.
+				if (!String.IsNullOrEmpty(lMigratorPath) && !Path.IsPathRooted(lMigratorPath))
+				{
+					lMigratorPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, lMigratorPath);
+				}
 				ProcessStartInfo lStartInfo = new ProcessStartInfo(lMigratorPath ?? String.Empty, this.CommandLineArgs);
 				lStartInfo.UseShellExecute = false;
 				lStartInfo.CreateNoWindow = true;

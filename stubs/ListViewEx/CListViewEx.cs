@@ -82,7 +82,8 @@ namespace ListViewEx
         }
 
         /// <summary>
-        /// Index of the sub-item under the given point of the item, or -1.
+        /// Index of the sub-item under the given point of the item, or -1. The columns are
+        /// walked in their display order, so a moved column is found where it is shown.
         /// </summary>
         public int GetSubItemAt(int x, int y, out ListViewItem item)
         {
@@ -90,11 +91,19 @@ namespace ListViewEx
             if (item != null)
             {
                 int lLeft = item.GetBounds(ItemBoundsPortion.Entire).Left;
-                for (int i = 0; i < Columns.Count; i++)
+                for (int lPosition = 0; lPosition < Columns.Count; lPosition++)
                 {
-                    lLeft += Columns[i].Width;
-                    if (x < lLeft)
-                        return i;
+                    for (int lIndex = 0; lIndex < Columns.Count; lIndex++)
+                    {
+                        ColumnHeader lColumn = Columns[lIndex];
+                        if (lColumn.DisplayIndex == lPosition)
+                        {
+                            lLeft += lColumn.Width;
+                            if (x < lLeft)
+                                return lColumn.Index;
+                            break;
+                        }
+                    }
                 }
             }
             return -1;

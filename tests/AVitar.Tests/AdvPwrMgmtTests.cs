@@ -5,6 +5,18 @@ using Xunit;
 public class AdvPwrMgmtTests
 {
     [Fact]
+    public unsafe void ChosenEthernetPhyReadsBackAsItsCode()
+    {
+        AdvPwrMgmtConfig lTab = Ui.Show(new AdvPwrMgmtConfig());
+        ((TabControl)lTab.Controls[0]).SelectedIndex = 1;
+        lTab.CmbSupportedEthPhy.SelectedIndex = lTab.CmbSupportedEthPhy.Items.IndexOf("Pritebex 8021");
+        uint lEthPhyType = 0;
+        lTab.RetrieveEthPhyType(&lEthPhyType);
+        Assert.Equal(5, lTab.CmbSupportedEthPhy.Items.Count);
+        Assert.Equal(3u, lEthPhyType);
+    }
+
+    [Fact]
     public void TickingAnEventEnablesItsDetailInputs()
     {
         AdvPwrMgmtConfig lTab = Ui.Show(new AdvPwrMgmtConfig());
