@@ -12,27 +12,49 @@ namespace ListViewEx
 
     public class SubItemEventArgs : EventArgs
     {
-        public SubItemEventArgs(ListViewItem item, int subItem)
+        private ListViewItem mItem;
+        private int mSubItem;
+
+        public SubItemEventArgs(ListViewItem pItem, int pSubItem)
         {
-            Item = item;
-            SubItem = subItem;
+            mItem = pItem;
+            mSubItem = pSubItem;
         }
 
-        public ListViewItem Item { get; }
-        public int SubItem { get; }
+        public ListViewItem Item
+        {
+            get { return mItem; }
+        }
+
+        public int SubItem
+        {
+            get { return mSubItem; }
+        }
     }
 
     public class SubItemEndEditingEventArgs : SubItemEventArgs
     {
-        public SubItemEndEditingEventArgs(ListViewItem item, int subItem, string display, bool cancel)
-            : base(item, subItem)
+        private string mDisplayText;
+        private bool mCancel;
+
+        public SubItemEndEditingEventArgs(ListViewItem pItem, int pSubItem, string pDisplay, bool pCancel)
+            : base(pItem, pSubItem)
         {
-            DisplayText = display;
-            Cancel = cancel;
+            mDisplayText = pDisplay;
+            mCancel = pCancel;
         }
 
-        public string DisplayText { get; set; }
-        public bool Cancel { get; set; }
+        public string DisplayText
+        {
+            get { return mDisplayText; }
+            set { mDisplayText = value; }
+        }
+
+        public bool Cancel
+        {
+            get { return mCancel; }
+            set { mCancel = value; }
+        }
     }
 
     /// <summary>
@@ -44,6 +66,8 @@ namespace ListViewEx
         private Control mEditor;
         private ListViewItem mEditItem;
         private int mEditSubItem;
+        private bool mDoubleClickActivation;
+        private Color mLineColor;
 
         public event SubItemEventHandler SubItemClicked;
         public event SubItemEndEditingEventHandler SubItemEndEditing;
@@ -60,9 +84,17 @@ namespace ListViewEx
             set { AllowColumnReorder = value; }
         }
 
-        public bool DoubleClickActivation { get; set; }
+        public bool DoubleClickActivation
+        {
+            get { return mDoubleClickActivation; }
+            set { mDoubleClickActivation = value; }
+        }
 
-        public Color LineColor { get; set; }
+        public Color LineColor
+        {
+            get { return mLineColor; }
+            set { mLineColor = value; }
+        }
 
         /// <summary>
         /// Right-clicking the list offers a menu to show or hide each column.
@@ -72,25 +104,36 @@ namespace ListViewEx
             ContextMenuStrip lMenu = new ContextMenuStrip();
             foreach (ColumnHeader lColumn in Columns)
             {
-                ColumnHeader lThis = lColumn;
-                int lWidth = lColumn.Width;
-                ToolStripMenuItem lItem = new ToolStripMenuItem(lColumn.Text) { Checked = true, CheckOnClick = true };
-                lItem.CheckedChanged += (s, e) => lThis.Width = lItem.Checked ? lWidth : 0;
+                ToolStripMenuItem lItem = new ToolStripMenuItem(lColumn.Text);
+                lItem.Checked = true;
+                lItem.CheckOnClick = true;
+                lItem.Tag = new object[] { lColumn, lColumn.Width };
+                lItem.CheckedChanged += new EventHandler(ShowHideItem_CheckedChanged);
                 lMenu.Items.Add(lItem);
             }
             ContextMenuStrip = lMenu;
         }
 
         /// <summary>
+        /// The menu item keeps its column and the column's width in its Tag.
+        /// </summary>
+        private void ShowHideItem_CheckedChanged(object pSourceObject, EventArgs pEventArgs)
+        {
+            ToolStripMenuItem lItem = (ToolStripMenuItem)pSourceObject;
+            object[] lColumn = (object[])lItem.Tag;
+            ((ColumnHeader)lColumn[0]).Width = lItem.Checked ? (int)lColumn[1] : 0;
+        }
+
+        /// <summary>
         /// Index of the sub-item under the given point of the item, or -1. The columns are
         /// walked in their display order, so a moved column is found where it is shown.
         /// </summary>
-        public int GetSubItemAt(int x, int y, out ListViewItem item)
+        private int GetSubItemAt(int pX, int pY, out ListViewItem pItem)
         {
-            item = GetItemAt(x, y);
-            if (item != null)
+            pItem = GetItemAt(pX, pY);
+            if (pItem != null)
             {
-                int lLeft = item.GetBounds(ItemBoundsPortion.Entire).Left;
+                int lLeft = pItem.GetBounds(ItemBoundsPortion.Entire).Left;
                 for (int lPosition = 0; lPosition < Columns.Count; lPosition++)
                 {
                     for (int lIndex = 0; lIndex < Columns.Count; lIndex++)
@@ -99,7 +142,7 @@ namespace ListViewEx
                         if (lColumn.DisplayIndex == lPosition)
                         {
                             lLeft += lColumn.Width;
-                            if (x < lLeft)
+                            if (pX < lLeft)
                                 return lColumn.Index;
                             break;
                         }
@@ -109,67 +152,67 @@ namespace ListViewEx
             return -1;
         }
 
-        protected override void OnMouseUp(MouseEventArgs e)
+        protected override void OnMouseUp(MouseEventArgs pEventArgs)
         {
-            base.OnMouseUp(e);
-            if (!DoubleClickActivation)
-                RaiseSubItemClicked(e.Location);
+            base.OnMouseUp(pEventArgs);
+            if (!mDoubleClickActivation)
+                RaiseSubItemClicked(pEventArgs.Location);
         }
 
-        protected override void OnDoubleClick(EventArgs e)
+        protected override void OnDoubleClick(EventArgs pEventArgs)
         {
-            base.OnDoubleClick(e);
-            if (DoubleClickActivation)
+            base.OnDoubleClick(pEventArgs);
+            if (mDoubleClickActivation)
                 RaiseSubItemClicked(PointToClient(MousePosition));
         }
 
-        private void RaiseSubItemClicked(Point p)
+        private void RaiseSubItemClicked(Point pPoint)
         {
             ListViewItem lItem;
-            int lSubItem = GetSubItemAt(p.X, p.Y, out lItem);
-            if (lSubItem >= 0)
-                SubItemClicked?.Invoke(this, new SubItemEventArgs(lItem, lSubItem));
+            int lSubItem = GetSubItemAt(pPoint.X, pPoint.Y, out lItem);
+            if (lSubItem >= 0 && SubItemClicked != null)
+                SubItemClicked(this, new SubItemEventArgs(lItem, lSubItem));
         }
 
         /// <summary>
         /// Places the editor over the cell and shows the cell's text in it.
         /// </summary>
-        public void StartEditing(Control editor, ListViewItem item, int subItem)
+        public void StartEditing(Control pEditor, ListViewItem pItem, int pSubItem)
         {
             EndEditing(true);
-            Rectangle lCell = item.SubItems[subItem].Bounds;
-            if (subItem == 0 && Columns.Count > 0)
+            Rectangle lCell = pItem.SubItems[pSubItem].Bounds;
+            if (pSubItem == 0 && Columns.Count > 0)
                 lCell.Width = Columns[0].Width;
-            if (editor.Parent != Parent && Parent != null)
-                Parent.Controls.Add(editor);
+            if (pEditor.Parent != Parent && Parent != null)
+                Parent.Controls.Add(pEditor);
             Point lOrigin = Parent != null ? Parent.PointToClient(PointToScreen(lCell.Location)) : lCell.Location;
-            editor.Bounds = new Rectangle(lOrigin, new Size(lCell.Width, Math.Max(lCell.Height, editor.Height)));
-            editor.Text = item.SubItems[subItem].Text;
-            editor.Visible = true;
-            editor.BringToFront();
-            editor.Focus();
-            editor.Leave += Editor_Leave;
-            editor.KeyPress += Editor_KeyPress;
-            mEditor = editor;
-            mEditItem = item;
-            mEditSubItem = subItem;
+            pEditor.Bounds = new Rectangle(lOrigin, new Size(lCell.Width, Math.Max(lCell.Height, pEditor.Height)));
+            pEditor.Text = pItem.SubItems[pSubItem].Text;
+            pEditor.Visible = true;
+            pEditor.BringToFront();
+            pEditor.Focus();
+            pEditor.Leave += new EventHandler(Editor_Leave);
+            pEditor.KeyPress += new KeyPressEventHandler(Editor_KeyPress);
+            mEditor = pEditor;
+            mEditItem = pItem;
+            mEditSubItem = pSubItem;
         }
 
-        private void Editor_Leave(object sender, EventArgs e)
+        private void Editor_Leave(object pSourceObject, EventArgs pEventArgs)
         {
             EndEditing(true);
         }
 
-        private void Editor_KeyPress(object sender, KeyPressEventArgs e)
+        private void Editor_KeyPress(object pSourceObject, KeyPressEventArgs pEventArgs)
         {
-            if (e.KeyChar == (char)Keys.Enter)
+            if (pEventArgs.KeyChar == (char)Keys.Enter)
             {
-                e.Handled = true;
+                pEventArgs.Handled = true;
                 EndEditing(true);
             }
-            else if (e.KeyChar == (char)Keys.Escape)
+            else if (pEventArgs.KeyChar == (char)Keys.Escape)
             {
-                e.Handled = true;
+                pEventArgs.Handled = true;
                 EndEditing(false);
             }
         }
@@ -177,17 +220,18 @@ namespace ListViewEx
         /// <summary>
         /// Ends the edit in progress: writes the editor's text into the cell unless cancelled.
         /// </summary>
-        public void EndEditing(bool acceptChanges)
+        private void EndEditing(bool pAcceptChanges)
         {
             if (mEditor == null)
                 return;
             Control lEditor = mEditor;
             mEditor = null;
-            lEditor.Leave -= Editor_Leave;
-            lEditor.KeyPress -= Editor_KeyPress;
+            lEditor.Leave -= new EventHandler(Editor_Leave);
+            lEditor.KeyPress -= new KeyPressEventHandler(Editor_KeyPress);
             SubItemEndEditingEventArgs lArgs =
-                new SubItemEndEditingEventArgs(mEditItem, mEditSubItem, lEditor.Text, !acceptChanges);
-            SubItemEndEditing?.Invoke(this, lArgs);
+                new SubItemEndEditingEventArgs(mEditItem, mEditSubItem, lEditor.Text, !pAcceptChanges);
+            if (SubItemEndEditing != null)
+                SubItemEndEditing(this, lArgs);
             if (!lArgs.Cancel)
                 mEditItem.SubItems[mEditSubItem].Text = lArgs.DisplayText;
             lEditor.Visible = false;

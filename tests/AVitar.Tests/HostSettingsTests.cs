@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using FunctionalTabs;
 using Xunit;
@@ -12,21 +11,6 @@ using Xunit;
 /// </summary>
 public class HostSettingsTests
 {
-    // What a user's click or drop down on the control makes it do.
-    static void Raise(Control pControl, string pOn)
-    {
-        pControl.GetType().GetMethod(pOn, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
-            .Invoke(pControl, new object[] { EventArgs.Empty });
-    }
-
-    // Types the text into the box and moves on, as a user tabbing out of it.
-    static void Type(TextBox pBox, string pText, Control pNext)
-    {
-        pBox.Focus();
-        pBox.Text = pText;
-        pNext.Focus();
-    }
-
     [Fact]
     public void BridgeInformationListsTheStationsBridgedAddressesAndKeepsTheExpiryTime()
     {
@@ -34,13 +18,13 @@ public class HostSettingsTests
         {
             BridgeInformationTab lTab = lForm.pBridgeInformationTabControl;
             lForm.tabControl1.SelectedTab = lForm.BridgeInformationTab;
-            Raise(lTab.cmbBrgInfoStation, "OnDropDown");
+            Ui.Raise(lTab.cmbBrgInfoStation, "OnDropDown", EventArgs.Empty);
             lTab.cmbBrgInfoStation.SelectedIndex = 0;
             lTab.btnGetBridgeInfo.PerformClick();
             Assert.Equal("1", lTab.txtLocalTEI.Text);
             Assert.Equal(lForm.pAdapter.BridgedAddresses.OrderBy(a => a), lTab.lstBrgInfo.Items.Cast<ListViewItem>().Select(i => i.Text));
             Assert.Equal(lForm.pAdapter.BridgedAddresses.Count.ToString(), lTab.txtNumBrgDest.Text);
-            Type(lTab.NumOfInactiveExpiryTime, "600", lTab.txtLocalTEI);
+            Ui.Type(lTab.NumOfInactiveExpiryTime, "600", lTab.txtLocalTEI);
             Assert.Equal("600", lForm.pAdapter.Parameters["NumOfInactiveExpiryTime"]);
         }
     }
@@ -52,8 +36,8 @@ public class HostSettingsTests
         {
             QosConfigurationControl lTab = lForm.pQoSTabControl;
             lForm.tabControl1.SelectedTab = lForm.QoSConfigurationTab;
-            Type(lTab.TTLCA0, "65000", lTab.MMETTL);
-            Type(lTab.MMETTL, "2001", lTab.TTLCA0);
+            Ui.Type(lTab.TTLCA0, "65000", lTab.MMETTL);
+            Ui.Type(lTab.MMETTL, "2001", lTab.TTLCA0);
             Assert.Equal(new[] { "MMETTL must be between 300 and 2000." }, lForm.Told);
             Assert.Equal("", lTab.MMETTL.Text);
             Assert.Equal("65000", lTab.TTLCA0.Text);
@@ -67,8 +51,8 @@ public class HostSettingsTests
         {
             lForm.tabControl1.SelectedTab = lForm.AddressFilteringTab;
             CCMulticastRuleGroup lRule = lForm.pAddressFilteringTabControl.tabPageIGMP.pnlMulticastRules[0];
-            Type(lRule.txtMacAddressPattern, "01:00:5E:00:00", lRule.txtIPAddressPattern);
-            Type(lRule.txtIPAddressPattern, "224.0.0.1", lRule.txtMacAddressPattern);
+            Ui.Type(lRule.txtMacAddressPattern, "01:00:5E:00:00", lRule.txtIPAddressPattern);
+            Ui.Type(lRule.txtIPAddressPattern, "224.0.0.1", lRule.txtMacAddressPattern);
             Assert.Equal(new[] { "01:00:5E:00:00 is not a MAC address pattern or mask." }, lForm.Told);
             Assert.Equal("", lRule.txtMacAddressPattern.Text);
         }
@@ -81,7 +65,7 @@ public class HostSettingsTests
         {
             WireTap lTab = lForm.pWireTapTabControl;
             lForm.tabControl1.SelectedTab = lForm.WireTapTab;
-            Raise(lTab.autoRefChk, "OnClick");
+            Ui.Raise(lTab.autoRefChk, "OnClick", EventArgs.Empty);
             Assert.True(lTab.BtnRefreshSniffer.Enabled);
             lForm.pConnectionInformationTabControl.CSMAPriority.SelectedIndex = 1;
             lTab.BtnEnableSniffer.PerformClick();
@@ -95,7 +79,7 @@ public class HostSettingsTests
             lTab.BtnClear.PerformClick();
             lTab.BtnRefreshSniffer.PerformClick();
             Assert.Empty(lTab.WireTapData.Items);
-            Raise(lTab.autoRefChk, "OnClick");
+            Ui.Raise(lTab.autoRefChk, "OnClick", EventArgs.Empty);
             Assert.False(lTab.BtnRefreshSniffer.Enabled);
         }
     }

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using FunctionalTabs;
 using Xunit;
@@ -158,10 +157,10 @@ public class HostTabsTests
             lForm.tabControl1.SelectedTab = lForm.AggregationTab;
             ListViewItem lRow = lTab.lstAggregation.Items.Add(new ListViewItem(new[] { "Voice", "1" }));
             MouseEventArgs lClick = new MouseEventArgs(MouseButtons.Left, 1, lTab.clmTrafficType.Width + 5, lRow.Bounds.Top + 2, 0);
-            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lTab.lstAggregation, new object[] { lClick });
+            Ui.Raise(lTab.lstAggregation, "OnMouseUp", lClick);
             Assert.True(lTab.cmbConfigurationID.Visible);
             lTab.cmbConfigurationID.Text = "2";
-            lTab.lstAggregation.EndEditing(true);
+            Ui.Raise(lTab.cmbConfigurationID, "OnLeave", System.EventArgs.Empty);
             Assert.Equal("2", lRow.SubItems[1].Text);
         }
     }

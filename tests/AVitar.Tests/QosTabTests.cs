@@ -1,6 +1,4 @@
 using System.Drawing;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using FunctionalTabs;
 using ListViewEx;
@@ -8,35 +6,21 @@ using Xunit;
 
 public class QosTabTests
 {
-    // What a user's click on the control makes it do.
-    static void Raise(Control pControl, string pOn, System.EventArgs pArgs)
-    {
-        typeof(Control).GetMethod(pOn, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pControl, new object[] { pArgs });
-    }
-
     // A left click released over the given cell of the list.
     static void Click(ListView pList, Rectangle pCell)
     {
-        Raise(pList, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, pCell.Left + 5, pCell.Top + pCell.Height / 2, 0));
-    }
-
-    // Types the text into the box and moves on, as a user tabbing out of it.
-    static void Type(TextBox pBox, string pText, Control pNext)
-    {
-        pBox.Focus();
-        pBox.Text = pText;
-        pNext.Focus();
+        Ui.Raise(pList, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, pCell.Left + 5, pCell.Top + pCell.Height / 2, 0));
     }
 
     [Fact]
     public void OverrideBoxesEnableTheirGroups()
     {
         QosConfigurationControl lTab = Ui.Show(new QosConfigurationControl());
-        Raise(lTab.chkTrafficClass, "OnClick", System.EventArgs.Empty);
-        Raise(lTab.chkTrafficClass, "OnClick", System.EventArgs.Empty);
+        Ui.Raise(lTab.chkTrafficClass, "OnClick", System.EventArgs.Empty);
+        Ui.Raise(lTab.chkTrafficClass, "OnClick", System.EventArgs.Empty);
         Assert.False(lTab.grpTrafficClass.Enabled);
         Assert.False(lTab.lstDSCP.Enabled);
-        Raise(lTab.VLANOverride, "OnClick", System.EventArgs.Empty);
+        Ui.Raise(lTab.VLANOverride, "OnClick", System.EventArgs.Empty);
         Assert.False(lTab.lstVLAN.Enabled);
         lTab.chkIGMPOverrideDefaults.Checked = true;
         Assert.True(lTab.chkIGMPAllGrps.Enabled);
@@ -50,7 +34,7 @@ public class QosTabTests
         Click(lTab.lstDSCP, lRow.SubItems[1].Bounds);
         Assert.True(lTab.cmbDSCPCAP.Visible);
         lTab.cmbDSCPCAP.SelectedIndex = 2;
-        lTab.lstDSCP.EndEditing(true);
+        Ui.Raise(lTab.cmbDSCPCAP, "OnLeave", System.EventArgs.Empty);
         Assert.Equal("CAP 2", lRow.SubItems[1].Text);
         Assert.Equal(2, ((CDSCP)lTab.arrDSCPList[1]).nPriority);
     }
@@ -78,8 +62,8 @@ public class QosTabTests
         lTab.mRamBlockFreeSharedCount = 600;
         lTab.mRamBlockFreeTxCount = 400;
         lTab.chkEnableTxBufferReservation.Checked = true;
-        Type(lTab.txtCap3AndHigherPercent, "30", lTab.txtCap2AndHigherPercent);
-        Type(lTab.txtCap2AndHigherPercent, "20", lTab.chkEnableTxBufferReservation);
+        Ui.Type(lTab.txtCap3AndHigherPercent, "30", lTab.txtCap2AndHigherPercent);
+        Ui.Type(lTab.txtCap2AndHigherPercent, "20", lTab.chkEnableTxBufferReservation);
         Assert.Equal("300", lTab.txtCap3AndHigher.Text);
         Assert.Equal("200", lTab.txtCap2AndHigher.Text);
         Assert.Equal("50", lTab.txtCap0AndHigherPercent.Text);
@@ -115,21 +99,5 @@ public class QosTabTests
         // 5 pixels in from the row's left edge: inside the moved "Second" column, now shown first.
         Click(lList, lRow.Bounds);
         Assert.Equal(1, lClicked);
-    }
-
-    [Fact]
-    public void AggregationListShowsItsColumnsAndEditsACell()
-    {
-        Base_AggregationTab lTab = Ui.Show(new Base_AggregationTab());
-        Assert.Equal(new[] { "Traffic Type", "Configuration ID" }, lTab.lstAggregation.Columns.Cast<ColumnHeader>().Select(c => c.Text));
-        ListViewItem lRow = lTab.lstAggregation.Items.Add(new ListViewItem(new[] { "", "" }));
-        string lEnded = null;
-        lTab.OnStartEventNotification += (s, e) => lTab.lstAggregation.StartEditing(lTab.cmbTrafficType, e.Item, e.SubItem);
-        lTab.OnEndEventNotification += (s, e) => lEnded = e.DisplayText;
-        Click(lTab.lstAggregation, lRow.Bounds);
-        lTab.cmbTrafficType.Text = "Voice";
-        lTab.lstAggregation.EndEditing(true);
-        Assert.Equal("Voice", lRow.Text);
-        Assert.Equal("Voice", lEnded);
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,5 +17,19 @@ static class Ui
         lForm.Controls.Add(pScreen);
         lForm.Show();
         return pScreen;
+    }
+
+    // What a user's action on the control makes it do, through its protected On... method.
+    public static void Raise(Control pControl, string pOn, EventArgs pArgs)
+    {
+        pControl.GetType().GetMethod(pOn, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pControl, new object[] { pArgs });
+    }
+
+    // Types the text into the box and moves on, as a user tabbing out of it.
+    public static void Type(TextBox pBox, string pText, Control pNext)
+    {
+        pBox.Focus();
+        pBox.Text = pText;
+        pNext.Focus();
     }
 }
