@@ -194,10 +194,11 @@ namespace device_manager
                     lList.Value.Items.Clear();
                 for (int i = 0; pSettings.TryGetValue(lList.Key + "/" + i, out lValue); i++)
                 {
-                    if (lValue.Split('\t').Length != lList.Value.Columns.Count)
+                    string[] lTexts = lValue.Split('\t');
+                    if (lTexts.Length != lList.Value.Columns.Count)
                         return false;
                     if (pApply)
-                        lList.Value.Items.Add(new ListViewItem(lValue.Split('\t')));
+                        lList.Value.Items.Add(new ListViewItem(lTexts));
                 }
             }
             QosConfigurationControl lQoS = this.pQoSTabControl;
@@ -207,10 +208,12 @@ namespace device_manager
                     continue;
                 if (!int.TryParse(lValue, out lPriority) || lPriority < 0 || lPriority >= lQoS.cmbDSCPCAP.Items.Count)
                     return false;
-                CDSCP lDSCP = (CDSCP)lQoS.arrDSCPList[i];
-                lDSCP.nPriority = lPriority;
                 if (pApply)
+                {
+                    CDSCP lDSCP = (CDSCP)lQoS.arrDSCPList[i];
+                    lDSCP.nPriority = lPriority;
                     lQoS.arrDSCPList[i] = lDSCP;
+                }
             }
             if (!pApply)
                 return true;
