@@ -145,6 +145,7 @@ namespace FunctionalTabs
 			// 
 			// tabCtrlInterfaceConfig
 			// 
+			this.tabCtrlInterfaceConfig.Name = "tabCtrlInterfaceConfig";
 			this.tabCtrlInterfaceConfig.Location = new System.Drawing.Point(0, 0);
 			this.tabCtrlInterfaceConfig.Size = new System.Drawing.Size(640, 450);
 			this.tabCtrlInterfaceConfig.Controls.Add(this.tabPageConfig);
@@ -154,6 +155,7 @@ namespace FunctionalTabs
 			// 
 			// tabPageConfig
 			// 
+			this.tabPageConfig.Name = "tabPageConfig";
 			this.tabPageConfig.Text = "Config";
 			this.tabPageConfig.Controls.Add(this.groupBox4);
 			this.tabPageConfig.Controls.Add(this.groupBoxMetering);
@@ -163,16 +165,19 @@ namespace FunctionalTabs
 			// 
 			// tabPageMultiPort
 			// 
+			this.tabPageMultiPort.Name = "tabPageMultiPort";
 			this.tabPageMultiPort.Text = "Multi-Port Switch";
 			this.tabPageMultiPort.AutoScroll = true;
 			this.tabPageMultiPort.Controls.Add(this.pMultiPortSwitchSubTab);
 			// 
 			// tabPageSPISlaveHost
 			// 
+			this.tabPageSPISlaveHost.Name = "tabPageSPISlaveHost";
 			this.tabPageSPISlaveHost.Text = "SPI Slave Host";
 			// 
 			// tabPageUartHost
 			// 
+			this.tabPageUartHost.Name = "tabPageUartHost";
 			this.tabPageUartHost.Text = "UART Host";
 			// 
 			// pMultiPortSwitchSubTab

@@ -67,30 +67,72 @@ public class AdapterTests
     }
 
     [Fact]
-    public void WriteThenReadBringsBackPowerManagementMulticastRowsCapsAndAggregationRows()
+    public void WriteThenReadBringsBackRowsCapsInterfaceGreenPhyAndPowerManagementSettings()
     {
         using (TestForm lForm = new TestForm())
         {
             CCMulticastRuleGroup[] lRules = lForm.pAddressFilteringTabControl.tabPageIGMP.pnlMulticastRules;
             ListView lTOS = lForm.pQoSTabControl.lstTOS;
             ListView lAggregation = lForm.pAggregationTabControl.lstAggregation;
-            lForm.pAdvPwrMgmtTabControl.txtDurationTimeB4Standby.Text = "7000";
+            System.Collections.ArrayList lDscp = lForm.pQoSTabControl.arrDSCPList;
+            GreenPHYConfigurationTab lGreen = lForm.pGreenPHYConfigTabControl;
+            AdvPwrMgmtConfig lPower = lForm.pAdvPwrMgmtTabControl;
+            RadioButton lMII = (RadioButton)lForm.pInterfaceConfigurationControl.Controls.Find("rdbMII", true)[0];
+            RadioButton lEmbedded = (RadioButton)lForm.pInterfaceConfigurationControl.Controls.Find("rdbEmbedded", true)[0];
+            SynoRel.MNNMitigationControl.PibData lMitigation = new SynoRel.MNNMitigationControl.PibData();
+            lMitigation.NNWMitigateOperation = (uint)SynoRel.MNNMitigationControl.PibData.tNeighbourNetworkMitigationOperation.eDynamic;
+            // These two chips move the interface Config page among its sibling pages.
+            lForm.cmbChipSignature.SelectedIndex = lForm.cmbChipSignature.FindStringExact("1792220");
+            lForm.cmbChipSignature.SelectedIndex = lForm.cmbChipSignature.Items.Count - 1;
+            lMII.Checked = true;
+            lPower.txtDurationTimeB4Standby.Text = "7000";
             lRules[0].txtIPAddressPattern.Text = "239.1.2.3";
             lRules[9].txtIPAddressPattern.Text = "239.9.9.9";
             lTOS.Items[3].SubItems[1].Text = "CAP 2";
-            lAggregation.Items.Add(new ListViewItem(new[] { "Voice", "2" }));
+            lDscp[1] = SetCap((CDSCP)lDscp[1], 3);
+            lGreen.mChkUnicastRegular.Checked = lGreen.mChkUnicastMini.Checked = true;
+            lGreen.mChkUnicastHighSpeed.Checked = false;
+            lForm.pDeviceConfigurationTabControl.mnnMitigationControl.Values = lMitigation;
+            lForm.tabControl1.SelectedTab = (TabPage)lPower.Parent;
+            lPower.chkbWakeByTimer.Checked = true;
+            lPower.bttnAddConcurrentEvents.PerformClick();
             Click(lForm, lForm.pDeviceConfigurationTabControl.btnWritePIB);
-            lForm.pAdvPwrMgmtTabControl.txtDurationTimeB4Standby.Text = "5000";
+            Assert.Equal(lMitigation.NNWMitigateOperation.ToString(), lForm.pAdapter.Parameters["NNWMitigateOperation"]);
+
+            lForm.cmbChipSignature.SelectedIndex = lForm.cmbChipSignature.FindStringExact("1899772");
+            lEmbedded.Checked = true;
+            lForm.cmbChipSignature.SelectedIndex = lForm.cmbChipSignature.Items.Count - 1;
+            lPower.txtDurationTimeB4Standby.Text = "5000";
             lRules[0].txtIPAddressPattern.Text = lRules[9].txtIPAddressPattern.Text = "";
             lTOS.Items[3].SubItems[1].Text = "CAP 0";
-            lAggregation.Items.Clear();
+            lDscp[1] = SetCap((CDSCP)lDscp[1], 0);
+            lAggregation.Items.Add(new ListViewItem(new[] { "Voice", "2" }));
+            lGreen.mChkUnicastHighSpeed.Checked = true;
+            lGreen.mChkUnicastRegular.Checked = false;
+            lForm.tabControl1.SelectedTab = (TabPage)lPower.Parent;
+            lPower.bttnAddConcurrentEvents.PerformClick();
             Click(lForm, lForm.pDeviceConfigurationTabControl.btnReadPIB);
-            Assert.Equal("7000", lForm.pAdvPwrMgmtTabControl.txtDurationTimeB4Standby.Text);
+            Assert.True(lMII.Checked);
+            Assert.Equal("7000", lPower.txtDurationTimeB4Standby.Text);
             Assert.Equal("239.1.2.3", lRules[0].txtIPAddressPattern.Text);
             Assert.Equal("239.9.9.9", lRules[9].txtIPAddressPattern.Text);
             Assert.Equal("CAP 2", lTOS.Items[3].SubItems[1].Text);
-            Assert.Equal(new[] { "Voice", "2" }, lAggregation.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
+            Assert.Equal(3, ((CDSCP)lDscp[1]).nPriority);
+            Assert.Empty(lAggregation.Items);
+            Assert.Equal(new[] { true, true, false }, new[] { lGreen.mChkUnicastRegular.Checked, lGreen.mChkUnicastMini.Checked, lGreen.mChkUnicastHighSpeed.Checked });
+            Assert.Equal("", lPower.listViewWakeEvents.Items[1].SubItems[1].Text);
+
+            lForm.tabControl1.SelectedTab = (TabPage)lPower.Parent;
+            lPower.bttnAddConcurrentEvents.PerformClick();
+            Assert.Equal(lPower.chkbWakeByTimer.Text, lPower.listViewWakeEvents.Items[0].SubItems[3].Text);
+            Assert.Equal("2", lPower.listViewWakeEvents.Items[1].SubItems[1].Text);
         }
+    }
+
+    static CDSCP SetCap(CDSCP pClass, int pCap)
+    {
+        pClass.nPriority = pCap;
+        return pClass;
     }
 
     [Fact]
@@ -102,13 +144,21 @@ public class AdapterTests
             Click(lForm, lForm.pDeviceConfigurationTabControl.btnWritePIB);
             string lHfid = lForm.pAdapter.Parameters.Keys.Single(k => k.EndsWith("/txtUserHFID"));
             string lActivate = lForm.pAdapter.Parameters.Keys.Single(k => k.EndsWith("/chkActivateMCSMA"));
-            File.WriteAllLines(lFile, new[] { lHfid + "=from file", lActivate + "=maybe" });
+            string lRegion = lForm.pAdapter.Parameters.Keys.Single(k => k.EndsWith("/CmbRegionChannels"));
+            string lMaster = lForm.pAdapter.Parameters.Keys.Single(k => k.EndsWith("/rdbMasterChId02"));
             lForm.FileToChoose = lFile;
-            Click(lForm, lForm.pDeviceConfigurationTabControl.btnOpenPIBFile);
-            Assert.Equal(new[] { "Cannot read the PIB file " + lFile + "." }, lForm.Told);
-            Assert.Equal("", lForm.pDeviceConfigurationTabControl.txtUserHFID.Text);
-            Assert.Equal("", lForm.pAdapter.Parameters[lHfid]);
-            Assert.Equal("False", lForm.pAdapter.Parameters[lActivate]);
+            // A box that is not True or False, a drop-down list value not in the list, a master mark on a row with no channel.
+            foreach (string lUnfit in new[] { lActivate + "=maybe", lRegion + "=Atlantis", lMaster + "=True" })
+            {
+                File.WriteAllLines(lFile, new[] { lHfid + "=from file", lUnfit });
+                lForm.Told.Clear();
+                Click(lForm, lForm.pDeviceConfigurationTabControl.btnOpenPIBFile);
+                Assert.Equal(new[] { "Cannot read the PIB file " + lFile + "." }, lForm.Told);
+                Assert.Equal("", lForm.pDeviceConfigurationTabControl.txtUserHFID.Text);
+                Assert.Equal("", lForm.pAdapter.Parameters[lHfid]);
+                Assert.Equal("False", lForm.pAdapter.Parameters[lActivate]);
+                Assert.Equal("", lForm.pMultiChanMasterSlaveConfigTabControl.txtMasterChannelId.Text);
+            }
         }
     }
 

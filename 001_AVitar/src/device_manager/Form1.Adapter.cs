@@ -104,7 +104,8 @@ namespace device_manager
 
         /// <summary>
         /// Whether the value fits the control: a box takes True or False, a number box or a slider
-        /// a number in its range. Puts the value in when pApply is set and it fits.
+        /// a number in its range, a drop-down list one of its items or no choice. Puts the value in
+        /// when pApply is set and it fits.
         /// </summary>
         private static bool SetValue(Control pControl, string pValue, bool pApply)
         {
@@ -136,6 +137,15 @@ namespace device_manager
                 if (pApply)
                     lSlider.Value = lPosition;
             }
+            else if (pControl is ComboBox && ((ComboBox)pControl).DropDownStyle == ComboBoxStyle.DropDownList)
+            {
+                ComboBox lList = (ComboBox)pControl;
+                int lIndex = lList.FindStringExact(pValue);
+                if (lIndex < 0 && pValue.Length > 0)
+                    return false;
+                if (pApply)
+                    lList.SelectedIndex = lIndex;
+            }
             else if (pApply)
             {
                 pControl.Text = pValue;
@@ -152,6 +162,8 @@ namespace device_manager
             lLists[this.QoSConfigurationTab.Text + "/lstTOS"] = this.pQoSTabControl.lstTOS;
             lLists[this.QoSConfigurationTab.Text + "/lstVLAN"] = this.pQoSTabControl.lstVLAN;
             lLists[this.AggregationTab.Text + "/lstAggregation"] = this.pAggregationTabControl.lstAggregation;
+            lLists[this.pAdvPwrMgmtTabControl.Parent.Text + "/listViewWakeEvents"] = this.pAdvPwrMgmtTabControl.listViewWakeEvents;
+            lLists[this.pAdvPwrMgmtTabControl.Parent.Text + "/listViewSleepEvents"] = this.pAdvPwrMgmtTabControl.listViewSleepEvents;
             return lLists;
         }
 
@@ -177,29 +189,54 @@ namespace device_manager
         /// <summary>
         /// Whether every given value fits its control, row list or DSCP traffic class: a row needs
         /// one text for each column of its list, a CAP one of the CAP choices. Puts them back when
-        /// pApply is set; a list is refilled only when the settings hold its rows.
+        /// pApply is set; each list then holds just the rows that the settings hold.
         /// </summary>
         private bool ShowSettings(IDictionary<string, string> pSettings, bool pApply)
         {
             string lValue;
             int lPriority;
-            foreach (KeyValuePair<string, Control> lInput in InputControls())
+            int lIndex;
+            int lCount;
+            AdvPwrMgmtConfig lPower = this.pAdvPwrMgmtTabControl;
+            // A box's handler can change a box put in before it, so the values are put in twice.
+            for (int lPass = pApply ? 0 : 1; lPass < 2; lPass++)
             {
-                if (pSettings.TryGetValue(lInput.Key, out lValue) && !SetValue(lInput.Value, lValue, pApply))
-                    return false;
+                foreach (KeyValuePair<string, Control> lInput in InputControls())
+                {
+                    if (pSettings.TryGetValue(lInput.Key, out lValue) && !SetValue(lInput.Value, lValue, pApply))
+                        return false;
+                }
             }
+            if (pApply)
+                lPower.ListEventsDetails_ClearAll();
             foreach (KeyValuePair<string, ListView> lList in RowLists())
             {
-                if (pApply && pSettings.ContainsKey(lList.Key + "/0"))
+                // The event lists keep their fixed rows, which take the texts given.
+                bool lFixed = lList.Value == lPower.listViewWakeEvents || lList.Value == lPower.listViewSleepEvents;
+                if (pApply && !lFixed)
                     lList.Value.Items.Clear();
                 for (int i = 0; pSettings.TryGetValue(lList.Key + "/" + i, out lValue); i++)
                 {
                     string[] lTexts = lValue.Split('\t');
-                    if (lTexts.Length != lList.Value.Columns.Count)
+                    if (lTexts.Length != lList.Value.Columns.Count || (lFixed && i >= lList.Value.Items.Count))
                         return false;
-                    if (pApply)
+                    if (pApply && lFixed)
+                    {
+                        for (int j = 0; j < lTexts.Length; j++)
+                            lList.Value.Items[i].SubItems[j].Text = lTexts[j];
+                    }
+                    else if (pApply)
                         lList.Value.Items.Add(new ListViewItem(lTexts));
                 }
+            }
+            if (pApply)
+            {
+                CountEvents(lPower.listViewWakeEvents, out lIndex, out lCount);
+                lPower.mWakeIndex = lIndex;
+                lPower.mConcurrentWakeCount = lCount;
+                CountEvents(lPower.listViewSleepEvents, out lIndex, out lCount);
+                lPower.mSleepIndex = lIndex;
+                lPower.mConcurrentSleepCount = lCount;
             }
             QosConfigurationControl lQoS = this.pQoSTabControl;
             for (int i = 0; i < lQoS.arrDSCPList.Count; i++)
@@ -233,15 +270,32 @@ namespace device_manager
         }
 
         /// <summary>
+        /// The events of an event list fill its first rows by set: pIndex is the first free row and
+        /// pCount the next set number.
+        /// </summary>
+        private static void CountEvents(ListView pList, out int pIndex, out int pCount)
+        {
+            pCount = 1;
+            for (pIndex = 0; pIndex < (int)AdvPwrMgmtConfig.tWakeSleepEvents.eMaxNumOfWakeOrSleepEvents
+                && pList.Items[pIndex].SubItems[1].Text.Length > 0; pIndex++)
+            {
+                if (pIndex == 0 || pList.Items[pIndex].SubItems[1].Text != pList.Items[pIndex - 1].SubItems[1].Text)
+                    pCount++;
+            }
+        }
+
+        /// <summary>
         /// Whether the adapter's tables in the settings can be read: the channel list (its 64-bit
-        /// ids in hexadecimal, separated by commas) and the buffer counts (whole numbers). Hands
-        /// them to the multi-channel and QoS tabs when pApply is set; a missing table is empty.
+        /// ids in hexadecimal, separated by commas; a row's master mark needs a channel for that
+        /// row) and the buffer counts (whole numbers). Hands them to the multi-channel and QoS tabs
+        /// when pApply is set; a missing table is empty.
         /// </summary>
         private unsafe bool ShowTables(IDictionary<string, string> pSettings, bool pApply)
         {
             string lValue;
             string[] lIds = new string[0];
             ulong[] lChannels;
+            bool lMarked;
             uint[] lCounts = new uint[mBufferCountNames.Length];
             if (pSettings.TryGetValue("SupportedPhyChannels", out lValue) && lValue.Length > 0)
                 lIds = lValue.Split(',');
@@ -250,6 +304,12 @@ namespace device_manager
             {
                 string lId = lIds[i].Trim();
                 if (!lId.StartsWith("0x") || !ulong.TryParse(lId.Substring(2), NumberStyles.AllowHexSpecifier, null, out lChannels[i]))
+                    return false;
+            }
+            foreach (KeyValuePair<string, Control> lInput in InputControls())
+            {
+                if (lInput.Value.Name.StartsWith("rdbMasterChId") && int.Parse(lInput.Value.Name.Substring(13)) > lChannels.Length
+                    && pSettings.TryGetValue(lInput.Key, out lValue) && bool.TryParse(lValue, out lMarked) && lMarked)
                     return false;
             }
             for (int i = 0; i < mBufferCountNames.Length; i++)
