@@ -1,7 +1,7 @@
 // Stand-in for the powerline adapter that this program configures; no such device is on these
 // machines. It answers only from its own state: the parameter block last written to it, the
 // requests it has handled (each with its time), the files it was given, and an identity taken
-// from this machine's own network interfaces.
+// from this machine's own network interfaces, whose link duplex is read from the system.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,6 +21,7 @@ namespace Stubs
         private long mFirmwareSize;
         private string mMacAddress = "";
         private long mLinkSpeed;
+        private string mDuplex = "";
 
         public PowerlineAdapter()
         {
@@ -29,6 +30,16 @@ namespace Stubs
                 if (lInterface.GetPhysicalAddress().GetAddressBytes().Length == 6)
                 {
                     mLinkSpeed = lInterface.Speed;
+                    try
+                    {
+                        mDuplex = File.ReadAllText("/sys/class/net/" + lInterface.Name + "/duplex").Trim();
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                     break;
                 }
             }
@@ -54,6 +65,28 @@ namespace Stubs
         public long LinkSpeed
         {
             get { return mLinkSpeed; }
+        }
+
+        /// <summary>Its link duplex, as the system reports it; empty when the system does not say.</summary>
+        public string Duplex
+        {
+            get { return mDuplex; }
+        }
+
+        /// <summary>The link speed it has with the given station; throws for a station it does not know.</summary>
+        public long LinkSpeedOf(string pStation)
+        {
+            if (pStation != mMacAddress)
+                throw new ArgumentException("Unknown station " + pStation);
+            return mLinkSpeed;
+        }
+
+        /// <summary>The link duplex it has with the given station; throws for a station it does not know.</summary>
+        public string DuplexOf(string pStation)
+        {
+            if (pStation != mMacAddress)
+                throw new ArgumentException("Unknown station " + pStation);
+            return mDuplex;
         }
 
         public int Tei

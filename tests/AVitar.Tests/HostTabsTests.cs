@@ -96,15 +96,21 @@ public class HostTabsTests
     }
 
     [Fact]
-    public void LinkRetrieveShowsTheAdaptersLinkAndExecuteClearsOrRetrievesStatistics()
+    public void LinkRetrieveShowsTheAdaptersLinkForItselfAndTheChosenPeerAndExecuteClearsOrRetrievesStatistics()
     {
         using (TestForm lForm = new TestForm())
         {
             LinkInformationTab lTab = lForm.pLinkInformationTabControl;
             lForm.tabControl1.SelectedTab = lForm.LinkInformationTab;
             lTab.btnRetrieve.PerformClick();
+            Assert.Equal(lForm.pAdapter.Stations, lTab.cmbDestinationAddress.Items.Cast<string>());
+            Assert.Equal("", lTab.txtDestinationSpeed.Text + lTab.txtDestinationDuplex.Text);
+            lTab.cmbDestinationAddress.SelectedIndex = 0;
+            lTab.btnRetrieve.PerformClick();
             Assert.Equal(lForm.pAdapter.MacAddress, lTab.txtSourceAddr.Text);
-            Assert.Equal(lForm.pAdapter.LinkSpeed / 1000000 + " Mbps", lTab.txtSourceSpeed.Text);
+            string lSpeed = lForm.pAdapter.LinkSpeed / 1000000 + " Mbps";
+            Assert.Equal(new[] { lSpeed, lSpeed, lForm.pAdapter.Duplex, lForm.pAdapter.Duplex },
+                new[] { lTab.txtSourceSpeed.Text, lTab.txtDestinationSpeed.Text, lTab.txtSourceDuplex.Text, lTab.txtDestinationDuplex.Text });
             lTab.btnExecute.PerformClick();
             Assert.Equal("Error statistics cleared.", lTab.lblLnkStatsStatus.Text);
             lTab.rdRetrieveStats.Checked = true;

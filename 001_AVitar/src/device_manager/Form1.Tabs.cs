@@ -127,11 +127,17 @@ namespace device_manager
             LinkInformationTab lTab = pLinkInformationTabControl;
             if (IdOf(pEventArgs) == (uint)FunctionalTabs.LinkInformationTab.tEventType.eRetrieveLinkInfo)
             {
+                string lPeer = (string)lTab.cmbDestinationAddress.SelectedItem;
+                lTab.cmbDestinationAddress.Items.Clear();
+                foreach (string lStation in pAdapter.Stations)
+                    lTab.cmbDestinationAddress.Items.Add(lStation);
+                lTab.cmbDestinationAddress.SelectedItem = lPeer;
+                lPeer = (string)lTab.cmbDestinationAddress.SelectedItem;
                 lTab.txtSourceAddr.Text = pAdapter.MacAddress;
                 lTab.txtSourceSpeed.Text = pAdapter.LinkSpeed / 1000000 + " Mbps";
-                lTab.txtDestinationSpeed.Text = lTab.txtSourceSpeed.Text;
-                lTab.txtSourceDuplex.Text = "Unknown";
-                lTab.txtDestinationDuplex.Text = "Unknown";
+                lTab.txtSourceDuplex.Text = pAdapter.Duplex;
+                lTab.txtDestinationSpeed.Text = lPeer == null ? "" : pAdapter.LinkSpeedOf(lPeer) / 1000000 + " Mbps";
+                lTab.txtDestinationDuplex.Text = lPeer == null ? "" : pAdapter.DuplexOf(lPeer);
                 return;
             }
             bool lClear = lTab.rdClearErrorStats.Checked;
