@@ -164,4 +164,21 @@ public class HostTabsTests
             Assert.Equal("2", lRow.SubItems[1].Text);
         }
     }
+
+    [Fact]
+    public void ClickOnAMovedAggregationColumnOpensThatColumnsEditor()
+    {
+        using (TestForm lForm = new TestForm())
+        {
+            Base_AggregationTab lTab = lForm.pAggregationTabControl;
+            lForm.tabControl1.SelectedTab = lForm.AggregationTab;
+            ListViewItem lRow = lTab.lstAggregation.Items.Add(new ListViewItem(new[] { "Voice", "1" }));
+            lTab.clmConfigurationID.DisplayIndex = 0;
+            // 5 pixels in from the row's left edge: inside Configuration ID, now shown first.
+            MouseEventArgs lClick = new MouseEventArgs(MouseButtons.Left, 1, lRow.Bounds.Left + 5, lRow.Bounds.Top + 2, 0);
+            Ui.Raise(lTab.lstAggregation, "OnMouseUp", lClick);
+            Assert.True(lTab.cmbConfigurationID.Visible);
+            Assert.False(lTab.cmbTrafficType.Visible);
+        }
+    }
 }

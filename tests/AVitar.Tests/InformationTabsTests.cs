@@ -1,10 +1,27 @@
+using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using device_manager;
 using FunctionalTabs;
 using Xunit;
 
 public class InformationTabsTests
 {
+    [Fact]
+    public void AboutPageShowsTheVersionsAndTheReadmeBesideTheProgram()
+    {
+        using (TestForm lForm = new TestForm())
+        {
+            AboutTab lTab = lForm.pAboutTabControl;
+            lForm.tabControl1.SelectedTab = (TabPage)lTab.Parent;
+            Assert.Equal(typeof(Base_AboutTab).Assembly.GetName().Version.ToString(), lTab.Controls["lblPibMigratorVersion"].Text);
+            Assert.Equal(typeof(Form1).Assembly.GetName().Version.ToString(), lTab.Controls["lblAvitarVersion"].Text);
+            string[] lReadme = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "readme.txt"));
+            Assert.Equal(lReadme, ((TextBox)lTab.Controls["txtCopyrightInfoFile"]).Lines);
+        }
+    }
+
     [Fact]
     public void McsmaSlidersCopyToTheirBoxes()
     {

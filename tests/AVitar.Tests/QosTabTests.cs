@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using FunctionalTabs;
-using ListViewEx;
 using Xunit;
 
 public class QosTabTests
@@ -81,23 +80,5 @@ public class QosTabTests
             lHelp.textBox_StreamTTL.Text = "100";
             Assert.Equal("11828", lHelp.textBox_StreamRate.Text);
         }
-    }
-
-    [Fact]
-    public void ClickOnAMovedColumnReportsThatColumn()
-    {
-        CListViewEx lList = new CListViewEx();
-        lList.Size = new Size(300, 120);
-        lList.AllowReorder = true;
-        lList.Columns.Add("First", 100);
-        lList.Columns.Add("Second", 60);
-        Ui.Show(lList);
-        ListViewItem lRow = lList.Items.Add(new ListViewItem(new[] { "a", "b" }));
-        lList.Columns[1].DisplayIndex = 0;
-        int lClicked = -1;
-        lList.SubItemClicked += (s, e) => lClicked = e.SubItem;
-        // 5 pixels in from the row's left edge: inside the moved "Second" column, now shown first.
-        Click(lList, lRow.Bounds);
-        Assert.Equal(1, lClicked);
     }
 }
