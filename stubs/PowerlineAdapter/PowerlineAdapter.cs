@@ -23,28 +23,30 @@ namespace Stubs
         private long mLinkSpeed;
         private string mDuplex = "";
 
+        /// <summary>Takes its identity and link from the first interface that is up, else the first one.</summary>
         public PowerlineAdapter()
         {
+            NetworkInterface lLink = null;
             foreach (NetworkInterface lInterface in NetworkInterface.GetAllNetworkInterfaces())
             {
-                if (lInterface.GetPhysicalAddress().GetAddressBytes().Length == 6)
-                {
-                    mLinkSpeed = lInterface.Speed;
-                    try
-                    {
-                        mDuplex = File.ReadAllText("/sys/class/net/" + lInterface.Name + "/duplex").Trim();
-                    }
-                    catch (IOException)
-                    {
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                    }
-                    break;
-                }
+                if (lInterface.GetPhysicalAddress().GetAddressBytes().Length == 6 && (lLink == null
+                    || (lLink.OperationalStatus != OperationalStatus.Up && lInterface.OperationalStatus == OperationalStatus.Up)))
+                    lLink = lInterface;
             }
-            if (BridgedAddresses.Count > 0)
-                mMacAddress = BridgedAddresses[0];
+            if (lLink == null)
+                return;
+            mLinkSpeed = lLink.Speed;
+            mMacAddress = BitConverter.ToString(lLink.GetPhysicalAddress().GetAddressBytes()).Replace('-', ':');
+            try
+            {
+                mDuplex = File.ReadAllText("/sys/class/net/" + lLink.Name + "/duplex").Trim();
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
         }
 
         public SortedDictionary<string, string> Parameters

@@ -102,8 +102,8 @@ public class HostTabsTests
         {
             LinkInformationTab lTab = lForm.pLinkInformationTabControl;
             lForm.tabControl1.SelectedTab = lForm.LinkInformationTab;
-            lTab.btnRetrieve.PerformClick();
             Assert.Equal(lForm.pAdapter.Stations, lTab.cmbDestinationAddress.Items.Cast<string>());
+            lTab.btnRetrieve.PerformClick();
             Assert.Equal("", lTab.txtDestinationSpeed.Text + lTab.txtDestinationDuplex.Text);
             lTab.cmbDestinationAddress.SelectedIndex = 0;
             lTab.btnRetrieve.PerformClick();

@@ -31,6 +31,8 @@ namespace device_manager
             pAggregationTabControl.OnStartEventNotification += AggregationStartEditing;
             pAggregationTabControl.OnEndEventNotification += AggregationEndEditing;
             tabControl1.SelectedIndexChanged += tabControl1_SelectedIndexChanged;
+            foreach (string lStation in pAdapter.Stations)
+                pLinkInformationTabControl.cmbDestinationAddress.Items.Add(lStation);
             mDbgMsgList.Dock = DockStyle.Fill;
             pDebugMessageViewerTabControl.grpBoxDbgMsgLst.Controls.Add(mDbgMsgList);
         }
