@@ -36,7 +36,7 @@ namespace Stubs
             if (lLink == null)
                 return;
             mLinkSpeed = lLink.Speed;
-            mMacAddress = BitConverter.ToString(lLink.GetPhysicalAddress().GetAddressBytes()).Replace('-', ':');
+            mMacAddress = AddressOf(lLink);
             try
             {
                 mDuplex = File.ReadAllText("/sys/class/net/" + lLink.Name + "/duplex").Trim();
@@ -78,17 +78,28 @@ namespace Stubs
         /// <summary>The link speed it has with the given station; throws for a station it does not know.</summary>
         public long LinkSpeedOf(string pStation)
         {
-            if (pStation != mMacAddress)
-                throw new ArgumentException("Unknown station " + pStation);
+            CheckStation(pStation);
             return mLinkSpeed;
         }
 
         /// <summary>The link duplex it has with the given station; throws for a station it does not know.</summary>
         public string DuplexOf(string pStation)
         {
+            CheckStation(pStation);
+            return mDuplex;
+        }
+
+        /// <summary>Its stations are only itself.</summary>
+        private void CheckStation(string pStation)
+        {
             if (pStation != mMacAddress)
                 throw new ArgumentException("Unknown station " + pStation);
-            return mDuplex;
+        }
+
+        /// <summary>An interface's address as colon-separated hex bytes.</summary>
+        private static string AddressOf(NetworkInterface pInterface)
+        {
+            return BitConverter.ToString(pInterface.GetPhysicalAddress().GetAddressBytes()).Replace('-', ':');
         }
 
         public int Tei
@@ -113,9 +124,8 @@ namespace Stubs
                 List<string> lAddresses = new List<string>();
                 foreach (NetworkInterface lInterface in NetworkInterface.GetAllNetworkInterfaces())
                 {
-                    byte[] lBytes = lInterface.GetPhysicalAddress().GetAddressBytes();
-                    if (lBytes.Length == 6)
-                        lAddresses.Add(BitConverter.ToString(lBytes).Replace('-', ':'));
+                    if (lInterface.GetPhysicalAddress().GetAddressBytes().Length == 6)
+                        lAddresses.Add(AddressOf(lInterface));
                 }
                 return lAddresses;
             }

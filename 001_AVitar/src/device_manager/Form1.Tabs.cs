@@ -31,8 +31,7 @@ namespace device_manager
             pAggregationTabControl.OnStartEventNotification += AggregationStartEditing;
             pAggregationTabControl.OnEndEventNotification += AggregationEndEditing;
             tabControl1.SelectedIndexChanged += tabControl1_SelectedIndexChanged;
-            foreach (string lStation in pAdapter.Stations)
-                pLinkInformationTabControl.cmbDestinationAddress.Items.Add(lStation);
+            ListPeers();
             mDbgMsgList.Dock = DockStyle.Fill;
             pDebugMessageViewerTabControl.grpBoxDbgMsgLst.Controls.Add(mDbgMsgList);
         }
@@ -124,17 +123,27 @@ namespace device_manager
             }
         }
 
+        /// <summary>
+        /// Fills the Peer Address list from the adapter's stations, keeping the chosen peer while
+        /// it is still listed.
+        /// </summary>
+        private void ListPeers()
+        {
+            ComboBox lPeers = pLinkInformationTabControl.cmbDestinationAddress;
+            object lPeer = lPeers.SelectedItem;
+            lPeers.Items.Clear();
+            foreach (string lStation in pAdapter.Stations)
+                lPeers.Items.Add(lStation);
+            lPeers.SelectedItem = lPeer;
+        }
+
         private void LinkInformationNotification(object pSourceObject, EventArgs pEventArgs)
         {
             LinkInformationTab lTab = pLinkInformationTabControl;
             if (IdOf(pEventArgs) == (uint)FunctionalTabs.LinkInformationTab.tEventType.eRetrieveLinkInfo)
             {
+                ListPeers();
                 string lPeer = (string)lTab.cmbDestinationAddress.SelectedItem;
-                lTab.cmbDestinationAddress.Items.Clear();
-                foreach (string lStation in pAdapter.Stations)
-                    lTab.cmbDestinationAddress.Items.Add(lStation);
-                lTab.cmbDestinationAddress.SelectedItem = lPeer;
-                lPeer = (string)lTab.cmbDestinationAddress.SelectedItem;
                 lTab.txtSourceAddr.Text = pAdapter.MacAddress;
                 lTab.txtSourceSpeed.Text = pAdapter.LinkSpeed / 1000000 + " Mbps";
                 lTab.txtSourceDuplex.Text = pAdapter.Duplex;
