@@ -32,9 +32,12 @@ public class AdapterTests
     public void SavePibThenOpenPibRestoresValuesAndDefaultsClearsTheAdapter()
     {
         string lFile = Path.GetTempFileName();
+        string lStation;
         using (TestForm lForm = new TestForm())
         {
             lForm.pDeviceConfigurationTabControl.txtUserHFID.Text = "Lab adapter";
+            lStation = lForm.pAdapter.Stations[0];
+            lForm.pConnectionInformationTabControl.CSMADA.SelectedItem = lStation;
             Click(lForm, lForm.pDeviceConfigurationTabControl.btnWritePIB);
             lForm.FileToChoose = lFile;
             Click(lForm, lForm.pDeviceConfigurationTabControl.btnSavePIBFile);
@@ -44,8 +47,15 @@ public class AdapterTests
             lForm.pDeviceConfigurationTabControl.txtUserHFID.Text = "changed";
             Click(lForm, lForm.pDeviceConfigurationTabControl.btnReadPIB);
             Assert.Equal("changed", lForm.pDeviceConfigurationTabControl.txtUserHFID.Text);
+            Assert.Equal(8, lForm.pQoSTabControl.lstTOS.Items.Count);
+            Assert.Equal(8, lForm.pQoSTabControl.lstVLAN.Items.Count);
+        }
+        using (TestForm lForm = new TestForm())
+        {
+            lForm.FileToChoose = lFile;
             Click(lForm, lForm.pDeviceConfigurationTabControl.btnOpenPIBFile);
             Assert.Equal("Lab adapter", lForm.pDeviceConfigurationTabControl.txtUserHFID.Text);
+            Assert.Equal(lStation, lForm.pConnectionInformationTabControl.CSMADA.SelectedItem);
         }
     }
 

@@ -127,7 +127,7 @@ public class HostTabsTests
         {
             ConnectionInformationTab lTab = lForm.pConnectionInformationTabControl;
             lForm.tabControl1.SelectedTab = lForm.ConnectionInformationTab;
-            lTab.CSMADA.Focus();
+            lTab.CSMADA.SelectedIndex = -1;
             lTab.CIEnableDisable.PerformClick();
             Assert.IsType<ConnectionInfoDAStatus>(lForm.Shown);
             lTab.CSMADA.SelectedItem = lForm.pAdapter.MacAddress;

@@ -189,7 +189,8 @@ namespace device_manager
         /// <summary>
         /// Whether every given value fits its control, row list or DSCP traffic class: a row needs
         /// one text for each column of its list, a CAP one of the CAP choices. Puts them back when
-        /// pApply is set; each list then holds just the rows that the settings hold.
+        /// pApply is set; the aggregation list then holds just the rows that the settings hold, and
+        /// a row beyond the fixed rows of the other lists refuses the settings.
         /// </summary>
         private bool ShowSettings(IDictionary<string, string> pSettings, bool pApply)
         {
@@ -211,8 +212,8 @@ namespace device_manager
                 lPower.ListEventsDetails_ClearAll();
             foreach (KeyValuePair<string, ListView> lList in RowLists())
             {
-                // The event lists keep their fixed rows, which take the texts given.
-                bool lFixed = lList.Value == lPower.listViewWakeEvents || lList.Value == lPower.listViewSleepEvents;
+                // The event, TOS and VLAN lists keep their fixed rows, which take the texts given.
+                bool lFixed = lList.Value != this.pAggregationTabControl.lstAggregation;
                 if (pApply && !lFixed)
                     lList.Value.Items.Clear();
                 for (int i = 0; pSettings.TryGetValue(lList.Key + "/" + i, out lValue); i++)

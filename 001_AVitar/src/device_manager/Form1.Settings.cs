@@ -74,9 +74,7 @@ namespace device_manager
                     lTab.lblBrgInfoStatus.Text = "Bridge information of " + lTab.cmbBrgInfoStation.Text + " retrieved.";
                     break;
                 case Base_BridgeInformationTab.tEventType.eCmboOnDropDown:
-                    lTab.cmbBrgInfoStation.Items.Clear();
-                    foreach (string lStation in pAdapter.Stations)
-                        lTab.cmbBrgInfoStation.Items.Add(lStation);
+                    ListStations(lTab.cmbBrgInfoStation, false);
                     break;
                 case Base_BridgeInformationTab.tEventType.eLocalBridgeAgeTime:
                 case Base_BridgeInformationTab.tEventType.eRemoteBridgeAgeTime:

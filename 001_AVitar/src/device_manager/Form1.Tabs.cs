@@ -23,6 +23,9 @@ namespace device_manager
 
         private void SubscribeHostTabs()
         {
+            ListStations(pLinkInformationTabControl.cmbDestinationAddress, false);
+            ListStations(pConnectionInformationTabControl.CSMADA, true);
+            ListStations(pBridgeInformationTabControl.cmbBrgInfoStation, false);
             pDiagnosticsTabControl.OnEventNotification += DiagnosticsNotification;
             pConnectionInformationTabControl.OnEventNotification += ConnectionInformationNotification;
             pLinkInformationTabControl.OnEventNotification += LinkInformationNotification;
@@ -31,7 +34,6 @@ namespace device_manager
             pAggregationTabControl.OnStartEventNotification += AggregationStartEditing;
             pAggregationTabControl.OnEndEventNotification += AggregationEndEditing;
             tabControl1.SelectedIndexChanged += tabControl1_SelectedIndexChanged;
-            ListPeers();
             mDbgMsgList.Dock = DockStyle.Fill;
             pDebugMessageViewerTabControl.grpBoxDbgMsgLst.Controls.Add(mDbgMsgList);
         }
@@ -96,10 +98,7 @@ namespace device_manager
                     pAdapter.Keep("CSMADA", lTab.CSMADA.Text);
                     break;
                 case Base_ConnectionInformationTab.tEventType.eCSMADAEntered:
-                    lTab.CSMADA.Items.Clear();
-                    lTab.CSMADA.Items.Add("All");
-                    foreach (string lStation in pAdapter.Stations)
-                        lTab.CSMADA.Items.Add(lStation);
+                    ListStations(lTab.CSMADA, true);
                     break;
                 case Base_ConnectionInformationTab.tEventType.eCIEnableDisable:
                     if (lTab.CSMADA.SelectedIndex < 0)
@@ -124,17 +123,18 @@ namespace device_manager
         }
 
         /// <summary>
-        /// Fills the Peer Address list from the adapter's stations, keeping the chosen peer while
-        /// it is still listed.
+        /// Fills a station list from the adapter's stations, after "All" where pAll is set, keeping
+        /// the chosen item while it is still listed.
         /// </summary>
-        private void ListPeers()
+        private void ListStations(ComboBox pList, bool pAll)
         {
-            ComboBox lPeers = pLinkInformationTabControl.cmbDestinationAddress;
-            object lPeer = lPeers.SelectedItem;
-            lPeers.Items.Clear();
+            object lChosen = pList.SelectedItem;
+            pList.Items.Clear();
+            if (pAll)
+                pList.Items.Add("All");
             foreach (string lStation in pAdapter.Stations)
-                lPeers.Items.Add(lStation);
-            lPeers.SelectedItem = lPeer;
+                pList.Items.Add(lStation);
+            pList.SelectedItem = lChosen;
         }
 
         private void LinkInformationNotification(object pSourceObject, EventArgs pEventArgs)
@@ -142,7 +142,7 @@ namespace device_manager
             LinkInformationTab lTab = pLinkInformationTabControl;
             if (IdOf(pEventArgs) == (uint)FunctionalTabs.LinkInformationTab.tEventType.eRetrieveLinkInfo)
             {
-                ListPeers();
+                ListStations(lTab.cmbDestinationAddress, false);
                 string lPeer = (string)lTab.cmbDestinationAddress.SelectedItem;
                 lTab.txtSourceAddr.Text = pAdapter.MacAddress;
                 lTab.txtSourceSpeed.Text = pAdapter.LinkSpeed / 1000000 + " Mbps";
