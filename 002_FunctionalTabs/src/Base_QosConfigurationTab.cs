@@ -500,7 +500,7 @@ namespace FunctionalTabs
     // Fills lstDSCP: one row for each group, where its first class is, and one row for each class
     // in no group, each with its CAP.
     //
-    private void GroupTrafficClasses()
+    public void GroupTrafficClasses()
     {
       // Groups whose classes all went to later patterns are dropped.
       Hashtable lShownGroups = new Hashtable();

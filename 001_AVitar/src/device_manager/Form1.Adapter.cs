@@ -253,20 +253,8 @@ namespace device_manager
                     lQoS.arrDSCPList[i] = lDSCP;
                 }
             }
-            if (!pApply)
-                return true;
-            // Each DSCP row shows the CAP of its traffic class, or of the first class of its group.
-            foreach (ListViewItem lRow in lQoS.lstDSCP.Items)
-            {
-                foreach (CDSCP lDSCP in lQoS.arrDSCPList)
-                {
-                    if ((lDSCP.bGrouped ? lDSCP.szGroup : lDSCP.szTrafficClass) == lRow.Text)
-                    {
-                        lRow.SubItems[1].Text = "CAP " + lDSCP.nPriority;
-                        break;
-                    }
-                }
-            }
+            if (pApply)
+                lQoS.GroupTrafficClasses();
             return true;
         }
 
