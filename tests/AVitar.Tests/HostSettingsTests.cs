@@ -95,7 +95,9 @@ public class HostSettingsTests
             lTab.trkHDTVOC.Value = 3;
             lTab.btnMCSMACommit.PerformClick();
             lTab.trkMACEfficiency.Value = lTab.trkHDTVOC.Value = 0;
+            lForm.pAggregationTabControl.lstAggregation.Items.Add(new ListViewItem(new[] { "a", "b" }));
             lTab.btnRefresh.PerformClick();
+            Assert.Single(lForm.pAggregationTabControl.lstAggregation.Items);
             Assert.Equal(7, lTab.trkMACEfficiency.Value);
             Assert.Equal("3", lTab.txtHDTVOC.Text);
             Assert.False(lTab.PopulateMCSMAProps || lTab.MCSMACommitt);

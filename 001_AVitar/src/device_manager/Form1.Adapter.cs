@@ -187,6 +187,24 @@ namespace device_manager
         }
 
         /// <summary>
+        /// Whether every given value of an input control fits it; puts them in when pApply is set.
+        /// </summary>
+        private bool ShowInputs(IDictionary<string, string> pSettings, bool pApply)
+        {
+            string lValue;
+            // A box's handler can change a box put in before it, so the values are put in twice.
+            for (int lPass = pApply ? 0 : 1; lPass < 2; lPass++)
+            {
+                foreach (KeyValuePair<string, Control> lInput in InputControls())
+                {
+                    if (pSettings.TryGetValue(lInput.Key, out lValue) && !SetValue(lInput.Value, lValue, pApply))
+                        return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Whether every given value fits its control, row list or DSCP traffic class: a row needs
         /// one text for each column of its list, a CAP one of the CAP choices. Puts them back when
         /// pApply is set; the aggregation list then holds just the rows that the settings hold, and
@@ -199,15 +217,8 @@ namespace device_manager
             int lIndex;
             int lCount;
             AdvPwrMgmtConfig lPower = this.pAdvPwrMgmtTabControl;
-            // A box's handler can change a box put in before it, so the values are put in twice.
-            for (int lPass = pApply ? 0 : 1; lPass < 2; lPass++)
-            {
-                foreach (KeyValuePair<string, Control> lInput in InputControls())
-                {
-                    if (pSettings.TryGetValue(lInput.Key, out lValue) && !SetValue(lInput.Value, lValue, pApply))
-                        return false;
-                }
-            }
+            if (!ShowInputs(pSettings, pApply))
+                return false;
             if (pApply)
                 lPower.ListEventsDetails_ClearAll();
             foreach (KeyValuePair<string, ListView> lList in RowLists())

@@ -211,7 +211,7 @@ namespace device_manager
             if (lTab.MCSMACommitt)
                 pAdapter.Write(PageSettings(CollectSettings(), MCSMATab));
             if (lTab.PopulateMCSMAProps)
-                ShowSettings(PageSettings(pAdapter.Read(), MCSMATab), true);
+                ShowInputs(PageSettings(pAdapter.Read(), MCSMATab), true);
             lTab.MCSMACommitt = false;
             lTab.PopulateMCSMAProps = false;
         }
