@@ -169,14 +169,14 @@ namespace FunctionalTabs
 			this.mBehBlk.mGPIOMaskBits = new ushort[this.mBehBlk.mNoOfSteps];
 			if (!this.mBehBlk.mIsDyn)
 			{
-				this.mBehBlk.mGPIOMaskBits[0] = this.GpioMask(this.CheckBoxGpio0);
+				this.mBehBlk.mGPIOMaskBits[0] = GpioMask(this.CheckBoxGpio0);
 			}
 			else
 			{
 				for (int step = 0; step < this.mBehBlk.mNoOfSteps; step++)
 				{
 					this.mBehBlk.mDurationInMs[step] = (ushort)this.CheckRange(lDurations[step].Text);
-					this.mBehBlk.mGPIOMaskBits[step] = this.GpioMask(lGpios[step]);
+					this.mBehBlk.mGPIOMaskBits[step] = GpioMask(lGpios[step]);
 				}
 			}
 
@@ -185,7 +185,10 @@ namespace FunctionalTabs
 			this.Visible = false;
 		}
 
-		private ushort GpioMask(CheckBox[] pBoxes)
+		/// <summary>
+		/// The GPIO mask of eleven pin boxes: box k sets bit k+1.
+		/// </summary>
+		internal static ushort GpioMask(CheckBox[] pBoxes)
 		{
 			ushort lMask = 0;
 			for (int i = 0; i < 11; i++)

@@ -96,12 +96,7 @@ namespace FunctionalTabs
 			}
 			this.mEventBehaviorBlk.mBehaviorID = this.mMappedBehaviorIDs;
 
-			this.mParticipatingGPIOs = 0;
-			for (int i = 0; i < 11; i++)
-			{
-				if (this.PartGpio[i].Checked)
-					this.mParticipatingGPIOs |= (ushort)(1 << (i + 1));
-			}
+			this.mParticipatingGPIOs = BehaviorWizard.GpioMask(this.PartGpio);
 
 			// The reverse of butLEDmapdelete_Click for the no-traffic events.
 			if (this.mIsDiagNoTrafficEvent)
