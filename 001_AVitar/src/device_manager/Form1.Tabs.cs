@@ -32,7 +32,6 @@ namespace device_manager
             pEncryptionTabControl.OnEventNotification += EncryptionNotification;
             pDebugMessageViewerTabControl.OnEventNotification += DebugMessageViewerNotification;
             pAggregationTabControl.OnStartEventNotification += AggregationStartEditing;
-            pAggregationTabControl.OnEndEventNotification += AggregationEndEditing;
             tabControl1.SelectedIndexChanged += tabControl1_SelectedIndexChanged;
             mDbgMsgList.Dock = DockStyle.Fill;
             pDebugMessageViewerTabControl.grpBoxDbgMsgLst.Controls.Add(mDbgMsgList);
@@ -267,12 +266,6 @@ namespace device_manager
         {
             Base_AggregationTab lTab = pAggregationTabControl;
             lTab.lstAggregation.StartEditing(pEventArgs.SubItem == 0 ? lTab.cmbTrafficType : lTab.cmbConfigurationID, pEventArgs.Item, pEventArgs.SubItem);
-        }
-
-        private void AggregationEndEditing(object pSourceObject, SubItemEndEditingEventArgs pEventArgs)
-        {
-            if (!pEventArgs.Cancel)
-                pEventArgs.Item.SubItems[pEventArgs.SubItem].Text = pEventArgs.DisplayText;
         }
     }
 }
