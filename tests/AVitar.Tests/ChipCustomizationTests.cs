@@ -44,6 +44,22 @@ public class ChipCustomizationTests
     }
 
     [Fact]
+    public void ChangingChipsPutsBackOnlyWhatTheNewChipHas()
+    {
+        using (TestForm lForm = new TestForm())
+        {
+            TabControl.TabPageCollection lPages = lForm.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.TabPages;
+            lForm.pAdvPwrMgmtTabControl.chkbWakeByEthActivity.Checked = true;
+            lForm.cmbChipSignature.SelectedIndex = 3;
+            lForm.cmbChipSignature.SelectedIndex = 2;
+            Assert.Equal("Config", string.Join(" ", lPages.Cast<TabPage>().Select(p => p.Text)));
+            Assert.True(lForm.pAdvPwrMgmtTabControl.cmbWakeByEthActivity.Enabled);
+            lForm.cmbChipSignature.SelectedIndex = 5;
+            Assert.Contains(lForm.pInterfaceConfigurationControl.tabPageMultiPort, lPages.Cast<TabPage>());
+        }
+    }
+
+    [Fact]
     public void ChoosingTheSameChipTwiceChangesNothing()
     {
         using (TestForm lForm = new TestForm())

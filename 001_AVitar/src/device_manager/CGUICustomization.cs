@@ -235,12 +235,12 @@ namespace device_manager
                 form.pInterfaceConfigurationControl.groupBox8.Visible = false;
                 form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.Remove(form.pInterfaceConfigurationControl.tabPageSPISlaveHost);
                 form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.Remove(form.pInterfaceConfigurationControl.tabPageUartHost);
-                form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.Remove(form.pInterfaceConfigurationControl.tabPageMultiPort);
                 if (0 > form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.IndexOf(form.pInterfaceConfigurationControl.tabPageConfig))
                 {
                     form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.Add(form.pInterfaceConfigurationControl.tabPageConfig);
                     form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.Add(form.pInterfaceConfigurationControl.tabPageMultiPort);
                 }
+                form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.Remove(form.pInterfaceConfigurationControl.tabPageMultiPort);
             }
             else if ((1792220 != eChipSignature) && (1792156 != eChipSignature))
             {
@@ -259,6 +259,9 @@ namespace device_manager
                 if (0 > form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.IndexOf(form.pInterfaceConfigurationControl.tabPageConfig))
                 {
                     form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.Add(form.pInterfaceConfigurationControl.tabPageConfig);
+                }
+                if (0 > form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.IndexOf(form.pInterfaceConfigurationControl.tabPageMultiPort))
+                {
                     form.pInterfaceConfigurationControl.tabCtrlInterfaceConfig.Controls.Add(form.pInterfaceConfigurationControl.tabPageMultiPort);
                 }
             }
@@ -474,6 +477,7 @@ namespace device_manager
             form.pAdvPwrMgmtTabControl.chkbWakeByEthLinkStatus.Enabled = true;
             form.pAdvPwrMgmtTabControl.chkbSleepByEthLinkStatus.Enabled = true;
             form.pAdvPwrMgmtTabControl.cmbWakeByEthActivity.Visible = true;
+            form.pAdvPwrMgmtTabControl.cmbWakeByEthActivity.Enabled = form.pAdvPwrMgmtTabControl.chkbWakeByEthActivity.Checked;
             form.pAdvPwrMgmtTabControl.chkbWakeByEthActivity.Enabled = true;
             if (1899772 == eChipSignature)
             {
