@@ -679,6 +679,7 @@ namespace FunctionalTabs
       this.txtUserHFID.Text = "";
       this.txtUserHFID.LostFocus += new System.EventHandler(this.txtUserHFID_LostFocus);
       this.txtUserHFID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUserHFID_KeyPress);
+      this.txtUserHFID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUserHFID_KeyPress);
       // 
       // lblUserHFID
       // 

@@ -352,6 +352,7 @@ namespace FunctionalTabs
 			this.grpBoxThroughputBehaviors.TabIndex = 135;
 			this.grpBoxThroughputBehaviors.TabStop = false;
 			this.grpBoxThroughputBehaviors.Text = "Throughput Behavior";
+			this.grpBoxThroughputBehaviors.Visible = false;
 			// 
 			// listviewThroughputHigh
 			// 
@@ -437,7 +438,6 @@ namespace FunctionalTabs
 			this.rdbuttonLEDPrevThroughput.Name = "rdbuttonLEDPrevThroughput";
 			this.rdbuttonLEDPrevThroughput.Size = new System.Drawing.Size(182, 32);
 			this.rdbuttonLEDPrevThroughput.TabIndex = 1;
-			this.rdbuttonLEDPrevThroughput.Checked = true;
 			this.rdbuttonLEDPrevThroughput.Text = "Don\'t Clear Throughput Rate After Operational Mode";
 			// 
 			// rdbuttonLEDZeroThroughput
@@ -446,6 +446,7 @@ namespace FunctionalTabs
 			this.rdbuttonLEDZeroThroughput.Name = "rdbuttonLEDZeroThroughput";
 			this.rdbuttonLEDZeroThroughput.Size = new System.Drawing.Size(181, 32);
 			this.rdbuttonLEDZeroThroughput.TabIndex = 0;
+			this.rdbuttonLEDZeroThroughput.Checked = true;
 			this.rdbuttonLEDZeroThroughput.Text = "Clear Throughput Rate After Operational Mode";
 			this.rdbuttonLEDZeroThroughput.CheckedChanged += new System.EventHandler(this.rdbuttonLEDZeroThroughput_CheckedChanged);
 			// 

@@ -1335,8 +1335,7 @@ namespace FunctionalTabs
 			}
 			catch(Exception)
 			{
-                // An empty box stays empty. GetGroupPortId will then throw when it converts this
-                // text.
+                // An empty box stays empty while it is typed in; leaving it fills in the default.
                 ptxtPhyAddrPort.Text = System.String.Empty;
 			}
 
@@ -1365,7 +1364,7 @@ namespace FunctionalTabs
 			}
 			catch (Exception)
 			{
-				// Empty text stays empty, and GetGroupPortId will then throw for this port.
+				// Empty text stays empty until the box is left.
 				ptxtRegAddrPort.Text = System.String.Empty;
 			}
 		}
@@ -1396,27 +1395,34 @@ namespace FunctionalTabs
 			}
 			catch(Exception)
 			{
-				// An empty box here makes GetGroupPortId throw for this port.
+				// An empty box here takes its default when it is left.
 				ptxtLnkStaBitPort.Text = System.String.Empty;
 			}
 		}
 
 		/// <summary>
-		/// On leaving a port box, applies the same 0–99 rule as its TextChanged handler.
+		/// On leaving a port box, applies the same 0–99 rule as its TextChanged handler, and a box
+		/// left empty takes the port's default, so that GetGroupPortId can read it.
 		/// </summary>
 		void txtPhyAddrPort_LostFocus(System.Windows.Forms.TextBox ptxtPhyAddrPort)
 		{
 			txtPhyAddrPort_TextChanged(ptxtPhyAddrPort);
+			if (0 == ptxtPhyAddrPort.Text.Length)
+				ptxtPhyAddrPort.Text = "0";
 		}
 
 		void txtRegAddrPort_LostFocus(System.Windows.Forms.TextBox ptxtRegAddrPort)
 		{
 			txtRegAddrPort_TextChanged(ptxtRegAddrPort);
+			if (0 == ptxtRegAddrPort.Text.Length)
+				ptxtRegAddrPort.Text = "0";
 		}
 
 		void txtLnkStaBitPort_LostFocus(System.Windows.Forms.TextBox ptxtLnkStaBitPort)
 		{
 			txtLnkStaBitPort_TextChanged(ptxtLnkStaBitPort);
+			if (0 == ptxtLnkStaBitPort.Text.Length)
+				ptxtLnkStaBitPort.Text = "2";
 		}
 
 	#endregion

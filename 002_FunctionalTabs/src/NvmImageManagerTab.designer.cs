@@ -452,6 +452,8 @@ namespace FunctionalTabs
             this.txtOasNvmEntryHeaderType.Visible = false;
             this.lblOasNvmModuleID.Visible = false;
             this.txtOasNvmModuleID.Visible = false;
+            this.lblOasPrioRange.Visible = false;
+            this.txtOasPrioValue.Visible = false;
 
             {
                 uint nvmEntryHeaderType = 0x05;

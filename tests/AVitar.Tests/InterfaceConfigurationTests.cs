@@ -23,7 +23,7 @@ public class InterfaceConfigurationTests
     }
 
     [Fact]
-    public void PortBoxKeepsZeroToNinetyNineAndBlanksOtherText()
+    public unsafe void PortBoxKeepsZeroToNinetyNineAndBlanksOtherTextUntilLeft()
     {
         GenericMultiPortSwitchTab lTab = Ui.Show(new GenericMultiPortSwitchTab());
         TextBox lBox = Find<TextBox>(lTab, "txtRegAddrPort1");
@@ -31,5 +31,9 @@ public class InterfaceConfigurationTests
         Assert.Equal("99", lBox.Text);
         lBox.Text = "abc";
         Assert.Equal("", lBox.Text);
+        Ui.Type(lBox, "abc", Find<TextBox>(lTab, "txtPhyAddrPort1"));
+        int lPhyAddr, lRegAddr, lLinkStaBit, lLinkStaOnSense;
+        lTab.GetGroupPortId(1, &lPhyAddr, &lRegAddr, &lLinkStaBit, &lLinkStaOnSense);
+        Assert.Equal(0, lRegAddr);
     }
 }
