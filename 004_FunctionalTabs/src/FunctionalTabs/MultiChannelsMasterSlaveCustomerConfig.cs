@@ -992,6 +992,9 @@ namespace FunctionalTabs {
       chkbLegacyNetwork.Checked = false;
       CmbRegionChannels.Text = "None";
       txtMasterChannelId.Text = String.Empty;    
+      for (int i=0; i<15; i++) {
+        grpMasterSlaveRadioButton[i].Checked = false;
+      }
       RemoveChannelSelection(null,0);
     
       // Mode 1 is non-MDU, 2 is MDU master and 3 is MDU slave. Any other value keeps the reset
