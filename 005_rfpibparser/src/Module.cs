@@ -527,7 +527,7 @@ internal partial class Module
                     {
                         return false;
                     }
-                    if (p[offset + 1209] == 40)
+                    if (p[offset + j + 1209] == 40)
                     {
                         return false;
                     }
