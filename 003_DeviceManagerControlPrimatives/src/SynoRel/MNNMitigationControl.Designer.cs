@@ -61,8 +61,13 @@ namespace SynoRel
             {
                 this.IgnoreGuiEvents = true;
                 this.mValues.NNWMitigateOperation = value.NNWMitigateOperation;
+                this.mValues.CorrelThreshold = value.CorrelThreshold;
                 if (value.NNWMitigateOperation == (uint)PibData.tNeighbourNetworkMitigationOperation.eDynamic)
                     this.NeighbourNetworkMitigationDynamic.Checked = true;
+                else if (value.NNWMitigateOperation == (uint)PibData.tNeighbourNetworkMitigationOperation.eStatic)
+                    this.NeighbourNetworkMitigationStatic.Checked = true;
+                else if (value.NNWMitigateOperation == (uint)PibData.tNeighbourNetworkMitigationOperation.eDynamicIterativeAlgorithmDisabled)
+                    this.NeighbourNetworkMitigationDynamicIterativeAlgorithmDisabled.Checked = true;
                 else
                     this.NeighbourNetworkMitigationDisable.Checked = true;
                 this.IgnoreGuiEvents = false;
@@ -372,7 +377,7 @@ namespace SynoRel
             }
             public override string ToString()
             {
-                return (String.Format("{0:D1} dB", mValue));
+                return (String.Format("{0:D1} dB", (Int32)mValue));
             }
             public UInt32 Value
             {
