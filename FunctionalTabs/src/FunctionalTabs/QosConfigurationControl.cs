@@ -235,7 +235,7 @@ namespace FunctionalTabs
 		/// </summary>
 		private unsafe bool textBox_Stream_Percentage_Check(bool abTx, int* apCorrectValue)
 		{
-			int recReqdRx, recReqdTx, retValue;
+			int recReqdRx, recReqdTx, totalFree;
 			bool bStatus = false;
 
 			// Example: Rx 10, Tx 20 and shared 30 give recReqdTx 50, recReqdRx 40 and a total of
@@ -247,24 +247,24 @@ namespace FunctionalTabs
 			recReqdTx = (recReqdTx * 100) / 100;
 			recReqdRx = (recReqdRx * 100) / 100;
 
-			retValue = (int) (mRamBlockFreeRxCount + mRamBlockFreeSharedCount + mRamBlockFreeTxCount);
+			totalFree = (int) (mRamBlockFreeRxCount + mRamBlockFreeSharedCount + mRamBlockFreeTxCount);
 			// With no free blocks the result is 0 and the method returns false.
-			if (retValue == 0)
+			if (totalFree == 0)
 			{
 				*apCorrectValue = 0;				
 			}
-			else if ((recReqdRx + recReqdTx) <= retValue)
+			else if ((recReqdRx + recReqdTx) <= totalFree)
 			{				
 				bStatus = true;
 				*apCorrectValue = 100;
 			}
 			else if (abTx)
 			{				
-				*apCorrectValue = ((retValue - recReqdRx) * 100) / (recReqdTx);
+				*apCorrectValue = ((totalFree - recReqdRx) * 100) / (recReqdTx);
 			}
 			else 
 			{
-				*apCorrectValue = ((retValue - recReqdTx) * 100) / (recReqdRx);
+				*apCorrectValue = ((totalFree - recReqdTx) * 100) / (recReqdRx);
 			}
             return bStatus;
 		}
