@@ -95,9 +95,9 @@ namespace FunctionalTabs
 		/// </summary>
 		private void EnableMDU_CheckedChanged(object pSourceObject, System.EventArgs pEventArgs)
 		{
-			// bSlave is never changed, so the test below is true exactly when MDUmaster is
+			// bMaster is never changed, so the test below is true exactly when MDUmaster is
 			// checked.
-			bool  bSlave= true;
+			bool  bMaster= true;
 
 		    switch (EnableMDU.CheckState)
 			{
@@ -127,7 +127,7 @@ namespace FunctionalTabs
 	
 					grpCommunicationMdm.Enabled = true;
 
-					if (bSlave == MDUmaster.Checked)
+					if (bMaster == MDUmaster.Checked)
 					{
 						DisplayMDUStaticSNID(true);
 						pBridgeInformationTab.DisplaySAAddressLearning(true);
