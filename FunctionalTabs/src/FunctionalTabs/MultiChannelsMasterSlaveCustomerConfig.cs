@@ -112,7 +112,7 @@ namespace FunctionalTabs {
       // non-MDU mode.
       mNumberChannels = 0;
       RemoveChannelSelection(null,0);
-      DisplayCurrentConfigMode(1,0);
+      DisplayCurrentConfigMode((int) enumMultiChannlesMode.enNonMDUMode,0);
     }
 
     /// <summary> 
@@ -1000,7 +1000,7 @@ namespace FunctionalTabs {
       // Mode 1 is non-MDU, 2 is MDU master and 3 is MDU slave. Any other value keeps the reset
       // above but leaves visibility and captions as they were.
       switch(aCurrentMode) {
-        case 1:
+        case (int) enumMultiChannlesMode.enNonMDUMode:
           txtCurrentMode.Text = "Currently Non-MDU";
           // In non-MDU mode the enable box cannot be ticked, so the bound channel rows and options
           // stay disabled.
@@ -1011,7 +1011,7 @@ namespace FunctionalTabs {
             grpMasterSlaveRadioButton[i].Visible = false;
           }
           break;
-        case 2:
+        case (int) enumMultiChannlesMode.enMasterMode:
           txtCurrentMode.Text = "Currently MDU Master";
           this.chkbEnableMaster.Enabled = true; 
           this.chkbEnableMaster.Text = "Enable Master Channel Selection";
@@ -1024,7 +1024,7 @@ namespace FunctionalTabs {
           break;
           // A slave scans channels rather than picking a master, so the radio buttons and the
           // master group are hidden.
-          case 3:
+          case (int) enumMultiChannlesMode.enSlaveMode:
             txtCurrentMode.Text = "Currently MDU Slave";
             this.chkbEnableMaster.Enabled = true;
             this.chkbEnableMaster.Text = "Enable Slave Channel Scanning";
