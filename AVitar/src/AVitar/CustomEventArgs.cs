@@ -21,9 +21,7 @@ namespace AVitar
         {
             get 
             {
-                UInt32 AS;
-                AS = mSourceObjectId;
-                return (AS);
+                return (mSourceObjectId);
             }
         }
 
@@ -31,9 +29,7 @@ namespace AVitar
         {
             get
             {
-                String AT;
-                AT = mSourceObjectName;
-                return (AT);
+                return (mSourceObjectName);
             }
         }
 
