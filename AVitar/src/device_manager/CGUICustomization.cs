@@ -460,11 +460,10 @@ namespace device_manager
         /// </summary>
         private int CustomizeAdvPwrMgntTab(int eChipSignature)
         {
-            bool bTrue = true;
             device_manager.Form1 form = null;
             form = this.m_pForm as device_manager.Form1;
             int index = -1;
-            if (bTrue == form.pAdvPwrMgmtTabControl.CmbAdvPwrMgmt.Items.Contains("Coordinated Sleep"))
+            if (form.pAdvPwrMgmtTabControl.CmbAdvPwrMgmt.Items.Contains("Coordinated Sleep"))
             {
                 index = form.pAdvPwrMgmtTabControl.CmbAdvPwrMgmt.Items.IndexOf("Coordinated Sleep");
                 if (index != -1)
@@ -520,7 +519,7 @@ namespace device_manager
                 // The option is inserted straight after "Uncoordinated Sleep", which places it at
                 // index + 1. For example, if "Uncoordinated Sleep" is at index 2, the new option
                 // lands at 3. If that entry is absent, the option is not added at all.
-                if (bTrue != form.pAdvPwrMgmtTabControl.CmbAdvPwrMgmt.Items.Contains("Coordinated Sleep"))
+                if (!form.pAdvPwrMgmtTabControl.CmbAdvPwrMgmt.Items.Contains("Coordinated Sleep"))
                 {
                     index = form.pAdvPwrMgmtTabControl.CmbAdvPwrMgmt.Items.IndexOf("Uncoordinated Sleep");
                     if (index != -1)
