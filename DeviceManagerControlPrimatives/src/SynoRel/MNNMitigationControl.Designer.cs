@@ -39,9 +39,7 @@ namespace SynoRel
         {
             get
             {
-                System.Boolean lState = true;
-
-                if (this.State & lState)
+                if (this.State)
                 {
                     return (true);
                 }
@@ -94,12 +92,9 @@ namespace SynoRel
                                                    new MAutoCorrelationThreshold(0x272B)
                                                };
 
-            System.Boolean lState = true;
-
-
             this.mValues.CorrelThreshold = lAutoCorrelationTable[0].Value;
 
-            if(this.NeighbourNetworkMitigationDynamic.Checked== lState)
+            if(this.NeighbourNetworkMitigationDynamic.Checked)
                 this.mValues.NNWMitigateOperation = (uint)PibData.tNeighbourNetworkMitigationOperation.eDynamic;
             else
                 this.mValues.NNWMitigateOperation = (uint)PibData.tNeighbourNetworkMitigationOperation.eDisabled;
