@@ -204,9 +204,7 @@ namespace FunctionalTabs
 
 		private void SolidRadBut_CheckedChanged(object sender, EventArgs e)
 		{
-			Boolean value = true;
-
-			if (this.SolidRadBut.Checked == value)
+			if (this.SolidRadBut.Checked == true)
 			{
 				this.SolidConfGrpBox.Visible = true;
 				this.PulseConfGrpBox.Visible = false;
@@ -220,9 +218,7 @@ namespace FunctionalTabs
 
 		private void PulseRadBut_CheckedChanged(object sender, EventArgs e)
 		{
-			bool value = true;
-
-			if (this.PulseRadBut.Checked == value)
+			if (this.PulseRadBut.Checked == true)
 			{
 				this.SolidConfGrpBox.Visible = false;
 				this.PulseConfGrpBox.Visible = true;
@@ -240,10 +236,9 @@ namespace FunctionalTabs
 
 		private void StepsNumUD2_ValueChanged(object sender, EventArgs e)
 		{
-			decimal stepCount = this.StepsNumUD2.Value;
-			int io = (int)stepCount;
+			int stepCount = (int)this.StepsNumUD2.Value;
 			int i;
-			for (i = 1; i <= io; i++)
+			for (i = 1; i <= stepCount; i++)
 			{
 				if (i == 1)
 				{
@@ -383,7 +378,6 @@ namespace FunctionalTabs
 
 		public void BehaviorWizard_Load(object sender, EventArgs e)
 		{
-			bool value = true;
 			// Boxes are cleared first because the mask decoding below only checks boxes and never
 			// unchecks them.
 			for (int i = 0; i < 11; i++)
@@ -421,18 +415,12 @@ namespace FunctionalTabs
 				this.CheckBoxGpio6[index].Checked = false;
 			}
 
-			int defaultDuration1 = 60;
-			this.TxtStepDur1.Text = defaultDuration1.ToString();
-			int defaultDuration2 = 60;
-			this.TxtStepDur2.Text = defaultDuration2.ToString();
-			int defaultDuration3 = 60;
-			this.TxtStepDur3.Text = defaultDuration3.ToString();
-			int defaultDuration4 = 60;
-			this.TxtStepDur4.Text = defaultDuration4.ToString();
-			int defaultDuration5 = 60;
-			this.TxtStepDur5.Text = defaultDuration5.ToString();
-			int defaultDuration6 = 60;
-			this.TxtStepDur6.Text = defaultDuration6.ToString();
+			this.TxtStepDur1.Text = "60";
+			this.TxtStepDur2.Text = "60";
+			this.TxtStepDur3.Text = "60";
+			this.TxtStepDur4.Text = "60";
+			this.TxtStepDur5.Text = "60";
+			this.TxtStepDur6.Text = "60";
 			// Solid mode reads only mGPIOMaskBits[0] and shows it on CheckBoxGpio0.
 			if (!this.mBehBlk.mIsDyn)
 			{
@@ -460,16 +448,14 @@ namespace FunctionalTabs
 			}
 			else
 			{
-				if (this.mBehBlk.mIsDyn == value)
+				if (this.mBehBlk.mIsDyn == true)
 				{
 					this.PulseRadBut.Checked = true;
 					int stepCount = (int)this.mBehBlk.mNoOfSteps;
-					decimal stepValue = default(decimal);
-					stepValue = new decimal(stepCount);
 					// Setting the value raises StepsNumUD2_ValueChanged only when the value
 					// changes, and that handler shows and hides the step groups. A count outside
 					// the control's Minimum..Maximum throws.
-					this.StepsNumUD2.Value = stepValue;
+					this.StepsNumUD2.Value = new decimal(stepCount);
 					for (int step = 0; step < stepCount; step++)
 					{
 						uint stepMask = this.mBehBlk.mGPIOMaskBits[step];
@@ -569,9 +555,7 @@ namespace FunctionalTabs
 			this.PulseStep4GrpBox.Visible = false;
 			this.PulseStep5GrpBox.Visible = false;
 			this.PulseStep6GrpBox.Visible = false;
-			decimal defaultSteps = default(decimal);
-			defaultSteps = new decimal(2);
-			this.StepsNumUD2.Value = defaultSteps;
+			this.StepsNumUD2.Value = new decimal(2);
 			for (int i = 0; i < 11; i++)
 			{
 				this.CheckBoxGpio0[i].Checked = false;
@@ -607,18 +591,12 @@ namespace FunctionalTabs
 				this.CheckBoxGpio6[index].Checked = false;
 			}
 
-			int defaultDuration1 = 60;
-			this.TxtStepDur1.Text = defaultDuration1.ToString();
-			int defaultDuration2 = 60;
-			this.TxtStepDur2.Text = defaultDuration2.ToString();
-			int defaultDuration3 = 60;
-			this.TxtStepDur3.Text = defaultDuration3.ToString();
-			int defaultDuration4 = 60;
-			this.TxtStepDur4.Text = defaultDuration4.ToString();
-			int defaultDuration5 = 60;
-			this.TxtStepDur5.Text = defaultDuration5.ToString();
-			int defaultDuration6 = 60;
-			this.TxtStepDur6.Text = defaultDuration6.ToString();
+			this.TxtStepDur1.Text = "60";
+			this.TxtStepDur2.Text = "60";
+			this.TxtStepDur3.Text = "60";
+			this.TxtStepDur4.Text = "60";
+			this.TxtStepDur5.Text = "60";
+			this.TxtStepDur6.Text = "60";
 		}
 
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
