@@ -451,7 +451,7 @@ namespace FunctionalTabs
 				if (this.mBehBlk.mIsDyn == true)
 				{
 					this.PulseRadBut.Checked = true;
-					int stepCount = (int)this.mBehBlk.mNoOfSteps;
+					int stepCount = this.mBehBlk.mNoOfSteps;
 					// Setting the value raises StepsNumUD2_ValueChanged only when the value
 					// changes, and that handler shows and hides the step groups. A count outside
 					// the control's Minimum..Maximum throws.
