@@ -385,34 +385,34 @@ namespace FunctionalTabs
 				this.CheckBoxGpio0[i].Checked = false;
 			}
 
-			for (int j = 0; j < 11; j++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio1[j].Checked = false;
+				this.CheckBoxGpio1[i].Checked = false;
 			}
 
-			for (int k = 0; k < 11; k++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio2[k].Checked = false;
+				this.CheckBoxGpio2[i].Checked = false;
 			}
 
-			for (int l = 0; l < 11; l++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio3[l].Checked = false;
+				this.CheckBoxGpio3[i].Checked = false;
 			}
 
-			for (int m = 0; m < 11; m++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio4[m].Checked = false;
+				this.CheckBoxGpio4[i].Checked = false;
 			}
 
-			for (int n = 0; n < 11; n++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio5[n].Checked = false;
+				this.CheckBoxGpio5[i].Checked = false;
 			}
 
-			for (int index = 0; index < 11; index++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio6[index].Checked = false;
+				this.CheckBoxGpio6[i].Checked = false;
 			}
 
 			this.TxtStepDur1.Text = "60";
@@ -561,34 +561,34 @@ namespace FunctionalTabs
 				this.CheckBoxGpio0[i].Checked = false;
 			}
 
-			for (int j = 0; j < 11; j++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio1[j].Checked = false;
+				this.CheckBoxGpio1[i].Checked = false;
 			}
 
-			for (int k = 0; k < 11; k++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio2[k].Checked = false;
+				this.CheckBoxGpio2[i].Checked = false;
 			}
 
-			for (int l = 0; l < 11; l++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio3[l].Checked = false;
+				this.CheckBoxGpio3[i].Checked = false;
 			}
 
-			for (int m = 0; m < 11; m++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio4[m].Checked = false;
+				this.CheckBoxGpio4[i].Checked = false;
 			}
 
-			for (int n = 0; n < 11; n++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio5[n].Checked = false;
+				this.CheckBoxGpio5[i].Checked = false;
 			}
 
-			for (int index = 0; index < 11; index++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio6[index].Checked = false;
+				this.CheckBoxGpio6[i].Checked = false;
 			}
 
 			this.TxtStepDur1.Text = "60";
@@ -800,34 +800,34 @@ namespace FunctionalTabs
 				this.CheckBoxGpio0[i] = new System.Windows.Forms.CheckBox();
 			}
 
-			for (int j = 0; j < 11; j++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio1[j] = new System.Windows.Forms.CheckBox();
+				this.CheckBoxGpio1[i] = new System.Windows.Forms.CheckBox();
 			}
 
-			for (int k = 0; k < 11; k++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio2[k] = new System.Windows.Forms.CheckBox();
+				this.CheckBoxGpio2[i] = new System.Windows.Forms.CheckBox();
 			}
 
-			for (int l = 0; l < 11; l++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio3[l] = new System.Windows.Forms.CheckBox();
+				this.CheckBoxGpio3[i] = new System.Windows.Forms.CheckBox();
 			}
 
-			for (int m = 0; m < 11; m++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio4[m] = new System.Windows.Forms.CheckBox();
+				this.CheckBoxGpio4[i] = new System.Windows.Forms.CheckBox();
 			}
 
-			for (int n = 0; n < 11; n++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio5[n] = new System.Windows.Forms.CheckBox();
+				this.CheckBoxGpio5[i] = new System.Windows.Forms.CheckBox();
 			}
 
-			for (int index = 0; index < 11; index++)
+			for (int i = 0; i < 11; i++)
 			{
-				this.CheckBoxGpio6[index] = new System.Windows.Forms.CheckBox();
+				this.CheckBoxGpio6[i] = new System.Windows.Forms.CheckBox();
 			}
 
 			this.mBehaviorCreated = false;
