@@ -337,23 +337,23 @@ namespace FunctionalTabs
 		/// 65535. uint.Parse throws on text that is not an unsigned number and on values above
 		/// uint.MaxValue.
 		/// </summary>
-		private uint CheckRange(string aMinMax)
+		private uint CheckRange(string pDurationText)
 		{
-			uint range = uint.Parse(aMinMax);
+			uint duration = uint.Parse(pDurationText);
 
-			if (range > 65535U)
+			if (duration > 65535U)
 			{
-				range = 65535U;
+				duration = 65535U;
 			}
 			else
 			{
-				if (range < 20U)
+				if (duration < 20U)
 				{
-					range = 20U;
+					duration = 20U;
 				}
 			}
 
-			return range;
+			return duration;
 		}
 
 		private void DeleteButton_Click(object sender, EventArgs e)
