@@ -739,9 +739,9 @@ namespace FunctionalTabs
     /// An event can be invoked only inside its declaring class, so derived tabs raise it through
     /// this method. Nothing happens when there are no subscribers.
     /// </summary>
-    protected void raise_OnEventNotification(object i1, System.EventArgs i2){
+    protected void raise_OnEventNotification(object pSourceObject, System.EventArgs pEventArgs){
       if (null != OnEventNotification) 
-        OnEventNotification(i1,i2);
+        OnEventNotification(pSourceObject,pEventArgs);
     }
     #endregion
 
