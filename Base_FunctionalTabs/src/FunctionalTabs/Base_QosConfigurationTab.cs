@@ -109,7 +109,7 @@ namespace FunctionalTabs
   private System.Windows.Forms.Control[] pLstVLANControls;
   private System.Windows.Forms.Control[] pLstTOSControls;
 
-  private EventNotification qm ;
+  private EventNotification mEventNotification ;
 		private System.ComponentModel.Container components = null ;
 
 		// Declare an event and the delegate           
@@ -143,14 +143,14 @@ namespace FunctionalTabs
 			{
 				lock(this)
 				{
-					qm += value;
+					mEventNotification += value;
 				}
 			}
 			remove
 			{
 				lock(this)
 				{
-					qm -= value;
+					mEventNotification -= value;
 				}
 			}
 		}
@@ -163,8 +163,8 @@ namespace FunctionalTabs
 		{
 			lock (this)
 			{ 
-				if (qm != null)
-					qm(i1, i2) ;
+				if (mEventNotification != null)
+					mEventNotification(i1, i2) ;
 			}
 		}
 
@@ -300,8 +300,8 @@ namespace FunctionalTabs
       CustomEventArgs ce = new CustomEventArgs((uint)tEventType.eTTLCA0LostFocus, TTLCA0.Name+"_LostFocus");
 
 			// Raise the Event 
-			if (qm != null)
-				qm(pSourceObject, ce) ;
+			if (mEventNotification != null)
+				mEventNotification(pSourceObject, ce) ;
     }
 
     private void TTLCA1_LostFocus(object pSourceObject, System.EventArgs pEventArg)
@@ -309,8 +309,8 @@ namespace FunctionalTabs
       CustomEventArgs ce = new CustomEventArgs((uint)tEventType.eTTLCA1LostFocus, TTLCA1.Name+"_LostFocus");
 
 			// Raise the Event 
-			if (qm != null)
-				qm(pSourceObject, ce) ;
+			if (mEventNotification != null)
+				mEventNotification(pSourceObject, ce) ;
 	}
 
     private void TTLCA2_LostFocus(object pSourceObject, System.EventArgs pEventArg)
@@ -318,8 +318,8 @@ namespace FunctionalTabs
       CustomEventArgs ce = new CustomEventArgs((uint)tEventType.eTTLCA2LostFocus, TTLCA2.Name+"_LostFocus");
 
 			// Raise the Event 
-			if (qm != null)
-				qm(pSourceObject, ce) ;
+			if (mEventNotification != null)
+				mEventNotification(pSourceObject, ce) ;
     }
 
     private void TTLCA3_LostFocus(object pSourceObject, System.EventArgs pEventArg)
@@ -327,8 +327,8 @@ namespace FunctionalTabs
       CustomEventArgs ce = new CustomEventArgs((uint)tEventType.eTTLCA3LostFocus, TTLCA3.Name+"_LostFocus");
 
 			// Raise the Event 
-			if (qm != null)
-				qm(pSourceObject, ce) ;
+			if (mEventNotification != null)
+				mEventNotification(pSourceObject, ce) ;
     }
 
     private void MMETTL_LostFocus(object pSourceObject, System.EventArgs pEventArg)
@@ -336,8 +336,8 @@ namespace FunctionalTabs
       CustomEventArgs ce = new CustomEventArgs((uint)tEventType.eMMETTLLostFocus, MMETTL.Name+"_LostFocus");
 
 			// Raise the Event 
-			if (qm != null)
-				qm(pSourceObject, ce) ;
+			if (mEventNotification != null)
+				mEventNotification(pSourceObject, ce) ;
     }
 
     private void TTLCA0_KeyPress(object pSender, KeyPressEventArgs pEventArgs)
@@ -548,8 +548,8 @@ namespace FunctionalTabs
 			  grpTxBufferReservationBasedOnPriority.Name+"_Leave");
 
 			// Raise the Event 
-			if (qm != null)
-				qm(pSourceObject, ce) ;
+			if (mEventNotification != null)
+				mEventNotification(pSourceObject, ce) ;
      }
 
 
