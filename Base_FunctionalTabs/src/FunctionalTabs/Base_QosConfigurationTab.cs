@@ -159,12 +159,12 @@ namespace FunctionalTabs
 		//
 		// Calls the delegates and passes the event caused object details
 		//
-		protected void raise_OnEventNotification(object i1, System.EventArgs i2)
+		protected void raise_OnEventNotification(object pSourceObject, System.EventArgs pEventArgs)
 		{
 			lock (this)
 			{ 
 				if (mEventNotification != null)
-					mEventNotification(i1, i2) ;
+					mEventNotification(pSourceObject, pEventArgs) ;
 			}
 		}
 
