@@ -204,7 +204,7 @@ namespace FunctionalTabs
             this.chkEnableLowPowerModeForCco.CheckedChanged += new System.EventHandler(this.chkLowPowerModeEnabled_CheckedChanged);
             this.chkEnableLowPowerModeForBackupCco.CheckedChanged += new System.EventHandler(this.chkLowPowerModeEnabled_CheckedChanged);
             this.chkEnableLowPowerModeForProxyCco.CheckedChanged += new System.EventHandler(this.chkLowPowerModeEnabled_CheckedChanged);
-            this.checkBoxSendSleepSchedNotiMMEToHost.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBoxSendSleepSchedNotiMMEToHost.CheckedChanged += new System.EventHandler(this.checkBoxSendSleepSchedNotiMMEToHost_CheckedChanged);
             this.cmbWakeByGpioNumber.SelectedIndexChanged += new System.EventHandler(this.cmbWakeByGpioNumber_SelectedIndexChanged);
             this.cmbSleepByGpioNumber.SelectedIndexChanged += new System.EventHandler(this.cmbSleepByGpioNumber_SelectedIndexChanged);
             this.bttnStartDiag.Click += new System.EventHandler(this.bttnStartDiag_Click);

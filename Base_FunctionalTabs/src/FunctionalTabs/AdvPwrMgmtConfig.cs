@@ -1420,7 +1420,7 @@ namespace FunctionalTabs
             this.nudWakeByTimer.Value = new decimal(new int[] {1,0,0,0});
         }
 
-        private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
+        private void checkBoxSendSleepSchedNotiMMEToHost_CheckedChanged(object sender, System.EventArgs e)
         {
         }
 
