@@ -534,7 +534,7 @@ namespace FunctionalTabs
         {
             int i;
             int k;
-            int DeleteSetNum;
+            int tNextSetNum;
             int tNumOfValidEventsInConcurrentSet;
             string ConcurrentSetNumberString;
             System.Windows.Forms.ListView localListView;
@@ -581,7 +581,7 @@ namespace FunctionalTabs
 
             // Clears every live row and packs the non-blank scratch rows to the top in their old
             // order. tNumOfValidEventsInConcurrentSet ends as the number of events kept.
-            DeleteSetNum = 1;
+            tNextSetNum = 1;
             tNumOfValidEventsInConcurrentSet = 0;
             for (i = 0; i < (int)tWakeSleepEvents.eMaxNumOfWakeOrSleepEvents; i++)
             {
@@ -601,10 +601,10 @@ namespace FunctionalTabs
 
             // Renumbers sets as 1, 2, 3... with no gaps. Neighbouring rows with equal old numbers
             // keep one shared new number. For example, old numbers 1,1,3 become 1,1,2 and
-            // DeleteSetNum ends at 3. Row i is always compared with the still-old row i+1.
+            // tNextSetNum ends at 3. Row i is always compared with the still-old row i+1.
             for (i = 0; 0 != localListView.Items[i].SubItems[1].Text.Length; i++)
             {
-                ConcurrentSetNumberString = DeleteSetNum.ToString();
+                ConcurrentSetNumberString = tNextSetNum.ToString();
                 if ((0 == String.Compare(localListView.Items[i].SubItems[1].Text, localListView.Items[i + 1].SubItems[1].Text)) && (0 != localListView.Items[i].SubItems[1].Text.Length))
                 {
                     localListView.Items[i].SubItems[1].Text = ConcurrentSetNumberString;
@@ -612,7 +612,7 @@ namespace FunctionalTabs
                 else
                 {
                     localListView.Items[i].SubItems[1].Text = ConcurrentSetNumberString;
-                    DeleteSetNum++;
+                    tNextSetNum++;
                 }
 
                 // Stops at row 8 so that row i+1 is at most row 9 and the scan never reaches the
@@ -632,16 +632,16 @@ namespace FunctionalTabs
                 localListView.Items[i].SubItems[4].Text = "";
             }
 
-            // DeleteSetNum is one past the last set number, matching the meaning of the counters
+            // tNextSetNum is one past the last set number, matching the meaning of the counters
             // set in the constructor. The index is the first free live row.
             if (1 == aEvType)
             {
-                this.mConcurrentWakeCount = DeleteSetNum;
+                this.mConcurrentWakeCount = tNextSetNum;
                 this.mWakeIndex = tNumOfValidEventsInConcurrentSet;
             }
             else
             {
-                this.mConcurrentSleepCount = DeleteSetNum;
+                this.mConcurrentSleepCount = tNextSetNum;
                 this.mSleepIndex = tNumOfValidEventsInConcurrentSet;
             }
         }
