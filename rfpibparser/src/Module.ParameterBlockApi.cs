@@ -7,15 +7,12 @@ internal partial class Module
 	/// </summary>
 	public unsafe static int CopyPrescalerValues(CCParameterBlockAPI* parameterBlock, uint* apPrescalerValues, uint apSizePrescalerValues)
 	{
-		bool flag = apPrescalerValues != null;
 		int result;
-		if (flag)
+		if (apPrescalerValues != null)
 		{
-			bool flag2 = apSizePrescalerValues == 2880U;
-			if (flag2)
+			if (apSizePrescalerValues == 2880U)
 			{
-				bool flag3 = aaz(parameterBlock) == 0;
-				if (flag3)
+				if (aaz(parameterBlock) == 0)
 				{
 					// Each element is read through rs with its index rather than by a raw copy, so
 					// the stored layout need not match the destination layout.
@@ -50,8 +47,7 @@ internal partial class Module
 	public unsafe static int GetPrescalerValues(CCParameterBlockAPI* parameterBlock, uint** apPrescalerValues, uint* apSizePrescalerValues)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			*(int*)apPrescalerValues = *(int*)parameterBlock + 2608;
 			*(int*)apSizePrescalerValues = 3600;
@@ -66,8 +62,7 @@ internal partial class Module
 	public unsafe static int GetLCDLayout(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCLCDParameterSect.CCLCDLayout** apLayout)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			*(int*)apLayout = *(int*)parameterBlock + 7500;
 		}
@@ -80,13 +75,10 @@ internal partial class Module
 	/// </summary>
 	public unsafe static int CheckLCDLayout(CCParameterBlockAPI* parameterBlock)
 	{
-		bool flag = true;
 		int num = aaz(parameterBlock);
-		bool flag2 = num == 0;
-		if (flag2)
+		if (num == 0)
 		{
-			int num2 = (oq(*(int*)parameterBlock + 7500) != flag) ? 1 : 0;
-			num = num2;
+			num = oq(*(int*)parameterBlock + 7500) ? 0 : 1;
 		}
 		return num;
 	}
@@ -142,8 +134,7 @@ internal partial class Module
 	public unsafe static int GetContentionWindow(CCParameterBlockAPI* parameterBlock, uint aCap, uint aBackoffProcCount, uint* aContentionWindow)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0 && !pd(*(int*)parameterBlock + 8084, aCap, aBackoffProcCount, aContentionWindow);
-		if (flag)
+		if (num == 0 && !pd(*(int*)parameterBlock + 8084, aCap, aBackoffProcCount, aContentionWindow))
 		{
 			num = 8;
 		}
@@ -158,8 +149,7 @@ internal partial class Module
 	public unsafe static int GetAPMStandByDetails(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_2ConfigurationSect.APMStandByDetails* arVal)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			rb(*(int*)parameterBlock + 10888, arVal);
 		}
@@ -173,8 +163,7 @@ internal partial class Module
 	public unsafe static int GetAPMConcurrentEvents(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_2ConfigurationSect.CCAPMConcurrentEvents* arConcurrentEvents, uint aIndex)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0 && !rc(*(int*)parameterBlock + 10888, arConcurrentEvents, aIndex);
-		if (flag)
+		if (num == 0 && !rc(*(int*)parameterBlock + 10888, arConcurrentEvents, aIndex))
 		{
 			num = 8;
 		}
@@ -188,8 +177,7 @@ internal partial class Module
 	public unsafe static int SetAPMConcurrentEvents(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_2ConfigurationSect.CCAPMConcurrentEvents* arConcurrentEvents, uint aIndex)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0 && !rd(*(int*)parameterBlock + 10888, arConcurrentEvents, aIndex);
-		if (flag)
+		if (num == 0 && !rd(*(int*)parameterBlock + 10888, arConcurrentEvents, aIndex))
 		{
 			num = 8;
 		}
@@ -205,14 +193,12 @@ internal partial class Module
 	public unsafe static int GetTR069Text1(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			// The text sits one byte after the start of the config returned by GetTR069Config at
 			// 11564.
 			int num2 = *(int*)parameterBlock + 11565;
-			bool flag2 = strlen((sbyte*)num2) <= 256U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 256U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -227,12 +213,10 @@ internal partial class Module
 	public unsafe static int GetTR069Text2(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 11824;
-			bool flag2 = strlen((sbyte*)num2) <= 256U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 256U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -247,12 +231,10 @@ internal partial class Module
 	public unsafe static int GetTR069Text3(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 12081;
-			bool flag2 = strlen((sbyte*)num2) <= 256U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 256U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -267,15 +249,13 @@ internal partial class Module
 	public unsafe static int GetTR069Text4(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 14915;
 			// Limits differ per field: 256 for the first three texts, 32 or 64 for these, 48 and 7
 			// for the time texts, and 65 for the product class. Keep each one in step with its
 			// field size when the layout changes.
-			bool flag2 = strlen((sbyte*)num2) <= 32U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 32U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -290,12 +270,10 @@ internal partial class Module
 	public unsafe static int GetTR069Text5(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 14951;
-			bool flag2 = strlen((sbyte*)num2) <= 32U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 32U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -310,12 +288,10 @@ internal partial class Module
 	public unsafe static int GetTR069Text6(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 14984;
-			bool flag2 = strlen((sbyte*)num2) <= 64U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 64U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -330,12 +306,10 @@ internal partial class Module
 	public unsafe static int GetTR069Text7(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 15051;
-			bool flag2 = strlen((sbyte*)num2) <= 32U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 32U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -350,12 +324,10 @@ internal partial class Module
 	public unsafe static int GetTR069Text8(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 15084;
-			bool flag2 = strlen((sbyte*)num2) <= 32U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 32U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -370,12 +342,10 @@ internal partial class Module
 	public unsafe static int GetTCPIPText(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 15119;
-			bool flag2 = strlen((sbyte*)num2) <= 64U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 64U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -394,8 +364,7 @@ internal partial class Module
 	public unsafe static int GetIPv4Address(CCParameterBlockAPI* parameterBlock, byte** apIPv4Addr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			*(int*)apIPv4Addr = *(int*)parameterBlock + 15184;
 		}
@@ -405,8 +374,7 @@ internal partial class Module
 	public unsafe static int GetIPv4SubnetMask(CCParameterBlockAPI* parameterBlock, byte** apIPv4AddressSubnetMask)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			*(int*)apIPv4AddressSubnetMask = *(int*)parameterBlock + 15188;
 		}
@@ -416,12 +384,10 @@ internal partial class Module
 	public unsafe static int GetNetworkTimeText1(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 15477;
-			bool flag2 = strlen((sbyte*)num2) <= 48U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 48U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -436,12 +402,10 @@ internal partial class Module
 	public unsafe static int GetNetworkTimeText2(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 15551;
-			bool flag2 = strlen((sbyte*)num2) <= 7U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 7U)
 			{
 				*(int*)apStr = num2;
 			}
@@ -456,8 +420,7 @@ internal partial class Module
 	public unsafe static int GetTR069Config(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_3ConfigurationSect.CTR069Config** aprTR069Config)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			*(int*)aprTR069Config = *(int*)parameterBlock + 11564;
 		}
@@ -467,8 +430,7 @@ internal partial class Module
 	public unsafe static int GetTCPIPConfig(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_3ConfigurationSect.CTCPIPConfig** aprTCPIPConfig)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			*(int*)aprTCPIPConfig = *(int*)parameterBlock + 15117;
 		}
@@ -478,8 +440,7 @@ internal partial class Module
 	public unsafe static int GetNetworkTimeConfig(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_3ConfigurationSect.CNetworkTimeConfig** aprNetworkTimeConfig)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			*(int*)aprNetworkTimeConfig = *(int*)parameterBlock + 15278;
 		}
@@ -489,12 +450,10 @@ internal partial class Module
 	public unsafe static int GetProductClass(CCParameterBlockAPI* parameterBlock, sbyte** apProductClass)
 	{
 		int num = aaz(parameterBlock);
-		bool flag = num == 0;
-		if (flag)
+		if (num == 0)
 		{
 			int num2 = *(int*)parameterBlock + 15573;
-			bool flag2 = strlen((sbyte*)num2) <= 65U;
-			if (flag2)
+			if (strlen((sbyte*)num2) <= 65U)
 			{
 				*(int*)apProductClass = num2;
 			}

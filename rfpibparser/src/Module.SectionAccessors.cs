@@ -132,8 +132,7 @@ internal partial class Module {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool SetStandbyConfig(CCParameterBlock.CCV4_2ConfigurationSect* section, ushort aStandbyConfig) {
-        int standbyConfig = aStandbyConfig;
-        switch (standbyConfig) {
+        switch (aStandbyConfig) {
         case 0:
         case 2048:
         case 32768:
