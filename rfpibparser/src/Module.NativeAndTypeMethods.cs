@@ -342,18 +342,18 @@ internal unsafe partial class Module
     /// </summary>
     public static void usage(sbyte* vprogramname)
     {
-        string program;
+        string usageText;
         IntPtr p;
 
         p = new IntPtr(vprogramname);
-        program = string.Format("\r\n{0}\r\nUsage:", Marshal.PtrToStringAnsi(p));
-        program = string.Format("{0}\t( [-down -f]|([-up] [-f]) -s [-d] ) | -v\r\n", program);
-        program = string.Format("{0}\r\n\t-down or -up \t\t\"Source pib file needs to be downgrade or upgrade. If not mentioned\n\t\t\t\t-up will be taken\"", program);
-        program = string.Format("{0}\r\n\t-s or -sfile\t\t\"Filename to be Migrated (Relative/Absolute Path)\"", program);
-        program = string.Format("{0}\r\n\t-f or -fwversion\t\"Released firmware version for source/migrated file\"", program);
-        program = string.Format("{0}\r\n\t-d or -dfile\t\t\"Migrated Pib Filename (Relative/Absolute Path)\"", program);
-        program = string.Format("{0}\r\n\t-v or -version\t\t\"Displays the Pib Migrator release version\"", program);
-        Console.WriteLine(program);
+        usageText = string.Format("\r\n{0}\r\nUsage:", Marshal.PtrToStringAnsi(p));
+        usageText = string.Format("{0}\t( [-down -f]|([-up] [-f]) -s [-d] ) | -v\r\n", usageText);
+        usageText = string.Format("{0}\r\n\t-down or -up \t\t\"Source pib file needs to be downgrade or upgrade. If not mentioned\n\t\t\t\t-up will be taken\"", usageText);
+        usageText = string.Format("{0}\r\n\t-s or -sfile\t\t\"Filename to be Migrated (Relative/Absolute Path)\"", usageText);
+        usageText = string.Format("{0}\r\n\t-f or -fwversion\t\"Released firmware version for source/migrated file\"", usageText);
+        usageText = string.Format("{0}\r\n\t-d or -dfile\t\t\"Migrated Pib Filename (Relative/Absolute Path)\"", usageText);
+        usageText = string.Format("{0}\r\n\t-v or -version\t\t\"Displays the Pib Migrator release version\"", usageText);
+        Console.WriteLine(usageText);
     }
 
     public static CCPIBMigrator* Initialize(CCPIBMigrator* self)

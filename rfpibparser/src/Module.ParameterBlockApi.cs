@@ -16,9 +16,9 @@ internal partial class Module
 				{
 					// Each element is read through rs with its index rather than by a raw copy, so
 					// the stored layout need not match the destination layout.
-					for (uint num = 0U; num != 2880U; num += 1U)
+					for (uint index = 0U; index != 2880U; index += 1U)
 					{
-						*(int*)((ulong)(num * 4U) + (ulong)((long)apPrescalerValues)) = (int)rs(*(int*)parameterBlock + 2608, (uint)num);
+						*(int*)((ulong)(index * 4U) + (ulong)((long)apPrescalerValues)) = (int)rs(*(int*)parameterBlock + 2608, (uint)index);
 					}
 					result = 0;
 				}
@@ -46,13 +46,13 @@ internal partial class Module
 	/// </summary>
 	public unsafe static int GetPrescalerValues(CCParameterBlockAPI* parameterBlock, uint** apPrescalerValues, uint* apSizePrescalerValues)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
 			*(int*)apPrescalerValues = *(int*)parameterBlock + 2608;
 			*(int*)apSizePrescalerValues = 3600;
 		}
-		return num;
+		return status;
 	}
 
 	/// <summary>
@@ -61,12 +61,12 @@ internal partial class Module
 	/// </summary>
 	public unsafe static int GetLCDLayout(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCLCDParameterSect.CCLCDLayout** apLayout)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
 			*(int*)apLayout = *(int*)parameterBlock + 7500;
 		}
-		return num;
+		return status;
 	}
 
 	/// <summary>
@@ -75,12 +75,12 @@ internal partial class Module
 	/// </summary>
 	public unsafe static int CheckLCDLayout(CCParameterBlockAPI* parameterBlock)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			num = oq(*(int*)parameterBlock + 7500) ? 0 : 1;
+			status = oq(*(int*)parameterBlock + 7500) ? 0 : 1;
 		}
-		return num;
+		return status;
 	}
 
 	/// <summary>
@@ -133,12 +133,12 @@ internal partial class Module
 	/// </summary>
 	public unsafe static int GetContentionWindow(CCParameterBlockAPI* parameterBlock, uint aCap, uint aBackoffProcCount, uint* aContentionWindow)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0 && !pd(*(int*)parameterBlock + 8084, aCap, aBackoffProcCount, aContentionWindow))
+		int status = aaz(parameterBlock);
+		if (status == 0 && !pd(*(int*)parameterBlock + 8084, aCap, aBackoffProcCount, aContentionWindow))
 		{
-			num = 8;
+			status = 8;
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetOverrideDefault(CCParameterBlockAPI* parameterBlock, bool* arbOverideDefault)
@@ -148,12 +148,12 @@ internal partial class Module
 
 	public unsafe static int GetAPMStandByDetails(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_2ConfigurationSect.APMStandByDetails* arVal)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
 			rb(*(int*)parameterBlock + 10888, arVal);
 		}
-		return num;
+		return status;
 	}
 
 	/// <summary>
@@ -162,12 +162,12 @@ internal partial class Module
 	/// </summary>
 	public unsafe static int GetAPMConcurrentEvents(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_2ConfigurationSect.CCAPMConcurrentEvents* arConcurrentEvents, uint aIndex)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0 && !rc(*(int*)parameterBlock + 10888, arConcurrentEvents, aIndex))
+		int status = aaz(parameterBlock);
+		if (status == 0 && !rc(*(int*)parameterBlock + 10888, arConcurrentEvents, aIndex))
 		{
-			num = 8;
+			status = 8;
 		}
-		return num;
+		return status;
 	}
 
 	/// <summary>
@@ -176,12 +176,12 @@ internal partial class Module
 	/// </summary>
 	public unsafe static int SetAPMConcurrentEvents(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_2ConfigurationSect.CCAPMConcurrentEvents* arConcurrentEvents, uint aIndex)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0 && !rd(*(int*)parameterBlock + 10888, arConcurrentEvents, aIndex))
+		int status = aaz(parameterBlock);
+		if (status == 0 && !rd(*(int*)parameterBlock + 10888, arConcurrentEvents, aIndex))
 		{
-			num = 8;
+			status = 8;
 		}
-		return num;
+		return status;
 	}
 
 	/// <summary>
@@ -192,169 +192,169 @@ internal partial class Module
 	/// </summary>
 	public unsafe static int GetTR069Text1(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
 			// The text sits one byte after the start of the config returned by GetTR069Config at
 			// 11564.
-			int num2 = *(int*)parameterBlock + 11565;
-			if (strlen((sbyte*)num2) <= 256U)
+			int textAddress = *(int*)parameterBlock + 11565;
+			if (strlen((sbyte*)textAddress) <= 256U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetTR069Text2(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 11824;
-			if (strlen((sbyte*)num2) <= 256U)
+			int textAddress = *(int*)parameterBlock + 11824;
+			if (strlen((sbyte*)textAddress) <= 256U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetTR069Text3(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 12081;
-			if (strlen((sbyte*)num2) <= 256U)
+			int textAddress = *(int*)parameterBlock + 12081;
+			if (strlen((sbyte*)textAddress) <= 256U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetTR069Text4(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 14915;
+			int textAddress = *(int*)parameterBlock + 14915;
 			// Limits differ per field: 256 for the first three texts, 32 or 64 for these, 48 and 7
 			// for the time texts, and 65 for the product class. Keep each one in step with its
 			// field size when the layout changes.
-			if (strlen((sbyte*)num2) <= 32U)
+			if (strlen((sbyte*)textAddress) <= 32U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetTR069Text5(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 14951;
-			if (strlen((sbyte*)num2) <= 32U)
+			int textAddress = *(int*)parameterBlock + 14951;
+			if (strlen((sbyte*)textAddress) <= 32U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetTR069Text6(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 14984;
-			if (strlen((sbyte*)num2) <= 64U)
+			int textAddress = *(int*)parameterBlock + 14984;
+			if (strlen((sbyte*)textAddress) <= 64U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetTR069Text7(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 15051;
-			if (strlen((sbyte*)num2) <= 32U)
+			int textAddress = *(int*)parameterBlock + 15051;
+			if (strlen((sbyte*)textAddress) <= 32U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetTR069Text8(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 15084;
-			if (strlen((sbyte*)num2) <= 32U)
+			int textAddress = *(int*)parameterBlock + 15084;
+			if (strlen((sbyte*)textAddress) <= 32U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetTCPIPText(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 15119;
-			if (strlen((sbyte*)num2) <= 64U)
+			int textAddress = *(int*)parameterBlock + 15119;
+			if (strlen((sbyte*)textAddress) <= 64U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	/// <summary>
@@ -363,106 +363,106 @@ internal partial class Module
 	/// </summary>
 	public unsafe static int GetIPv4Address(CCParameterBlockAPI* parameterBlock, byte** apIPv4Addr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
 			*(int*)apIPv4Addr = *(int*)parameterBlock + 15184;
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetIPv4SubnetMask(CCParameterBlockAPI* parameterBlock, byte** apIPv4AddressSubnetMask)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
 			*(int*)apIPv4AddressSubnetMask = *(int*)parameterBlock + 15188;
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetNetworkTimeText1(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 15477;
-			if (strlen((sbyte*)num2) <= 48U)
+			int textAddress = *(int*)parameterBlock + 15477;
+			if (strlen((sbyte*)textAddress) <= 48U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetNetworkTimeText2(CCParameterBlockAPI* parameterBlock, sbyte** apStr)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 15551;
-			if (strlen((sbyte*)num2) <= 7U)
+			int textAddress = *(int*)parameterBlock + 15551;
+			if (strlen((sbyte*)textAddress) <= 7U)
 			{
-				*(int*)apStr = num2;
+				*(int*)apStr = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetTR069Config(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_3ConfigurationSect.CTR069Config** aprTR069Config)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
 			*(int*)aprTR069Config = *(int*)parameterBlock + 11564;
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetTCPIPConfig(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_3ConfigurationSect.CTCPIPConfig** aprTCPIPConfig)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
 			*(int*)aprTCPIPConfig = *(int*)parameterBlock + 15117;
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetNetworkTimeConfig(CCParameterBlockAPI* parameterBlock, CCParameterBlock.CCV4_3ConfigurationSect.CNetworkTimeConfig** aprNetworkTimeConfig)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
 			*(int*)aprNetworkTimeConfig = *(int*)parameterBlock + 15278;
 		}
-		return num;
+		return status;
 	}
 
 	public unsafe static int GetProductClass(CCParameterBlockAPI* parameterBlock, sbyte** apProductClass)
 	{
-		int num = aaz(parameterBlock);
-		if (num == 0)
+		int status = aaz(parameterBlock);
+		if (status == 0)
 		{
-			int num2 = *(int*)parameterBlock + 15573;
-			if (strlen((sbyte*)num2) <= 65U)
+			int textAddress = *(int*)parameterBlock + 15573;
+			if (strlen((sbyte*)textAddress) <= 65U)
 			{
-				*(int*)apProductClass = num2;
+				*(int*)apProductClass = textAddress;
 			}
 			else
 			{
-				num = 12;
+				status = 12;
 			}
 		}
-		return num;
+		return status;
 	}
 
 	/// <summary>

@@ -571,24 +571,24 @@ namespace rfpibparser
         public unsafe static int GetAggregationConfigEntry(CCParameterBlockAPI* apParameterBlockAPI, CCParameterBlock.CCAggregationSettings.CAggregationConfigEntry* arAggregationConfigEntry)
         {
             // A nonzero code from aaz is returned as it is. A failed lookup in py returns 10.
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0 && !Module.py(*(int*)apParameterBlockAPI + 2384, arAggregationConfigEntry))
+            if (status == 0 && !Module.py(*(int*)apParameterBlockAPI + 2384, arAggregationConfigEntry))
             {
                 result = 10;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int ResetAggregationConfig(CCParameterBlockAPI* apParameterBlockAPI)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0)
+            if (status == 0)
             {
                 // Resets the aggregation section at offset 2384 only when aaz succeeds.
                 Module.pz(*(int*)apParameterBlockAPI + 2384);
@@ -596,7 +596,7 @@ namespace rfpibparser
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
@@ -612,18 +612,18 @@ namespace rfpibparser
             {
                 if (aSizePrescalerValues == 2880U)
                 {
-                    int num = Module.aaz(apParameterBlockAPI);
+                    int status = Module.aaz(apParameterBlockAPI);
                     int result;
-                    if (num == 0)
+                    if (status == 0)
                     {
-                        uint num2 = 0U;
+                        uint index = 0U;
                         // Hands each value to rr together with its index, from 0 through 2879, in
                         // order.
                         do
                         {
-                            Module.rr(*(int*)apParameterBlockAPI + 2608, (uint)(*(int*)(apPrescalerValues + num2)), num2);
-                            num2 += 1U;
-                        } while (num2 < 2880U);
+                            Module.rr(*(int*)apParameterBlockAPI + 2608, (uint)(*(int*)(apPrescalerValues + index)), index);
+                            index += 1U;
+                        } while (index < 2880U);
                         result = 0;
                     }
                     else
@@ -640,11 +640,11 @@ namespace rfpibparser
         public unsafe static int ProcessSleepSchedulerSection(CCParameterBlockAPI* apParameterBlockAPI)
         {
             // Uses the block address directly instead of aaz. A zero address returns 5.
-            int num = *(int*)apParameterBlockAPI;
+            int blockAddress = *(int*)apParameterBlockAPI;
             int result;
-            if (num != 0)
+            if (blockAddress != 0)
             {
-                Module.ro(num + 2572);
+                Module.ro(blockAddress + 2572);
                 result = 0;
             }
             else
@@ -695,17 +695,17 @@ namespace rfpibparser
 
         public unsafe static int SetStandbyApDetails(CCParameterBlockAPI* apParameterBlockAPI, uint aCap, uint aBackoffProcCount, uint aContentionWindow)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
             // When aaz succeeds but ye rejects the values, the method returns 8. Otherwise aaz's
             // code is returned.
-            if (num == 0 && !Module.ye(*(int*)apParameterBlockAPI + 8084, aCap, aBackoffProcCount, aContentionWindow))
+            if (status == 0 && !Module.ye(*(int*)apParameterBlockAPI + 8084, aCap, aBackoffProcCount, aContentionWindow))
             {
                 result = 8;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
@@ -717,9 +717,9 @@ namespace rfpibparser
 
         public unsafe static int ApplyConfiguration(CCParameterBlockAPI* apParameterBlockAPI)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0)
+            if (status == 0)
             {
                 // Applies the configuration only when aaz succeeds. Otherwise aaz's code is
                 // returned and nothing is applied.
@@ -728,174 +728,174 @@ namespace rfpibparser
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int SetStandbyConfiguration(CCParameterBlockAPI* apParameterBlockAPI, ushort aStandbyConfig)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
             // The standby setters all work on the section at offset 10888 and return 8 when the
             // helper rejects the input.
-            if (num == 0 && !Module.qr(*(int*)apParameterBlockAPI + 10888, aStandbyConfig))
+            if (status == 0 && !Module.qr(*(int*)apParameterBlockAPI + 10888, aStandbyConfig))
             {
                 result = 8;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int SetStandbyDetails(CCParameterBlockAPI* apParameterBlockAPI, CCParameterBlock.CCV4_2ConfigurationSect.APMStandByDetails* arVal)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0 && !Module.qs(*(int*)apParameterBlockAPI + 10888, arVal))
+            if (status == 0 && !Module.qs(*(int*)apParameterBlockAPI + 10888, arVal))
             {
                 result = 8;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int ResetStandbyDetails(CCParameterBlockAPI* apParameterBlockAPI)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0)
+            if (status == 0)
             {
                 Module.qt(*(int*)apParameterBlockAPI + 10888);
                 result = 0;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int AddConcurrentEvents(CCParameterBlockAPI* apParameterBlockAPI, CCParameterBlock.CCV4_2ConfigurationSect.CCAPMConcurrentEvents* arConcurrentEvents)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0 && !Module.qu(*(int*)apParameterBlockAPI + 10888, arConcurrentEvents))
+            if (status == 0 && !Module.qu(*(int*)apParameterBlockAPI + 10888, arConcurrentEvents))
             {
                 result = 8;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int GetConcurrentEvents(CCParameterBlockAPI* apParameterBlockAPI, CCParameterBlock.CCV4_2ConfigurationSect.CCAPMConcurrentEvents** apConcurrentEvents, uint aIndex)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0)
+            if (status == 0)
             {
                 *(int*)apConcurrentEvents = Module.qv(*(int*)apParameterBlockAPI + 10888, aIndex);
                 result = (int)((*(int*)apConcurrentEvents != 0) ? 0 : 8);
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int ResetSecondaryConcurrentEvents(CCParameterBlockAPI* apParameterBlockAPI)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0)
+            if (status == 0)
             {
                 Module.qw(*(int*)apParameterBlockAPI + 10888);
                 result = 0;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int AddSecondaryConcurrentEvents(CCParameterBlockAPI* apParameterBlockAPI, CCParameterBlock.CCV4_2ConfigurationSect.CCAPMConcurrentEvents* arConcurrentEvents)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0 && !Module.qx(*(int*)apParameterBlockAPI + 10888, arConcurrentEvents))
+            if (status == 0 && !Module.qx(*(int*)apParameterBlockAPI + 10888, arConcurrentEvents))
             {
                 result = 8;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int GetSecondaryConcurrentEvents(CCParameterBlockAPI* apParameterBlockAPI, CCParameterBlock.CCV4_2ConfigurationSect.CCAPMConcurrentEvents** apConcurrentEvents, uint aIndex)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0)
+            if (status == 0)
             {
                 *(int*)apConcurrentEvents = Module.qy(*(int*)apParameterBlockAPI + 10888, aIndex);
                 result = (int)((*(int*)apConcurrentEvents != 0) ? 0 : 8);
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int SetStandbyTime(CCParameterBlockAPI* apParameterBlockAPI, uint aTime_ms)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0 && !Module.qz(*(int*)apParameterBlockAPI + 10888, aTime_ms))
+            if (status == 0 && !Module.qz(*(int*)apParameterBlockAPI + 10888, aTime_ms))
             {
                 result = 8;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int SetSecondaryStandbyTime(CCParameterBlockAPI* apParameterBlockAPI, uint aTime_ms)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0 && !Module.ra(*(int*)apParameterBlockAPI + 10888, aTime_ms))
+            if (status == 0 && !Module.ra(*(int*)apParameterBlockAPI + 10888, aTime_ms))
             {
                 result = 8;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
 
         public unsafe static int ValidateUartSettings(CCParameterBlockAPI* apParameterBlockAPI, uint aBaudRate, byte aDataBits, byte aParity, byte aStopBits, byte aFlowCntl)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num != 0)
+            if (status != 0)
             {
-                result = num;
+                result = status;
             }
             else
             {
@@ -917,16 +917,16 @@ namespace rfpibparser
 
         public unsafe static int GetCommonLedCount(CCParameterBlockAPI* apParameterBlockAPI, byte* rNum)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0)
+            if (status == 0)
             {
                 *rNum = 8;
                 result = 0;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
@@ -936,15 +936,15 @@ namespace rfpibparser
         /// </summary>
         public unsafe static int GetAggregationConfigEntryAt(CCParameterBlockAPI* apParameterBlockAPI, uint aIndex, CCParameterBlock.CCAggregationSettings.CAggregationConfigEntry* arAggregationConfigEntry)
         {
-            int num = Module.aaz(apParameterBlockAPI);
+            int status = Module.aaz(apParameterBlockAPI);
             int result;
-            if (num == 0 && !Module.px(*(int*)apParameterBlockAPI + 2384, aIndex, arAggregationConfigEntry))
+            if (status == 0 && !Module.px(*(int*)apParameterBlockAPI + 2384, aIndex, arAggregationConfigEntry))
             {
                 result = 12;
             }
             else
             {
-                result = num;
+                result = status;
             }
             return result;
         }
