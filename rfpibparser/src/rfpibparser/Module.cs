@@ -5,42 +5,42 @@ namespace rfpibparser
     internal partial class Module
     {
         [return: MarshalAs(UnmanagedType.U1)]
-        public unsafe static bool IsPerformanceBit10Set(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value)
+        public unsafe static bool IsPerformanceBit10Set(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
             // True only when bit 10 is set. The other bits of the word do not matter.
-            return (*(ushort*)value & 0x400) == 1024;
+            return (*(ushort*)apParameters & 0x400) == 1024;
         }
 
-        public unsafe static void SetPerformanceBit10(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value, [MarshalAs(UnmanagedType.U1)] bool abOverideDefault)
+        public unsafe static void SetPerformanceBit10(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters, [MarshalAs(UnmanagedType.U1)] bool abOverideDefault)
         {
-            *(short*)value = (short)(*(ushort*)value ^ ((uint)((short)(abOverideDefault ? 1 : 0) << 10) ^ *(ushort*)value) & 0x400);
-        }
-
-        [return: MarshalAs(UnmanagedType.U1)]
-        public unsafe static bool IsPerformanceBit11Set(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value)
-        {
-            return (ushort)(*(ushort*)value & 0x800) == 2048;
-        }
-
-        public unsafe static void SetPerformanceBit11(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value, [MarshalAs(UnmanagedType.U1)] bool abOverideDefault)
-        {
-            *(short*)value = (short)(*(ushort*)value ^ ((uint)((short)(abOverideDefault ? 1 : 0) << 11) ^ *(ushort*)value) & 0x800);
+            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((short)(abOverideDefault ? 1 : 0) << 10) ^ *(ushort*)apParameters) & 0x400);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public unsafe static bool IsPerformanceBit12Set(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value)
+        public unsafe static bool IsPerformanceBit11Set(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)value & 0x1000) == 4096;
+            return (ushort)(*(ushort*)apParameters & 0x800) == 2048;
         }
 
-        public unsafe static void SetPerformanceBit12(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value, [MarshalAs(UnmanagedType.U1)] bool abEnable)
+        public unsafe static void SetPerformanceBit11(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters, [MarshalAs(UnmanagedType.U1)] bool abOverideDefault)
         {
-            *(short*)value = (short)(*(ushort*)value ^ ((uint)((short)(abEnable ? 1 : 0) << 12) ^ *(ushort*)value) & 0x1000);
+            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((short)(abOverideDefault ? 1 : 0) << 11) ^ *(ushort*)apParameters) & 0x800);
         }
 
-        public unsafe static void SetPerformanceBit8(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value, [MarshalAs(UnmanagedType.U1)] bool abEnable)
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe static bool IsPerformanceBit12Set(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            *(short*)value = (short)(*(ushort*)value ^ ((uint)((short)(abEnable ? 1 : 0) << 8) ^ *(ushort*)value) & 0x100);
+            return (ushort)(*(ushort*)apParameters & 0x1000) == 4096;
+        }
+
+        public unsafe static void SetPerformanceBit12(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters, [MarshalAs(UnmanagedType.U1)] bool abEnable)
+        {
+            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((short)(abEnable ? 1 : 0) << 12) ^ *(ushort*)apParameters) & 0x1000);
+        }
+
+        public unsafe static void SetPerformanceBit8(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters, [MarshalAs(UnmanagedType.U1)] bool abEnable)
+        {
+            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((short)(abEnable ? 1 : 0) << 8) ^ *(ushort*)apParameters) & 0x100);
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace rfpibparser
         /// parameters.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public unsafe static bool SetSoundCountThresholds(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value, byte aGoodSoundCountThreshold, byte aSoundCountThreshold_GoodSoundCountPass, byte aSoundCountThreshold_GoodSoundCountFail)
+        public unsafe static bool SetSoundCountThresholds(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters, byte aGoodSoundCountThreshold, byte aSoundCountThreshold_GoodSoundCountPass, byte aSoundCountThreshold_GoodSoundCountFail)
         {
             if (aGoodSoundCountThreshold != 0)
             {
@@ -57,9 +57,9 @@ namespace rfpibparser
                 {
                     if (aSoundCountThreshold_GoodSoundCountFail != 0)
                     {
-                        *((byte*)value + 34) = aGoodSoundCountThreshold;
-                        *((byte*)value + 35) = aSoundCountThreshold_GoodSoundCountPass;
-                        *((byte*)value + 36) = aSoundCountThreshold_GoodSoundCountFail;
+                        *((byte*)apParameters + 34) = aGoodSoundCountThreshold;
+                        *((byte*)apParameters + 35) = aSoundCountThreshold_GoodSoundCountPass;
+                        *((byte*)apParameters + 36) = aSoundCountThreshold_GoodSoundCountFail;
                         return true;
                     }
                 }
@@ -69,138 +69,138 @@ namespace rfpibparser
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsPerformanceBit9Set(
-          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value)
+          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)value & 0x200) == 512;
+            return (ushort)(*(ushort*)apParameters & 0x200) == 512;
         }
 
         public unsafe static void SetPerformanceBit9(
-          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value,
+          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters,
           [MarshalAs(UnmanagedType.U1)] bool abEnable)
         {
-            *(short*)value = (short)((uint)(ushort)(abEnable ? 1 : 0) << 9 ^ *(ushort*)value & 0x200 ^ *(ushort*)value);
+            *(short*)apParameters = (short)((uint)(ushort)(abEnable ? 1 : 0) << 9 ^ *(ushort*)apParameters & 0x200 ^ *(ushort*)apParameters);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsPerformanceBit13Set(
-          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value)
+          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)value & 0x2000) == 8192;
+            return (ushort)(*(ushort*)apParameters & 0x2000) == 8192;
         }
 
         public unsafe static void SetPerformanceBit13(
-          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value,
+          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters,
           [MarshalAs(UnmanagedType.U1)] bool abEnable)
         {
-            *(short*)value = (short)((uint)(ushort)(abEnable ? 1 : 0) << 13 ^ *(ushort*)value & 0x2000 ^ *(ushort*)value);
+            *(short*)apParameters = (short)((uint)(ushort)(abEnable ? 1 : 0) << 13 ^ *(ushort*)apParameters & 0x2000 ^ *(ushort*)apParameters);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsPerformanceBit14Set(
-          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value)
+          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)value & 0x4000) == 16384;
+            return (ushort)(*(ushort*)apParameters & 0x4000) == 16384;
         }
 
         public unsafe static void SetPerformanceBit14(
-          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value,
+          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters,
           [MarshalAs(UnmanagedType.U1)] bool abEnable)
         {
-            *(short*)value = (short)((uint)(ushort)(abEnable ? 1 : 0) << 14 ^ *(ushort*)value & 0x4000 ^ *(ushort*)value);
+            *(short*)apParameters = (short)((uint)(ushort)(abEnable ? 1 : 0) << 14 ^ *(ushort*)apParameters & 0x4000 ^ *(ushort*)apParameters);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsPerformanceBit15Set(
-          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value)
+          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)value & 0x8000) == 32768;
+            return (ushort)(*(ushort*)apParameters & 0x8000) == 32768;
         }
 
         public unsafe static void SetPerformanceBit15(
-          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value,
+          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters,
           [MarshalAs(UnmanagedType.U1)] bool abVal)
         {
-            *(short*)value = (short)((uint)(ushort)(abVal ? 1 : 0) << 15 | *(ushort*)value & 0x7FFF);
+            *(short*)apParameters = (short)((uint)(ushort)(abVal ? 1 : 0) << 15 | *(ushort*)apParameters & 0x7FFF);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsPerformanceByte41Set(
-          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value)
+          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
             // Any nonzero byte at offset 41 counts as set. The setter writes only 0 or 1.
-            return *((byte*)value + 41) != 0;
+            return *((byte*)apParameters + 41) != 0;
         }
 
         public unsafe static void SetPerformanceByte41(
-          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* value,
+          CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters,
           [MarshalAs(UnmanagedType.U1)] bool abEnable)
         {
-            *((sbyte*)value + 41) = abEnable ? (sbyte)1 : (sbyte)0;
+            *((sbyte*)apParameters + 41) = abEnable ? (sbyte)1 : (sbyte)0;
         }
 
         public unsafe static void SetReportToHostLowBits(
-          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apString,
+          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apReportToHost,
           byte aVal)
         {
-            *(byte*)apString = (byte)((*(byte*)apString ^ aVal) & 31 ^ *(byte*)apString);
+            *(byte*)apReportToHost = (byte)((*(byte*)apReportToHost ^ aVal) & 31 ^ *(byte*)apReportToHost);
         }
 
         public unsafe static void SetReportToHostBit5(
-          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apString,
+          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apReportToHost,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 32;
+                *(byte*)apReportToHost |= 32;
             }
             else
             {
-                *(byte*)apString &= 223;
+                *(byte*)apReportToHost &= 223;
             }
         }
 
         public unsafe static void SetReportToHostBit6(
-          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apString,
+          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apReportToHost,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 64;
+                *(byte*)apReportToHost |= 64;
             }
             else
             {
-                *(byte*)apString &= 191;
+                *(byte*)apReportToHost &= 191;
             }
         }
 
         public unsafe static void SetReportToHostBit7(
-          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apString,
+          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apReportToHost,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 128;
+                *(byte*)apReportToHost |= 128;
             }
             else
             {
-                *(byte*)apString &= 127;
+                *(byte*)apReportToHost &= 127;
             }
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsReportToHostBit6Set(
-          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apString)
+          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apReportToHost)
         {
             // Tests bit 6 alone.
-            return ((*(byte*)apString & 64) >> 6) != 0;
+            return ((*(byte*)apReportToHost & 64) >> 6) != 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsReportToHostBit7Set(
-          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apString)
+          CCParameterBlock.CCLedEventBehaviorMap.tReportToHost* apReportToHost)
         {
             // Tests bit 7 alone. The shift leaves only that bit of the byte.
-            return *(byte*)apString >> 7 != 0;
+            return *(byte*)apReportToHost >> 7 != 0;
         }
 
         /// <summary>
@@ -208,310 +208,310 @@ namespace rfpibparser
         /// bits are cleared. This gives 0xC0 when overriding and 0x80 otherwise.
         /// </summary>
         public unsafe static void SetLedEventBehaviorOverride(
-          CCParameterBlock.CCLedEventBehaviorMap* apString,
+          CCParameterBlock.CCLedEventBehaviorMap* apLedEventBehaviorMap,
           [MarshalAs(UnmanagedType.U1)] bool abOverrideDefaultLedEventBehavior)
         {
-            *(byte*)apString = (byte)(abOverrideDefaultLedEventBehavior ? 192 : 128);
+            *(byte*)apLedEventBehaviorMap = (byte)(abOverrideDefaultLedEventBehavior ? 192 : 128);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsStandbyConfiguration(
-          CCParameterBlock.CCV4_2ConfigurationSect* apString,
+          CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration,
           ushort aStandbyConfig)
         {
             // Compares only the first 16-bit word of the section.
-            return *(ushort*)apString == aStandbyConfig;
+            return *(ushort*)apV4_2Configuration == aStandbyConfig;
         }
 
         public unsafe static void SetOptimizationType(
-          CCParameterBlock.CCV4_2ConfigurationSect* apString,
+          CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration,
           byte aOptimizationType)
         {
-            *((byte*)apString + 475) = aOptimizationType;
+            *((byte*)apV4_2Configuration + 475) = aOptimizationType;
         }
 
         public unsafe static void SetSendSleepScheduleNotificationToHost(
-          CCParameterBlock.CCV4_2ConfigurationSect* apString,
+          CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration,
           [MarshalAs(UnmanagedType.U1)] bool abSendSleepSchdNotiMMEToHost)
         {
-            *(int*)((byte*)apString + 470) = (*(int*)((byte*)apString + 470) ^ ((abSendSleepSchdNotiMMEToHost ? 1 : 0) << 1 ^ *(int*)((byte*)apString + 470)) & 2);
+            *(int*)((byte*)apV4_2Configuration + 470) = (*(int*)((byte*)apV4_2Configuration + 470) ^ ((abSendSleepSchdNotiMMEToHost ? 1 : 0) << 1 ^ *(int*)((byte*)apV4_2Configuration + 470)) & 2);
         }
 
         public unsafe static void SetEthPhyType(
-          CCParameterBlock.CCV4_2ConfigurationSect* apString,
+          CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration,
           uint aEthPhyType)
         {
-            *((byte*)apString + 474) = (byte)aEthPhyType;
+            *((byte*)apV4_2Configuration + 474) = (byte)aEthPhyType;
         }
 
-        public unsafe static ushort GetStandbyConfiguration(CCParameterBlock.CCV4_2ConfigurationSect* apString)
+        public unsafe static ushort GetStandbyConfiguration(CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration)
         {
-            return *(ushort*)apString;
+            return *(ushort*)apV4_2Configuration;
         }
 
-        public unsafe static uint GetConfigurationWordAt254(CCParameterBlock.CCV4_2ConfigurationSect* apString)
+        public unsafe static uint GetConfigurationWordAt254(CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration)
         {
-            return *(ushort*)((byte*)apString + 254);
+            return *(ushort*)((byte*)apV4_2Configuration + 254);
         }
 
-        public unsafe static uint GetConfigurationWordAt460(CCParameterBlock.CCV4_2ConfigurationSect* apString)
+        public unsafe static uint GetConfigurationWordAt460(CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration)
         {
-            return *(ushort*)((byte*)apString + 460);
+            return *(ushort*)((byte*)apV4_2Configuration + 460);
         }
 
         /// <summary>
         /// The words at 460 and 462 and the 32-bit values at 462, 466 and 470 sit back to back.
         /// Reading the value at 462 as signed and then casting keeps the bit pattern.
         /// </summary>
-        public unsafe static uint GetConfigurationValueAt462(CCParameterBlock.CCV4_2ConfigurationSect* apString)
+        public unsafe static uint GetConfigurationValueAt462(CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration)
         {
-            return (uint)*(int*)((byte*)apString + 462);
+            return (uint)*(int*)((byte*)apV4_2Configuration + 462);
         }
 
-        public unsafe static uint GetConfigurationValueAt466(CCParameterBlock.CCV4_2ConfigurationSect* apString)
+        public unsafe static uint GetConfigurationValueAt466(CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration)
         {
-            return (uint)*(int*)((byte*)apString + 466);
+            return (uint)*(int*)((byte*)apV4_2Configuration + 466);
         }
 
-        public unsafe static byte GetOptimizationType(CCParameterBlock.CCV4_2ConfigurationSect* apString)
+        public unsafe static byte GetOptimizationType(CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration)
         {
-            return *((byte*)apString + 475);
+            return *((byte*)apV4_2Configuration + 475);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public unsafe static bool IsSendSleepScheduleNotificationToHost(CCParameterBlock.CCV4_2ConfigurationSect* apString)
+        public unsafe static bool IsSendSleepScheduleNotificationToHost(CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration)
         {
-            return ((uint)*(int*)((byte*)apString + 470) & 2U) == 2U;
+            return ((uint)*(int*)((byte*)apV4_2Configuration + 470) & 2U) == 2U;
         }
 
-        public unsafe static uint GetEthPhyType(CCParameterBlock.CCV4_2ConfigurationSect* apString)
+        public unsafe static uint GetEthPhyType(CCParameterBlock.CCV4_2ConfigurationSect* apV4_2Configuration)
         {
-            return *((byte*)apString + 474);
+            return *((byte*)apV4_2Configuration + 474);
         }
 
         public unsafe static void SetFeatureConfigBit0(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString,
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 1;
+                *(byte*)apFeatureConfig |= 1;
             }
             else
             {
-                *(byte*)apString &= 254;
+                *(byte*)apFeatureConfig &= 254;
             }
         }
 
         public unsafe static void SetFeatureConfigBit1(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString,
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 2;
+                *(byte*)apFeatureConfig |= 2;
             }
             else
             {
-                *(byte*)apString &= 253;
+                *(byte*)apFeatureConfig &= 253;
             }
         }
 
         public unsafe static void SetFeatureConfigBit2(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString,
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 4;
+                *(byte*)apFeatureConfig |= 4;
             }
             else
             {
-                *(byte*)apString &= 251;
+                *(byte*)apFeatureConfig &= 251;
             }
         }
 
         public unsafe static void SetFeatureConfigBit3(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString,
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 8;
+                *(byte*)apFeatureConfig |= 8;
             }
             else
             {
-                *(byte*)apString &= 247;
+                *(byte*)apFeatureConfig &= 247;
             }
         }
 
         public unsafe static void SetFeatureConfigBit4(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString,
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 16;
+                *(byte*)apFeatureConfig |= 16;
             }
             else
             {
-                *(byte*)apString &= 239;
+                *(byte*)apFeatureConfig &= 239;
             }
         }
 
         public unsafe static void SetFeatureConfigBit5(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString,
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 32;
+                *(byte*)apFeatureConfig |= 32;
             }
             else
             {
-                *(byte*)apString &= 223;
+                *(byte*)apFeatureConfig &= 223;
             }
         }
 
         public unsafe static void SetFeatureConfigBit6(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString,
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 64;
+                *(byte*)apFeatureConfig |= 64;
             }
             else
             {
-                *(byte*)apString &= 191;
+                *(byte*)apFeatureConfig &= 191;
             }
         }
 
         public unsafe static void SetFeatureConfigBit7(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString,
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             if (aEnabled)
             {
-                *(byte*)apString |= 128;
+                *(byte*)apFeatureConfig |= 128;
             }
             else
             {
-                *(byte*)apString &= 127;
+                *(byte*)apFeatureConfig &= 127;
             }
         }
 
         public unsafe static void SetFeatureConfigSecondByteBit0(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString,
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig,
           [MarshalAs(UnmanagedType.U1)] bool aEnabled)
         {
             // Works on bit 0 of the byte that follows the feature byte.
             if (aEnabled)
             {
-                *((byte*)apString + 1) |= 1;
+                *((byte*)apFeatureConfig + 1) |= 1;
             }
             else
             {
-                *((byte*)apString + 1) &= 254;
+                *((byte*)apFeatureConfig + 1) &= 254;
             }
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsFeatureConfigBit0Set(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString)
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig)
         {
-            return ((*(byte*)apString & 1) != 0);
+            return ((*(byte*)apFeatureConfig & 1) != 0);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsFeatureConfigBit1Set(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString)
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig)
         {
-            return ((*(byte*)apString & 2) >> 1) != 0;
+            return ((*(byte*)apFeatureConfig & 2) >> 1) != 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsFeatureConfigBit2Set(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString)
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig)
         {
-            return ((*(byte*)apString & 4) >> 2) != 0;
+            return ((*(byte*)apFeatureConfig & 4) >> 2) != 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsFeatureConfigBit3Set(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString)
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig)
         {
-            return ((*(byte*)apString & 8) >> 3) != 0;
+            return ((*(byte*)apFeatureConfig & 8) >> 3) != 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsFeatureConfigBit4Set(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString)
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig)
         {
-            return ((*(byte*)apString & 16) >> 4) != 0;
+            return ((*(byte*)apFeatureConfig & 16) >> 4) != 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsFeatureConfigBit5Set(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString)
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig)
         {
-            return ((*(byte*)apString & 32) >> 5) != 0;
+            return ((*(byte*)apFeatureConfig & 32) >> 5) != 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsFeatureConfigBit6Set(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString)
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig)
         {
-            return ((*(byte*)apString & 64) >> 6) != 0;
+            return ((*(byte*)apFeatureConfig & 64) >> 6) != 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsFeatureConfigBit7Set(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString)
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig)
         {
-            return *(byte*)apString >> 7 != 0;
+            return *(byte*)apFeatureConfig >> 7 != 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsFeatureConfigSecondByteBit0Set(
-          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apString)
+          CCParameterBlock.CCV4_3ConfigurationSect.CFeatureConfig1* apFeatureConfig)
         {
-            return ((*((byte*)apString + 1) & 1) != 0);
+            return ((*((byte*)apFeatureConfig + 1) & 1) != 0);
         }
 
         public unsafe static void SetLltdFeatureEnabled(
-          CCParameterBlock.CCV4_3ConfigurationSect.CCLltd.CCFeatureConfig* apString,
+          CCParameterBlock.CCV4_3ConfigurationSect.CCLltd.CCFeatureConfig* apLltdFeatureConfig,
           [MarshalAs(UnmanagedType.U1)] bool aEnable)
         {
             if (aEnable)
             {
-                *(byte*)apString |= 1;
+                *(byte*)apLltdFeatureConfig |= 1;
             }
             else
             {
-                *(byte*)apString &= 254;
+                *(byte*)apLltdFeatureConfig &= 254;
             }
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsLltdFeatureEnabled(
-          CCParameterBlock.CCV4_3ConfigurationSect.CCLltd.CCFeatureConfig* apString)
+          CCParameterBlock.CCV4_3ConfigurationSect.CCLltd.CCFeatureConfig* apLltdFeatureConfig)
         {
             // Tests only bit 0. The other bits of the byte do not matter.
-            return (*(byte*)apString & 1) == 1;
+            return (*(byte*)apLltdFeatureConfig & 1) == 1;
         }
 
         /// <summary>
         /// Offset 4 of the API object holds this flag, just after the block address.
         /// </summary>
-        public unsafe static void ClearApiFlag(CCParameterBlockAPI* apString)
+        public unsafe static void ClearApiFlag(CCParameterBlockAPI* apParameterBlockAPI)
         {
-            *((sbyte*)apString + 4) = 0;
+            *((sbyte*)apParameterBlockAPI + 4) = 0;
         }
 
-        public unsafe static void SetApiFlag(CCParameterBlockAPI* apString)
+        public unsafe static void SetApiFlag(CCParameterBlockAPI* apParameterBlockAPI)
         {
-            *((sbyte*)apString + 4) = 1;
+            *((sbyte*)apParameterBlockAPI + 4) = 1;
         }
 
         /// <summary>
@@ -519,29 +519,29 @@ namespace rfpibparser
         /// read it back as a 32-bit value and add section offsets to it. The result of acz is
         /// passed back unchanged.
         /// </summary>
-        public unsafe static int SetParameterBlock(CCParameterBlockAPI* apString, void* pParameterBlockPtr)
+        public unsafe static int SetParameterBlock(CCParameterBlockAPI* apParameterBlockAPI, void* pParameterBlockPtr)
         {
-            *(void**)apString = pParameterBlockPtr;
-            return acz(apString);
+            *(void**)apParameterBlockAPI = pParameterBlockPtr;
+            return acz(apParameterBlockAPI);
         }
 
-        public unsafe static void NoOperation1(CCParameterBlockAPI* apString)
-        {
-        }
-
-        public unsafe static void NoOperation2(CCParameterBlockAPI* apString)
+        public unsafe static void NoOperation1(CCParameterBlockAPI* apParameterBlockAPI)
         {
         }
 
-        public unsafe static void NoOperation3(CCParameterBlockAPI* apString)
+        public unsafe static void NoOperation2(CCParameterBlockAPI* apParameterBlockAPI)
         {
         }
 
-        public unsafe static void NoOperation4(CCParameterBlockAPI* apString)
+        public unsafe static void NoOperation3(CCParameterBlockAPI* apParameterBlockAPI)
         {
         }
 
-        public unsafe static void NoOperation5(CCParameterBlockAPI* apString)
+        public unsafe static void NoOperation4(CCParameterBlockAPI* apParameterBlockAPI)
+        {
+        }
+
+        public unsafe static void NoOperation5(CCParameterBlockAPI* apParameterBlockAPI)
         {
         }
 
@@ -558,7 +558,7 @@ namespace rfpibparser
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public unsafe static bool IsInt7Signature(CCParameterBlockAPI* apString, byte* apByte)
+        public unsafe static bool IsInt7Signature(CCParameterBlockAPI* apParameterBlockAPI, byte* apByte)
         {
             // Compares the first four bytes against a fixed signature. The API object is not used.
             if (*apByte == 73 && *(byte*)(apByte + 1) == 78 && *(byte*)(apByte + 2) == 84 && *(byte*)(apByte + 3) == 55)
