@@ -18,7 +18,7 @@ internal partial class Module
 					// the stored layout need not match the destination layout.
 					for (uint index = 0U; index != 2880U; index += 1U)
 					{
-						*(int*)((ulong)(index * 4U) + (ulong)((long)apPrescalerValues)) = (int)rs(*(int*)parameterBlock + 2608, (uint)index);
+						*(int*)((ulong)(index * 4U) + (ulong)((long)apPrescalerValues)) = (int)rs(*(int*)parameterBlock + 2608, index);
 					}
 					result = 0;
 				}

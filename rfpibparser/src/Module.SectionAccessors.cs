@@ -515,9 +515,9 @@ internal partial class Module {
         byte major = *(byte*)version;
         otherMajor = *(byte*)rCPV;
         if (major == otherMajor) {
-            return (uint)(*(byte*)((nint)version + 1)) >= (uint)(*(byte*)((nint)rCPV + 1));
+            return *(byte*)((nint)version + 1) >= *(byte*)((nint)rCPV + 1);
         }
-        return (uint)major > (uint)otherMajor;
+        return major > otherMajor;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool IsOptionsOverride(CCParameterBlock.CCInterfaceConfigSect.CCEthernetOptions* options) {

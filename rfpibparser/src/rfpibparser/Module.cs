@@ -13,34 +13,34 @@ namespace rfpibparser
 
         public unsafe static void SetPerformanceBit10(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters, [MarshalAs(UnmanagedType.U1)] bool abOverideDefault)
         {
-            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((short)(abOverideDefault ? 1 : 0) << 10) ^ *(ushort*)apParameters) & 0x400);
+            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((abOverideDefault ? 1 : 0) << 10) ^ *(ushort*)apParameters) & 0x400);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsPerformanceBit11Set(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)apParameters & 0x800) == 2048;
+            return (*(ushort*)apParameters & 0x800) == 2048;
         }
 
         public unsafe static void SetPerformanceBit11(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters, [MarshalAs(UnmanagedType.U1)] bool abOverideDefault)
         {
-            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((short)(abOverideDefault ? 1 : 0) << 11) ^ *(ushort*)apParameters) & 0x800);
+            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((abOverideDefault ? 1 : 0) << 11) ^ *(ushort*)apParameters) & 0x800);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsPerformanceBit12Set(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)apParameters & 0x1000) == 4096;
+            return (*(ushort*)apParameters & 0x1000) == 4096;
         }
 
         public unsafe static void SetPerformanceBit12(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters, [MarshalAs(UnmanagedType.U1)] bool abEnable)
         {
-            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((short)(abEnable ? 1 : 0) << 12) ^ *(ushort*)apParameters) & 0x1000);
+            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((abEnable ? 1 : 0) << 12) ^ *(ushort*)apParameters) & 0x1000);
         }
 
         public unsafe static void SetPerformanceBit8(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters, [MarshalAs(UnmanagedType.U1)] bool abEnable)
         {
-            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((short)(abEnable ? 1 : 0) << 8) ^ *(ushort*)apParameters) & 0x100);
+            *(short*)apParameters = (short)(*(ushort*)apParameters ^ ((uint)((abEnable ? 1 : 0) << 8) ^ *(ushort*)apParameters) & 0x100);
         }
 
         /// <summary>
@@ -71,56 +71,56 @@ namespace rfpibparser
         public unsafe static bool IsPerformanceBit9Set(
           CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)apParameters & 0x200) == 512;
+            return (*(ushort*)apParameters & 0x200) == 512;
         }
 
         public unsafe static void SetPerformanceBit9(
           CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters,
           [MarshalAs(UnmanagedType.U1)] bool abEnable)
         {
-            *(short*)apParameters = (short)((uint)(ushort)(abEnable ? 1 : 0) << 9 ^ *(ushort*)apParameters & 0x200 ^ *(ushort*)apParameters);
+            *(short*)apParameters = (short)((uint)(abEnable ? 1 : 0) << 9 ^ *(ushort*)apParameters & 0x200 ^ *(ushort*)apParameters);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsPerformanceBit13Set(
           CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)apParameters & 0x2000) == 8192;
+            return (*(ushort*)apParameters & 0x2000) == 8192;
         }
 
         public unsafe static void SetPerformanceBit13(
           CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters,
           [MarshalAs(UnmanagedType.U1)] bool abEnable)
         {
-            *(short*)apParameters = (short)((uint)(ushort)(abEnable ? 1 : 0) << 13 ^ *(ushort*)apParameters & 0x2000 ^ *(ushort*)apParameters);
+            *(short*)apParameters = (short)((uint)(abEnable ? 1 : 0) << 13 ^ *(ushort*)apParameters & 0x2000 ^ *(ushort*)apParameters);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsPerformanceBit14Set(
           CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)apParameters & 0x4000) == 16384;
+            return (*(ushort*)apParameters & 0x4000) == 16384;
         }
 
         public unsafe static void SetPerformanceBit14(
           CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters,
           [MarshalAs(UnmanagedType.U1)] bool abEnable)
         {
-            *(short*)apParameters = (short)((uint)(ushort)(abEnable ? 1 : 0) << 14 ^ *(ushort*)apParameters & 0x4000 ^ *(ushort*)apParameters);
+            *(short*)apParameters = (short)((uint)(abEnable ? 1 : 0) << 14 ^ *(ushort*)apParameters & 0x4000 ^ *(ushort*)apParameters);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe static bool IsPerformanceBit15Set(
           CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters)
         {
-            return (ushort)(*(ushort*)apParameters & 0x8000) == 32768;
+            return (*(ushort*)apParameters & 0x8000) == 32768;
         }
 
         public unsafe static void SetPerformanceBit15(
           CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* apParameters,
           [MarshalAs(UnmanagedType.U1)] bool abVal)
         {
-            *(short*)apParameters = (short)((uint)(ushort)(abVal ? 1 : 0) << 15 | *(ushort*)apParameters & 0x7FFF);
+            *(short*)apParameters = (short)((uint)(abVal ? 1 : 0) << 15 | *(ushort*)apParameters & 0x7FFF);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -561,7 +561,7 @@ namespace rfpibparser
         public unsafe static bool IsInt7Signature(CCParameterBlockAPI* apParameterBlockAPI, byte* apByte)
         {
             // Compares the first four bytes against a fixed signature. The API object is not used.
-            if (*apByte == 73 && *(byte*)(apByte + 1) == 78 && *(byte*)(apByte + 2) == 84 && *(byte*)(apByte + 3) == 55)
+            if (*apByte == 73 && *(apByte + 1) == 78 && *(apByte + 2) == 84 && *(apByte + 3) == 55)
             {
                 return true;
             }
@@ -803,7 +803,7 @@ namespace rfpibparser
             if (status == 0)
             {
                 *(int*)apConcurrentEvents = Module.qv(*(int*)apParameterBlockAPI + 10888, aIndex);
-                result = (int)((*(int*)apConcurrentEvents != 0) ? 0 : 8);
+                result = (*(int*)apConcurrentEvents != 0) ? 0 : 8;
             }
             else
             {
@@ -850,7 +850,7 @@ namespace rfpibparser
             if (status == 0)
             {
                 *(int*)apConcurrentEvents = Module.qy(*(int*)apParameterBlockAPI + 10888, aIndex);
-                result = (int)((*(int*)apConcurrentEvents != 0) ? 0 : 8);
+                result = (*(int*)apConcurrentEvents != 0) ? 0 : 8;
             }
             else
             {
