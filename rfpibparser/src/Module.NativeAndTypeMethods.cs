@@ -135,7 +135,7 @@ internal unsafe partial class Module
     /// Strings of capacity 16 or more keep their characters on the heap, with the pointer at byte
     /// 4. Smaller strings keep their characters inline, starting at byte 4.
     /// </summary>
-    public static sbyte* Mysize(std.b* self)
+    public static sbyte* Myptr(std.b* self)
     {
         if (16u <= *(uint*)((byte*)self + 24))
         {
@@ -945,9 +945,9 @@ internal unsafe partial class Module
 
     /// <summary>
     /// Returns the reserved percentage for one cap, indexed by aCap. The accepted caps are those
-    /// below the count of 4 that the other overload returns.
+    /// below the count of 4 that max_size returns.
     /// </summary>
-    public static uint max_size(CCParameterBlock.CReservedPercentageForCap* self, uint aCap)
+    public static uint GetReservedPercentage(CCParameterBlock.CReservedPercentageForCap* self, uint aCap)
     {
         return *((byte*)self + aCap);
     }
