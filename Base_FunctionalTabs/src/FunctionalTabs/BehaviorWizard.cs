@@ -204,7 +204,7 @@ namespace FunctionalTabs
 
 		private void SolidRadBut_CheckedChanged(object sender, EventArgs e)
 		{
-			if (this.SolidRadBut.Checked == true)
+			if (this.SolidRadBut.Checked)
 			{
 				this.SolidConfGrpBox.Visible = true;
 				this.PulseConfGrpBox.Visible = false;
@@ -218,7 +218,7 @@ namespace FunctionalTabs
 
 		private void PulseRadBut_CheckedChanged(object sender, EventArgs e)
 		{
-			if (this.PulseRadBut.Checked == true)
+			if (this.PulseRadBut.Checked)
 			{
 				this.SolidConfGrpBox.Visible = false;
 				this.PulseConfGrpBox.Visible = true;
@@ -448,7 +448,7 @@ namespace FunctionalTabs
 			}
 			else
 			{
-				if (this.mBehBlk.mIsDyn == true)
+				if (this.mBehBlk.mIsDyn)
 				{
 					this.PulseRadBut.Checked = true;
 					int stepCount = this.mBehBlk.mNoOfSteps;

@@ -455,8 +455,7 @@ namespace FunctionalTabs
 		/// </summary>
 		private void mChkUnicastRegular_CheckedChanged(object sender, System.EventArgs e)
 		{
-			bool CheckedState = true;
-			if(mChkUnicastRegular.Checked == CheckedState || mChkUnicastHighSpeed.Checked == CheckedState)
+			if(mChkUnicastRegular.Checked || mChkUnicastHighSpeed.Checked)
 			{
 				this.mChkUnicastMini.Enabled = true;
 			}
@@ -476,8 +475,7 @@ namespace FunctionalTabs
 		/// </summary>
 		private void mChkUnicastHighSpeed_CheckedChanged(object sender, System.EventArgs e)
 		{
-			bool CheckedState = true;
-			if(mChkUnicastRegular.Checked == CheckedState || mChkUnicastHighSpeed.Checked == CheckedState)
+			if(mChkUnicastRegular.Checked || mChkUnicastHighSpeed.Checked)
 			{
 				this.mChkUnicastMini.Enabled = true;
 			}
@@ -496,8 +494,7 @@ namespace FunctionalTabs
 		/// </summary>
 		private void mChkBroadcastRegular_CheckedChanged(object sender, System.EventArgs e)
 		{
-			bool CheckedState = true;
-			if(mChkBroadcastRegular.Checked == CheckedState || mChkBroadcastHighSpeed.Checked == CheckedState)
+			if(mChkBroadcastRegular.Checked || mChkBroadcastHighSpeed.Checked)
 			{
 				this.mChkBroadcastMini.Enabled = true;
 			}
@@ -513,8 +510,7 @@ namespace FunctionalTabs
 
 		private void mChkBroadcastHighSpeed_CheckedChanged(object sender, System.EventArgs e)
 		{
-			bool CheckedState = true;
-			if(mChkBroadcastRegular.Checked == CheckedState || mChkBroadcastHighSpeed.Checked == CheckedState)
+			if(mChkBroadcastRegular.Checked || mChkBroadcastHighSpeed.Checked)
 			{
 				this.mChkBroadcastMini.Enabled = true;
 			}
