@@ -95,10 +95,6 @@ namespace FunctionalTabs
 		/// </summary>
 		private void EnableMDU_CheckedChanged(object pSourceObject, System.EventArgs pEventArgs)
 		{
-			// bMaster is never changed, so the test below is true exactly when MDUmaster is
-			// checked.
-			bool  bMaster= true;
-
 		    switch (EnableMDU.CheckState)
 			{
 				case System.Windows.Forms.CheckState.Unchecked:
@@ -127,7 +123,7 @@ namespace FunctionalTabs
 	
 					grpCommunicationMdm.Enabled = true;
 
-					if (bMaster == MDUmaster.Checked)
+					if (MDUmaster.Checked)
 					{
 						DisplayMDUStaticSNID(true);
 						pBridgeInformationTab.DisplaySAAddressLearning(true);
