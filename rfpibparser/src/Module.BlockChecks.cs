@@ -547,7 +547,7 @@ internal partial class Module
                 return false;
             }
         }
-        // The five bytes at 1757 to 1760 must each be at most 12.
+        // The four bytes at 1757 to 1760 must each be at most 12.
         if (p[1757] > 12)
         {
             return false;

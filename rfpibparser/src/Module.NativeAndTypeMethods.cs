@@ -368,7 +368,7 @@ internal unsafe partial class Module
         int result;
 
         // A byte can never exceed 0xFF, so this always returns true.
-        if ((uint)*(byte*)self > 0xff)
+        if (*(byte*)self > 0xff)
         {
             result = 0;
         }
@@ -383,7 +383,7 @@ internal unsafe partial class Module
     {
         int result;
 
-        if ((uint)*(byte*)self < *(byte*)arRef)
+        if (*(byte*)self < *(byte*)arRef)
         {
             result = 0;
         }

@@ -5,12 +5,12 @@ internal partial class Module
 	/// must hold exactly 2880 entries; any other size, a null buffer or a failing aaz check all
 	/// return 8 and leave the buffer untouched.
 	/// </summary>
-	public unsafe static int CopyPrescalerValues(CCParameterBlockAPI* parameterBlock, uint* apPrescalerValues, uint apSizePrescalerValues)
+	public unsafe static int CopyPrescalerValues(CCParameterBlockAPI* parameterBlock, uint* apPrescalerValues, uint aSizePrescalerValues)
 	{
 		int result;
 		if (apPrescalerValues != null)
 		{
-			if (apSizePrescalerValues == 2880U)
+			if (aSizePrescalerValues == 2880U)
 			{
 				if (aaz(parameterBlock) == 0)
 				{
@@ -97,7 +97,7 @@ internal partial class Module
 		return 8;
 	}
 
-	public unsafe static int GetGpioValue(CCParameterBlockAPI* parameterBlock, byte iGpio, byte* iValue)
+	public unsafe static int GetGpioValue(CCParameterBlockAPI* parameterBlock, byte iGpio, byte* rValue)
 	{
 		return 8;
 	}
@@ -128,8 +128,8 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Status 8 covers both a failing aaz check and pd rejecting the inputs; pd is not called when
-	/// aaz already failed, because the &amp;&amp; stops at the first false.
+	/// Status 8 means pd rejected the inputs. A failing aaz check returns its own status, and pd is
+	/// not called then, because the &amp;&amp; stops at the first false.
 	/// </summary>
 	public unsafe static int GetContentionWindow(CCParameterBlockAPI* parameterBlock, uint aCap, uint aBackoffProcCount, uint* aContentionWindow)
 	{

@@ -526,14 +526,13 @@ internal partial class Module {
         return *(byte*)options == 1;
     }
     public static unsafe void SetOptionsOverride(CCParameterBlock.CCInterfaceConfigSect.CCEthernetOptions* options, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool aOverride) {
-        CCParameterBlock.CCInterfaceConfigSect.CCEthernetOptions* target = options;
         sbyte value;
         if (!aOverride) {
             value = 0;
         } else {
             value = 1;
         }
-        *(sbyte*)target = value;
+        *(sbyte*)options = value;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool IsFlowControlDisabled(CCParameterBlock.CCInterfaceConfigSect.CCEthernetOptions* options) {

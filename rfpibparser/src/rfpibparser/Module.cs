@@ -552,9 +552,9 @@ namespace rfpibparser
             Module.akt((CCParameterBlockAPI*)apParameterBlockAPI, (byte)(*(byte*)apReportToHostInfo >> 7), (byte)((*(byte*)apReportToHostInfo & 0x40) >> 6), (byte)((*(byte*)apReportToHostInfo & 0x20) >> 5), (byte)(*(byte*)apReportToHostInfo & 31));
         }
 
-        public unsafe static void ForwardParameterBlockApi(CCParameterBlockAPI* acCCParameterBlockAPI)
+        public unsafe static void ForwardParameterBlockApi(CCParameterBlockAPI* apParameterBlockAPI)
         {
-            Module.acu(acCCParameterBlockAPI);
+            Module.acu(apParameterBlockAPI);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -621,7 +621,7 @@ namespace rfpibparser
                         // order.
                         do
                         {
-                            Module.rr(*(int*)apParameterBlockAPI + 2608, (uint)(*(int*)(apPrescalerValues + index)), index);
+                            Module.rr(*(int*)apParameterBlockAPI + 2608, apPrescalerValues[index], index);
                             index += 1U;
                         } while (index < 2880U);
                         result = 0;
