@@ -356,9 +356,9 @@ namespace FunctionalTabs
         public void DisplaySleepSchedule(uint aTime_100ms)
         {
             string szTime;
-            uint tTime100MS = aTime_100ms * 100;
+            uint tTimeMS = aTime_100ms * 100;
 
-            szTime = String.Format("{0}", tTime100MS);
+            szTime = String.Format("{0}", tTimeMS);
             CmbAdvPwrMgmtSchedule.ResetText();
             CmbAdvPwrMgmtSchedule.SelectedText = szTime;
             CmbAdvPwrMgmtSchedule.Text = szTime;
@@ -745,11 +745,10 @@ namespace FunctionalTabs
         [return: MarshalAs (UnmanagedType.U1)]
         public bool RetrieveNumberFromText(string apText, ref uint apNumber)
         {
-            bool lbSuccess = true;
             uint ltValue;
             bool Error = false;
 
-            if (IsHexString(apText) == lbSuccess)
+            if (IsHexString(apText))
             {
                 //--------------------------------------------------------------
                 // when this conditional is true, ltValue is of hex type; 

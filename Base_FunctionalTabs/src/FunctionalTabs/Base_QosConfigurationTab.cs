@@ -105,9 +105,9 @@ namespace FunctionalTabs
   public System.Windows.Forms.TextBox txtTOSIndex;
   public System.Windows.Forms.CheckBox chkbEnActSnooping;
 
-  private System.Windows.Forms.Control[] pLstDSCPControls;
-  private System.Windows.Forms.Control[] pLstVLANControls;
-  private System.Windows.Forms.Control[] pLstTOSControls;
+  private System.Windows.Forms.Control[] mLstDSCPControls;
+  private System.Windows.Forms.Control[] mLstVLANControls;
+  private System.Windows.Forms.Control[] mLstTOSControls;
 
   private EventNotification mEventNotification ;
 		private System.ComponentModel.Container components = null ;
@@ -173,9 +173,9 @@ namespace FunctionalTabs
 			InitializeComponent();
 
 			// Slot 1 of each list is its CAP column, edited with the hidden CAP combo box.
-			pLstDSCPControls = new System.Windows.Forms.Control[] { txtDSCPTrafficCls, cmbDSCPCAP };
-			pLstVLANControls = new System.Windows.Forms.Control[] { txtVLANIndex, cmbVLANCAP };
-			pLstTOSControls = new System.Windows.Forms.Control[] { txtTOSIndex, cmbTOSCAP };
+			mLstDSCPControls = new System.Windows.Forms.Control[] { txtDSCPTrafficCls, cmbDSCPCAP };
+			mLstVLANControls = new System.Windows.Forms.Control[] { txtVLANIndex, cmbVLANCAP };
+			mLstTOSControls = new System.Windows.Forms.Control[] { txtTOSIndex, cmbTOSCAP };
 
 			// One DSCP row for each 8-bit traffic class, in no group and at CAP 0.
 			arrDSCPList = new ArrayList();
@@ -200,16 +200,16 @@ namespace FunctionalTabs
     {
       if (txtDSCPRegex.Text.Length != 0)
       {
-        string curID = txtDSCPRegex.Text;
+        string lRegEx = txtDSCPRegex.Text;
 
         // Remove ., $ and ^
-        curID = curID.Replace(".", "");
-        curID = curID.Replace("$", "");
-        curID = curID.Replace("^", "");
+        lRegEx = lRegEx.Replace(".", "");
+        lRegEx = lRegEx.Replace("$", "");
+        lRegEx = lRegEx.Replace("^", "");
 
-        curID = "^" + curID;
+        lRegEx = "^" + lRegEx;
         // The selected CAP index goes through as is, and it is -1 when nothing is selected.
-        ApplyRegExToDSCPTrafficClass(curID, cmbDSCP0CAP.SelectedIndex); //do regex check
+        ApplyRegExToDSCPTrafficClass(lRegEx, cmbDSCP0CAP.SelectedIndex); //do regex check
         GroupTrafficClasses();
 
         btnDSCPAll.Text = "Show All";
@@ -344,8 +344,7 @@ namespace FunctionalTabs
     {
       if (pEventArgs.KeyChar == (char)13) //Enter Key
       {
-        uint val = 2000;
-        TTLCA0.Text = val.ToString();
+        TTLCA0.Text = "2000";
       }
     }
 
@@ -353,8 +352,7 @@ namespace FunctionalTabs
     {
       if (pEventArgs.KeyChar == (char)13) //Enter Key
       {
-        uint val = 2000;
-        TTLCA1.Text = val.ToString();
+        TTLCA1.Text = "2000";
       }
     }
 
@@ -362,8 +360,7 @@ namespace FunctionalTabs
     {
       if (pEventArgs.KeyChar == (char)13) //Enter Key
       {
-        uint val = 300;
-        TTLCA2.Text = val.ToString();
+        TTLCA2.Text = "300";
       }
     }
 
@@ -371,8 +368,7 @@ namespace FunctionalTabs
     {
       if (pEventArgs.KeyChar == (char)13) //Enter Key
       {
-        uint val = 300;
-        TTLCA3.Text = val.ToString();
+        TTLCA3.Text = "300";
       }
     }
 
@@ -380,8 +376,7 @@ namespace FunctionalTabs
     {
       if (pEventArgs.KeyChar == (char)13) //Enter Key
       {
-        uint val = 300;
-        MMETTL.Text = val.ToString();
+        MMETTL.Text = "300";
       }
     }
 
@@ -393,7 +388,7 @@ namespace FunctionalTabs
       // row's traffic class into the pattern box and selects its CAP.
       if ((pEventArg.SubItem == 1) && (pEventArg.Item.Index<256))
         {
-          lstDSCP.StartEditing(pLstDSCPControls[pEventArg.SubItem],
+          lstDSCP.StartEditing(mLstDSCPControls[pEventArg.SubItem],
             pEventArg.Item, pEventArg.SubItem);
         }
         else
@@ -414,7 +409,7 @@ namespace FunctionalTabs
       // Only the CAP column of the first eight rows can be edited.
       if ((pEventArg.SubItem == 1) && (pEventArg.Item.Index<8))
       {
-          lstTOS.StartEditing(pLstTOSControls[pEventArg.SubItem],
+          lstTOS.StartEditing(mLstTOSControls[pEventArg.SubItem],
             pEventArg.Item, pEventArg.SubItem);
       }
     }
@@ -425,7 +420,7 @@ namespace FunctionalTabs
       // Same rule as the TOS list: only the CAP column of the first eight rows can be edited.
       if ((pEventArg.SubItem == 1) && (pEventArg.Item.Index<8))
       {
-          lstVLAN.StartEditing(pLstVLANControls[pEventArg.SubItem],
+          lstVLAN.StartEditing(mLstVLANControls[pEventArg.SubItem],
             pEventArg.Item, pEventArg.SubItem);
       }
     }

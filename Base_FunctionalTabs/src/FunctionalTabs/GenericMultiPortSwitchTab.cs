@@ -1234,16 +1234,13 @@ namespace FunctionalTabs
         /// </summary>
         private void nudNumOfPorts_ValueChanged(object sender, System.EventArgs e)
         {
-            // Despite the trailing note, this holds the new count, not the one from before the
-            // click.
-            int lNumOfPort;		// b
+            int lNumOfPort;
             int i;
             int lDiffOfPorts;
             
-            // Get port number (b at prev click) from NumericUpDown, and convert to INT
-            decimal ldNumOfPort = nudNumOfPorts.Value;
+            // Get port number from NumericUpDown, and convert to INT
             // The cast drops any fractional part of the decimal value.
-            lNumOfPort = (int)ldNumOfPort;
+            lNumOfPort = (int)nudNumOfPorts.Value;
 
             // Calc no. of Multiport mode's port
             lDiffOfPorts = lNumOfPort - mB4Clk_NumOfPort;
@@ -1267,8 +1264,7 @@ namespace FunctionalTabs
 
                     // Only the port that was on top before is hidden. Ports above it are assumed
                     // to be hidden already.
-                    i = mB4Clk_NumOfPort;
-                    SetGroupPortIdVisibility(i, false, 0, 0, 2, false);
+                    SetGroupPortIdVisibility(mB4Clk_NumOfPort, false, 0, 0, 2, false);
 
                         break;
                 default: 
@@ -1451,20 +1447,16 @@ namespace FunctionalTabs
             // handler then sees a difference of 0 and leaves every group unchanged.
             mB4Clk_NumOfPort = aNumOfPorts;
 
-            decimal d = new decimal();
-            d = (decimal)aNumOfPorts;
             // NumericUpDown throws ArgumentOutOfRangeException for a value outside its
             // Minimum..Maximum. mB4Clk_NumOfPort has already been changed by then, so it no longer
             // matches the spinner.
-            nudNumOfPorts.Value = d;
+            nudNumOfPorts.Value = aNumOfPorts;
         }
 
         public short GetNumOfPorts()
         {
-            decimal d = nudNumOfPorts.Value;
             // Truncates any fraction. The result is limited by the spinner's range, not by short.
-            short lNoOfPorts = (short)d;
-            return( lNoOfPorts );
+            return( (short)nudNumOfPorts.Value );
         }
 
 		/// <summary>
