@@ -22,14 +22,14 @@ class NNWMitigateOperationData
         // field comes back as new PibData() leaves it.
         get
         {
-            SynoRel.MNNMitigationControl.PibData lTemp;
+            SynoRel.MNNMitigationControl.PibData lPibData;
 
-            lTemp = new SynoRel.MNNMitigationControl.PibData();
+            lPibData = new SynoRel.MNNMitigationControl.PibData();
 
-            lTemp.CorrelThreshold = Values.CorrelThreshold;
-            lTemp.NNWMitigateOperation = Values.NNWMitigateOperation;
+            lPibData.CorrelThreshold = Values.CorrelThreshold;
+            lPibData.NNWMitigateOperation = Values.NNWMitigateOperation;
 
-            return lTemp;
+            return lPibData;
         }
     }
 

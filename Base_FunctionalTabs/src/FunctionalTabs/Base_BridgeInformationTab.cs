@@ -713,8 +713,8 @@ namespace FunctionalTabs
     {
       if ( (pEventArgs.KeyChar == (char) Keys.Return) && (NumOfInactiveExpiryTime.Text.Length == 0) )
       {
-        uint value = 300;
-        NumOfInactiveExpiryTime.Text = string.Format("{0}", value);
+        uint seconds = 300;
+        NumOfInactiveExpiryTime.Text = string.Format("{0}", seconds);
       }
     }
      

@@ -679,7 +679,6 @@ namespace FunctionalTabs
       this.txtUserHFID.Text = "";
       this.txtUserHFID.LostFocus += new System.EventHandler(this.txtUserHFID_LostFocus);
       this.txtUserHFID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUserHFID_KeyPress);
-      this.txtUserHFID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUserHFID_KeyPress);
       // 
       // lblUserHFID
       // 

@@ -599,7 +599,7 @@ namespace FunctionalTabs
 			this.TxtStepDur6.Text = "60";
 		}
 
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
 			{

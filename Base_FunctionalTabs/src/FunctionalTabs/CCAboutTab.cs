@@ -92,5 +92,5 @@ namespace FunctionalTabs
         {
             this.picPritebexLogo.Image = new Bitmap(this.picPritebexLogo.Width, this.picPritebexLogo.Height);
         }
-    } //end of class CCAboutTab
+    } //end of class Base_AboutTab
 }

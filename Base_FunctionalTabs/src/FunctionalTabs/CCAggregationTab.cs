@@ -158,8 +158,7 @@ namespace FunctionalTabs
             this.lstAggregation.AllowReorder = true;
             this.lstAggregation.DoubleClickActivation = false;
             this.lstAggregation.FullRowSelect = true;
-            System.Drawing.Color lColor = System.Drawing.Color.Red;
-            this.lstAggregation.LineColor = lColor;
+            this.lstAggregation.LineColor = System.Drawing.Color.Red;
             this.lstAggregation.Location = new System.Drawing.Point(8, 33);
             this.lstAggregation.Name = "lstAggregation";
             this.lstAggregation.Size = new System.Drawing.Size(768, 392);
@@ -193,5 +192,5 @@ namespace FunctionalTabs
             this.ResumeLayout(false);
         }
 
-    }//end of class CCAggregationTab
+    }//end of class Base_AggregationTab
 }

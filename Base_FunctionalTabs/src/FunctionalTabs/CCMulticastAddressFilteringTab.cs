@@ -57,13 +57,13 @@ namespace FunctionalTabs
             // Subscribers tell field kinds apart by SourceObjectId: 10 for MAC, 20 for IPv4, 30
             // for IPv6. The cast throws if the sender is not a TextBox, so these handlers suit
             // text box events only.
-            CustomEventArgs lTemp = new CustomEventArgs(10u,
+            CustomEventArgs lEventArgs = new CustomEventArgs(10u,
                 ((TextBox) apSender).Name + "_LostFocus");
 
             // Without a subscriber the loss of focus is ignored; nothing is queued for later.
             if(OnEventNotification != null)
             {
-                OnEventNotification(apSender, lTemp);
+                OnEventNotification(apSender, lEventArgs);
             }
 
         }
@@ -75,12 +75,12 @@ namespace FunctionalTabs
         /// <param name="e">Event Arguments.</param>
         public void CbOnIPv4Address_LostFocus(object apSender, EventArgs e)
         {
-            CustomEventArgs lTemp  = new CustomEventArgs(20u,
+            CustomEventArgs lEventArgs  = new CustomEventArgs(20u,
                 ((TextBox) apSender).Name + "_LostFocus");
 
             if(OnEventNotification != null)
             {
-                OnEventNotification(apSender, lTemp);
+                OnEventNotification(apSender, lEventArgs);
             }
 
         }
@@ -92,12 +92,12 @@ namespace FunctionalTabs
         /// <param name="e">Event Arguments.</param>
         public void CbOnIPv6Address_LostFocus(object apSender, EventArgs e)
         {
-            CustomEventArgs lTemp = new CustomEventArgs(30u,
+            CustomEventArgs lEventArgs = new CustomEventArgs(30u,
                 ((TextBox) apSender).Name + "_LostFocus");
 
             if(OnEventNotification != null)
             {
-                OnEventNotification(apSender, lTemp);
+                OnEventNotification(apSender, lEventArgs);
             }
         }
 
@@ -170,5 +170,5 @@ namespace FunctionalTabs
             this.Name = "Base_AddressFilteringTab";
             this.Size = new System.Drawing.Size(884, 458);
         }
-    } // end of class CCMulticastAddressFilteringTab
+    } // end of class Base_AddressFilteringTab
 }

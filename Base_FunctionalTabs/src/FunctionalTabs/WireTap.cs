@@ -618,11 +618,10 @@ namespace FunctionalTabs
             {
                 WireTapInfo.fEnableSniffer = true;
             }
-            String Temp = cmbSnifferTime.Text;
             // Empty text, such as when nothing is selected, throws FormatException, and values
             // above 32767 throw OverflowException. A leading minus sign is accepted and the short
             // sign-extends before the mask, so "-1" becomes 0xFFFFFFFF and then 0xFFFF (65535).
-            WireTapInfo.uSniffTime = ((UInt32)Int16.Parse(Temp, System.Globalization.NumberStyles.Number)) & 0xFFFF;
+            WireTapInfo.uSniffTime = ((UInt32)Int16.Parse(cmbSnifferTime.Text, System.Globalization.NumberStyles.Number)) & 0xFFFF;
 
             // Reset first so earlier flags in the caller's struct never survive. The MME step may
             // assign rather than OR only because it runs first. Moved after the others, it would
