@@ -65,7 +65,7 @@ namespace AVitar
         /// <summary>
         /// Stores the settings like the Value setter, for callers passing them by reference.
         /// </summary>
-        public void set_Value(ref SynoRel.MNNMitigationControl.PibData iValues)
+        public void SetValue(ref SynoRel.MNNMitigationControl.PibData iValues)
         {
             Values = iValues;
         }

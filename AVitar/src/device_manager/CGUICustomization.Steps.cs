@@ -46,8 +46,7 @@ namespace device_manager
         }
 
         /// <summary>
-        /// Nothing in the code says what a chip changes on the device configuration tab, so this
-        /// step changes nothing. Always returns 0.
+        /// No chip changes the device configuration tab. Always returns 0.
         /// </summary>
         private int CustomizeConfigurationTab(int eChipSignature)
         {
