@@ -79,7 +79,7 @@ namespace SynoRel
             {
                 PibData lValues = Values;
                 NNWMitigateOperationData lArgs = new NNWMitigateOperationData();
-                lArgs.set_Value(ref lValues);
+                lArgs.SetValue(ref lValues);
                 mOnValueChanged(this, lArgs);
             }
         }
@@ -478,7 +478,7 @@ internal class CustomEventArgs : EventArgs
 internal class NNWMitigateOperationData : EventArgs
 {
     SynoRel.MNNMitigationControl.PibData Values = new SynoRel.MNNMitigationControl.PibData();
-    public void set_Value(ref SynoRel.MNNMitigationControl.PibData iValues)
+    public void SetValue(ref SynoRel.MNNMitigationControl.PibData iValues)
     {
         this.Values = iValues;
     }
