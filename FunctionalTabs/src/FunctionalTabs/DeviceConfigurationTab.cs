@@ -76,14 +76,14 @@ namespace FunctionalTabs
 				DisplayMDUStaticSNID(true);
 				pBridgeInformationTab.DisplaySAAddressLearning(true);
 
-				// call pMultiChannelConfig to trigger config mode
+				// call pMultiChanMasterSlaveConfig to trigger config mode
 				pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode((int) enumMultiChannlesMode.enMasterMode, this.ConvertSnidText2Number ());
 			}
 			else
 			{
 				DisplayMDUStaticSNID(false);
 				pBridgeInformationTab.DisplaySAAddressLearning(false);
-				// call pMultiChannelConfig to trigger config mode
+				// call pMultiChanMasterSlaveConfig to trigger config mode
 				pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode((int) enumMultiChannlesMode.enSlaveMode, 0);				
 			}
 		}
@@ -109,7 +109,7 @@ namespace FunctionalTabs
 					DisplayMDUStaticSNID(false);
 					pBridgeInformationTab.DisplaySAAddressLearning(false);
 
-					// call pMultiChannelConfig to trigger config mode
+					// call pMultiChanMasterSlaveConfig to trigger config mode
 					pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode((int) enumMultiChannlesMode.enNonMDUMode, 0);
 
 					break;
@@ -128,14 +128,14 @@ namespace FunctionalTabs
 						DisplayMDUStaticSNID(true);
 						pBridgeInformationTab.DisplaySAAddressLearning(true);
 
-						// call pMultiChannelConfig to trigger config mode
+						// call pMultiChanMasterSlaveConfig to trigger config mode
 						pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode((int) enumMultiChannlesMode.enMasterMode, this.ConvertSnidText2Number ());
 				    }
 					else
 					{
 						DisplayMDUStaticSNID(false);
 						pBridgeInformationTab.DisplaySAAddressLearning(false);	
-						// call pMultiChannelConfig to trigger config mode
+						// call pMultiChanMasterSlaveConfig to trigger config mode
 						pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode((int) enumMultiChannlesMode.enSlaveMode, 0);
 					}
 
